@@ -575,7 +575,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 string strSql = "";
 
                 strSql = "select STEELCODE STEELCODE, STEELNAME STEELNAME from BSA_ISTEELCODE order by STEELNAME";
-                ADO.DataSet ds = null ;
+                ADO.DataSet ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
 
                 // On failure the user may retry, which reloads recursively. Either way the method
                 // returns without touching the combos.
@@ -642,7 +642,7 @@ namespace Core.IxvoZa.Client.IxdaLix
 
                 // OPTDATE is formatted as text on the server, so every grid column holds a string.
                 strSql = "select STEELCODE STEELCODE, STEELNAME STEELNAME, RECORDER RECORDER, to_char(OPTDATE,'yyyy-MM-dd HH24:mi:ss') OPTDATE from BSA_ISTEELCODE " + strWhere + " order by STEELNAME";
-                ADO.DataSet ds = null ;
+                ADO.DataSet ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
 
                 // On failure the grid keeps its previous rows. A retry calls the query again with
                 // the same code to reactivate.
@@ -743,7 +743,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 // The code and name are checked separately so the message and focus point at the
                 // field that clashes.
                 string strSql = "select count(1) from BSA_ISTEELCODE where STEELCODE = '" + strSteelCode.Replace("'", "''") + "'";
-                ADO.DataSet ds = null ;
+                ADO.DataSet ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
                 // count(1) always yields one row, so an empty result is treated as a failed query.
                 if (strErr != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
                 {
@@ -761,7 +761,7 @@ namespace Core.IxvoZa.Client.IxdaLix
 
                 strErr = "";
                 strSql = "select count(1) from BSA_ISTEELCODE where STEELNAME = '" + strSteelName.Replace("'", "''") + "'";
-                ds = null ;
+                ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
                 if (strErr != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     MessageBox.Show("新增钢种代码［" + strSteelCode + "/" + strSteelName + "］失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -783,6 +783,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                     + strSteelCode.Replace("'", "''") + "', '" + strSteelName.Replace("'", "''") + "', '"
                     + Convert.ToString(UserInfo.GetUserName()).Replace("'", "''")
                     + "', sysdate)";
+                new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "ExcuteNoParameter", strSql, ref strErr);
                 if (strErr != null && strErr != "")
                 {
                     MessageBox.Show("新增钢种代码［" + strSteelCode + "/" + strSteelName + "］失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -839,7 +840,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 // and changing only its name gives "STEELCODE = 'A01' and STEELCODE <> 'A01'", so
                 // the count is 0 and no duplicate is reported.
                 string strSql = "select count(1) from BSA_ISTEELCODE where STEELCODE = '" + strSteelCode.Replace("'", "''") + "' and STEELCODE <> '" + strSteelCode_Old.Replace("'", "''") + "'";
-                ADO.DataSet ds = null ;
+                ADO.DataSet ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
                 if (strErr != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     MessageBox.Show("钢种代码［" + strSteelCode_Old + "/" + strSteelName_Old + "］信息修改失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -858,7 +859,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 // The name check also excludes the edited row by its old code, so saving an
                 // unchanged name does not count as a duplicate of itself.
                 strSql = "select count(1) from BSA_ISTEELCODE where STEELNAME = '" + strSteelName.Replace("'", "''") + "' and STEELCODE <> '" + strSteelCode_Old.Replace("'", "''") + "'";
-                ds = null ;
+                ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
                 if (strErr != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     MessageBox.Show("钢种代码［" + strSteelCode_Old + "/" + strSteelName_Old + "］信息修改失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -880,7 +881,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                     + "', STEELNAME = '" + strSteelName.Replace("'", "''")
                     + "', RECORDER = '" + Convert.ToString(UserInfo.GetUserName()).Replace("'", "''")
                     + "', OPTDATE = sysdate where STEELCODE = '" + strSteelCode_Old.Replace("'", "''") + "'";
-                
+                new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "ExcuteNoParameter", strSql, ref strErr);
                 if (strErr != null && strErr != "")
                 {
                     MessageBox.Show("钢种代码［" + strSteelCode_Old + "/" + strSteelName_Old + "］信息修改失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -927,7 +928,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 // The row is matched on both code and name. A count of 0 means it was changed or
                 // removed elsewhere since the last query, so the list is refreshed instead.
                 string strSql = "select count(1) from BSA_ISTEELCODE where STEELCODE = '" + strSteelCode.Replace("'", "''") + "' and STEELNAME = '" + strSteelName.Replace("'", "''") + "'";
-                ADO.DataSet ds = null ;
+                ADO.DataSet ds = new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErr);
                 if (strErr != "" || ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
                 {
                     MessageBox.Show("钢种代码［" + strSteelCode + "/" + strSteelName + "］信息删除失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -943,6 +944,7 @@ namespace Core.IxvoZa.Client.IxdaLix
 
                 strErr = "";
                 strSql = "delete from BSA_ISTEELCODE where STEELCODE = '" + strSteelCode.Replace("'", "''") + "' and STEELNAME = '" + strSteelName.Replace("'", "''") + "'";
+                new CommonClientToServer { ob = this.ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "ExcuteNoParameter", strSql, ref strErr);
                 if (strErr != null && strErr != "")
                 {
                     MessageBox.Show("钢种代码［" + strSteelCode + "/" + strSteelName + "］信息删除失败！\r\n" + strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
