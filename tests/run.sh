@@ -7,7 +7,7 @@ bash db/start.sh
 export MONO_IOMAP=all
 out=tests/bin/Debug/net48
 set +e
-xvfb-run -a mono ~/.nuget/packages/nunit.consolerunner/3.22.0/tools/nunit3-console.exe "$out/Tests.dll" \
+xvfb-run -a mono ~/.nuget/packages/nunit.consolerunner/3.22.0/tools/nunit3-console.exe "$out/Tests.dll" --workers=1 \
     --inprocess --noheader --result=tests/TestResult.xml "$@"
 rc=$?
 set -e

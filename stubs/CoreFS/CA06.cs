@@ -175,6 +175,7 @@ namespace CoreFS.CA06
             if (!string.IsNullOrEmpty(e.Caption))
                 form.Text = e.Caption;
             form.MdiParent = mdiParent;
+            form.WindowState = FormWindowState.Maximized;
             form.Show();
             return form;
         }

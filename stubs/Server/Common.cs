@@ -19,9 +19,12 @@ namespace Core.IxvoZa.Server.Common
 
     public class ComDBQuery
     {
+        // Its rows come back as table "Table1", the name frmRTDCons merges them into (frmRTDCons.cs:55).
         public DataSet doSimpleQuery(ArrayList idAndValues)
         {
-            return Db.Query(idAndValues);
+            DataSet ds = Db.Query(idAndValues);
+            ds.Tables[0].TableName = "Table1";
+            return ds;
         }
 
         public DataSet doSimpleQuery(ArrayList idAndValues, ArrayList fragments)

@@ -14,12 +14,14 @@ namespace Infragistics.Win.UltraWinGrid
         private const int ButtonWidth = 18;
         private readonly GridView view;
         private readonly Label caption = new Label { Dock = DockStyle.Top, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
+        private readonly ComboBox picker = new ComboBox { Visible = false };
         private List<UltraGridRow> shown = new List<UltraGridRow>();
         private List<UltraGridColumn> cols = new List<UltraGridColumn>();
         private UltraGridRow activeRow;
         private UltraGridCell activeCell;
-        private bool syncing, columnsDirty = true, refreshQueued, editorReady;
+        private bool syncing, pushing, userMove, columnsDirty = true, refreshQueued, editorReady;
         private int lastDown;
+        private Font bold;
         private readonly HashSet<Control> hooked = new HashSet<Control>();
 
         public UltraGrid()
@@ -27,6 +29,14 @@ namespace Infragistics.Win.UltraWinGrid
             view = new GridView(this) { Dock = DockStyle.Fill };
             Controls.Add(view);
             Controls.Add(caption);
+            view.Controls.Add(picker);
+            picker.SelectionChangeCommitted += (s, e) => Pick(picker.SelectedIndex < 0 ? null : (object)picker.SelectedIndex);
+            picker.Leave += (s, e) =>
+            {
+                if (picker.DropDownStyle == ComboBoxStyle.DropDown && picker.Visible)
+                    Pick(picker.Text);
+                picker.Visible = false;
+            };
         }
 
         public event EventHandler AfterRowActivate;
@@ -103,6 +113,18 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshAll();
         }
 
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            view.Focus();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            SyncCurrentCell();
+        }
+
         // ---- activation ----
 
         private void Activate(UltraGridRow row, UltraGridCell cell, bool fromView)
@@ -130,16 +152,17 @@ namespace Infragistics.Win.UltraWinGrid
             view.Invalidate();
         }
 
-        private void SyncCurrentCell()
+        private void SyncCurrentCell(int column = -1)
         {
             int r = shown.IndexOf(activeRow);
-            if (r < 0 || cols.Count == 0 || view.RowCount <= r)
+            // Mono's DataGridView fails to scroll to a current cell while it has no room for a row.
+            if (cols.Count == 0 || view.RowCount <= r || view.ClientSize.Height < view.ColumnHeadersHeight + view.RowTemplate.Height)
                 return;
-            int c = activeCell != null ? ColumnIndex(activeCell.Column) : view.CurrentCellAddress.X;
+            int c = activeCell != null ? ColumnIndex(activeCell.Column) : Math.Max(column, view.CurrentCellAddress.X);
             syncing = true;
             try
             {
-                view.CurrentCell = view[Math.Max(c, 0), r];
+                view.CurrentCell = r < 0 ? null : view[Math.Max(c, 0), r];
             }
             finally
             {
@@ -153,19 +176,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (syncing || p.Y < 0 || p.Y >= shown.Count || shown[p.Y] == null)
                 return;
             UltraGridRow row = shown[p.Y];
-            UltraGridCell cell = view.ContainsFocus && ClickAction(row.Band) != CellClickAction.RowSelect ? CellAt(row, p.X) : null;
+            // The view making its first cell current on its own activates the row only, as a click or a key activates the cell.
+            UltraGridCell cell = (userMove || view.ContainsFocus) && ClickAction(row.Band) != CellClickAction.RowSelect ? CellAt(row, p.X) : null;
             Activate(row, cell, true);
         }
 
         private int ColumnIndex(UltraGridColumn c) { return cols.FindIndex(x => string.Equals(x.Key, c.Key, StringComparison.OrdinalIgnoreCase)); }
 
-        private static UltraGridCell CellAt(UltraGridRow row, int col, List<UltraGridColumn> cols)
+        private UltraGridCell CellAt(UltraGridRow row, int col)
         {
             UltraGridColumn c = col < 0 || col >= cols.Count ? null : row.Band.Columns.Find(cols[col].Key);
             return c == null ? null : row.Cells.Get(c);
         }
-
-        private UltraGridCell CellAt(UltraGridRow row, int col) { return CellAt(row, col, cols); }
 
         private static CellClickAction ClickAction(UltraGridBand band) { return band.Setting(o => o.CellClickAction); }
 
@@ -197,9 +219,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             UltraGridCell cell = CellAt(shown[e.RowIndex], e.ColumnIndex);
             object v = e.Value;
-            ValueListItemsCollection items = cell.Column.Items;
-            if (items != null && v is string s)
-                v = items.FirstOrDefault(i => i.DisplayText == s)?.DataValue ?? s;
+            // Mono's view also pushes cells left unchanged; those must not touch the row.
+            if (v is bool b ? b == ToBool(cell.Value) : Convert.ToString(v) == cell.Column.GetText(cell.Value))
+                return;
+            pushing = true;
             try
             {
                 cell.Value = v;
@@ -207,6 +230,10 @@ namespace Infragistics.Win.UltraWinGrid
             catch (Exception ex)
             {
                 MessageBox.Show("Unable to update the data value: " + ex.Message, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                pushing = false;
             }
         }
 
@@ -221,12 +248,37 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.Clicks > 1 || Environment.TickCount - lastDown < SystemInformation.DoubleClickTime)
                     DoubleClicked(activeCell);
             };
-            if (editor is ComboBox box)
-                box.SelectionChangeCommitted += (s, e) =>
-                {
-                    if (activeCell != null)
-                        CellListSelect?.Invoke(this, new CellEventArgs(activeCell));
-                };
+        }
+
+        // Value-list cells are edited in a drop-down laid over the cell; choosing an item sets the value.
+        private void ShowPicker(int col, int row)
+        {
+            UltraGridCell cell = CellAt(shown[row], col);
+            ValueListItemsCollection items = cell?.Column.Items;
+            if (items == null || !CanEdit(cell))
+                return;
+            picker.DropDownStyle = cell.Column.Style == ColumnStyle.DropDown ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            picker.Items.Clear();
+            picker.Items.AddRange(items.Select(i => (object)i.DisplayText).ToArray());
+            picker.SelectedIndex = items.IndexOfDataValue(cell.Value);
+            picker.Text = cell.Text;
+            picker.Tag = cell;
+            picker.Bounds = view.GetCellDisplayRectangle(col, row, false);
+            picker.Visible = true;
+            picker.Focus();
+        }
+
+        private void Pick(object choice)
+        {
+            UltraGridCell cell = (UltraGridCell)picker.Tag;
+            ValueListItemsCollection items = cell.Column.Items;
+            object value = choice is int i ? items[i].DataValue : items.FirstOrDefault(x => x.DisplayText == (string)choice)?.DataValue ?? choice;
+            if (Convert.ToString(value) == Convert.ToString(cell.Value))
+                return;
+            cell.Value = value;
+            CellChange?.Invoke(this, new CellEventArgs(cell));
+            if (choice is int)
+                CellListSelect?.Invoke(this, new CellEventArgs(cell));
         }
 
         private void RaiseCellChange()
@@ -275,7 +327,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (!IsHandleCreated || refreshQueued)
                 return;
             refreshQueued = true;
-            BeginInvoke((Action)RefreshAll);
+            BeginInvoke((Action)(() =>
+            {
+                if (columnsDirty)
+                    RefreshAll();
+            }));
         }
 
         internal override void RowsChanged()
@@ -307,22 +363,12 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridBand band0 = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
             CellClickAction click = band0 == null ? CellClickAction.Default : ClickAction(band0);
             syncing = true;
+            view.CurrentCell = null;
             view.RowCount = 0;
             view.Columns.Clear();
             foreach (UltraGridColumn c in cols)
             {
-                ValueListItemsCollection items = c.Items;
-                DataGridViewColumn dc;
-                if (c.IsCheckBox)
-                    dc = new DataGridViewCheckBoxColumn { ValueType = typeof(bool) };
-                else if (items != null)
-                {
-                    DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn { ValueType = typeof(string), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
-                    combo.Items.AddRange(items.Select(i => (object)i.DisplayText).Distinct().ToArray());
-                    dc = combo;
-                }
-                else
-                    dc = new DataGridViewTextBoxColumn { ValueType = typeof(string) };
+                DataGridViewColumn dc = c.IsCheckBox ? new DataGridViewCheckBoxColumn { ValueType = typeof(bool) } : (DataGridViewColumn)new DataGridViewTextBoxColumn { ValueType = typeof(string) };
                 dc.HeaderText = c.Header.Caption;
                 dc.Width = c.Width > 0 ? c.Width : 100;
                 dc.SortMode = band0.Setting(o => o.HeaderClickAction) == HeaderClickAction.Default ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
@@ -336,6 +382,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditMode = click == CellClickAction.RowSelect ? DataGridViewEditMode.EditProgrammatically
                 : click == CellClickAction.CellSelect ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditOnEnter;
             view.MultiSelect = band0 != null && band0.Setting(o => o.SelectTypeRow) >= SelectType.Extended;
+            view.AllowUserToResizeColumns = band0 == null || band0.Setting(o => o.AllowColSizing) != AllowColSizing.None;
             syncing = false;
         }
 
@@ -359,26 +406,37 @@ namespace Infragistics.Win.UltraWinGrid
             Flatten(Rows, r => { list.Add(r); return true; }, false);
             if (DisplayLayout.Bands.Count > 0 && DisplayLayout.Bands[0].Summaries.Count > 0)
                 list.Add(null);
+            bool same = list.SequenceEqual(shown) && view.RowCount == list.Count;
             shown = list;
+            picker.Visible = false;
             if (Updating > 0 || cols.Count == 0)
                 return;
+            // A value set by the code replaces what the editor shows.
+            if (!pushing && view.IsCurrentCellInEditMode)
+                view.CancelEdit();
+            if (same)
+            {
+                view.Invalidate();
+                return;
+            }
+            int column = view.CurrentCellAddress.X;
             syncing = true;
             try
             {
-                if (view.IsCurrentCellInEditMode)
-                    view.CancelEdit();
+                view.CurrentCell = null;
                 view.RowCount = shown.Count;
             }
             finally
             {
                 syncing = false;
             }
-            SyncCurrentCell();
+            SyncCurrentCell(column);
             view.Invalidate();
         }
 
-        internal IEnumerable<UltraGridColumn> ShownColumns => cols.Where(c => DisplayLayout.Bands[0].Columns.List.Contains(c));
-        internal IEnumerable<UltraGridRow> ShownRows => shown.Where(r => r != null && r.ParentRow == null);
+        // What the grid shows of band 0 (also what the Excel exporter writes).
+        internal IEnumerable<UltraGridColumn> ShownColumns => DisplayLayout.Bands[0].Columns.List.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition);
+        internal IEnumerable<UltraGridRow> ShownRows => Rows.List.Where(r => !r.Hidden && !r.FilteredOut);
 
         private string SummaryText(UltraGridColumn col)
         {
@@ -408,9 +466,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.RowIndex < 0 || e.RowIndex >= shown.Count)
                 return;
             UltraGridRow row = shown[e.RowIndex];
+            bold = bold != null && bold.FontFamily.Name == view.Font.FontFamily.Name && bold.Size == view.Font.Size ? bold : new Font(view.Font, FontStyle.Bold);
             if (row == null)
             {
-                e.CellStyle.Font = new Font(view.Font, FontStyle.Bold);
+                e.CellStyle.Font = bold;
                 e.CellStyle.BackColor = SystemColors.Control;
                 return;
             }
@@ -422,7 +481,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!a.ForeColor.IsEmpty)
                     e.CellStyle.ForeColor = a.ForeColor;
                 if (a.FontData.Bold == DefaultableBoolean.True)
-                    e.CellStyle.Font = new Font(view.Font, FontStyle.Bold);
+                    e.CellStyle.Font = bold;
                 if (a.TextHAlign != HAlign.Default)
                     e.CellStyle.Alignment = a.TextHAlign == HAlign.Left ? DataGridViewContentAlignment.MiddleLeft
                         : a.TextHAlign == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleRight;
@@ -444,6 +503,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.ColumnIndex < 0 || e.ColumnIndex >= cols.Count)
                 return;
             UltraGridColumn c = cols[e.ColumnIndex];
+            if (e.RowIndex >= 0 && e.RowIndex < shown.Count && shown[e.RowIndex] == null && c.IsCheckBox)
+            {
+                e.PaintBackground(e.ClipBounds, false);
+                e.Handled = true;
+                return;
+            }
             bool header = e.RowIndex < 0, button = !header && HasButton(e.ColumnIndex) && e.RowIndex < shown.Count && shown[e.RowIndex] != null;
             if (!(header && Filterable(c)) && !button)
                 return;
@@ -502,7 +567,15 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex < shown.Count && shown[hit.RowIndex] != null && shown[hit.RowIndex].HasChild())
                 shown[hit.RowIndex].Expand(!shown[hit.RowIndex].IsExpanded);
-            baseDown();
+            userMove = true;
+            try
+            {
+                baseDown();
+            }
+            finally
+            {
+                userMove = false;
+            }
         }
 
         private void ViewDoubleClick(MouseEventArgs e)
@@ -557,8 +630,15 @@ namespace Infragistics.Win.UltraWinGrid
                 CellBeginEdit += (s, e) =>
                 {
                     grid.editorReady = false;
-                    e.Cancel = e.RowIndex >= grid.shown.Count || grid.shown[e.RowIndex] == null || !grid.CanEdit(grid.CellAt(grid.shown[e.RowIndex], e.ColumnIndex));
+                    UltraGridCell cell = e.RowIndex < grid.shown.Count && grid.shown[e.RowIndex] != null ? grid.CellAt(grid.shown[e.RowIndex], e.ColumnIndex) : null;
+                    e.Cancel = !grid.CanEdit(cell) || cell.Column.Items != null;
                 };
+                CellClick += (s, e) =>
+                {
+                    if (e.RowIndex >= 0 && e.RowIndex < grid.shown.Count && grid.shown[e.RowIndex] != null)
+                        grid.ShowPicker(e.ColumnIndex, e.RowIndex);
+                };
+                Scroll += (s, e) => grid.picker.Visible = false;
                 EditingControlShowing += (s, e) => grid.HookEditor(e.Control);
                 CurrentCellDirtyStateChanged += (s, e) =>
                 {
@@ -588,7 +668,15 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 KeyEventArgs e = new KeyEventArgs(keyData);
                 grid.OnKeyDown(e);
-                return e.Handled || base.ProcessCmdKey(ref msg, keyData);
+                grid.userMove = true;
+                try
+                {
+                    return e.Handled || base.ProcessCmdKey(ref msg, keyData);
+                }
+                finally
+                {
+                    grid.userMove = false;
+                }
             }
         }
 

@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinGrid
         private string dataMember = "";
         private bool initializing, firingInitRow;
         private IBindingList watched;
+        private DataSet watchedSet;
         internal IList List;
         internal int Updating;
 
@@ -44,6 +45,13 @@ namespace Infragistics.Win.UltraWinGrid
             RowsChanged();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && watched != null)
+                watched.ListChanged -= OnListChanged;
+            base.Dispose(disposing);
+        }
+
         internal static bool IsList(PropertyDescriptor pd) { return typeof(IList).IsAssignableFrom(pd.PropertyType) && !pd.PropertyType.IsArray; }
 
         private static IList Resolve(object source, string member)
@@ -58,12 +66,20 @@ namespace Infragistics.Win.UltraWinGrid
             return source as IList;
         }
 
+        private void OnTablesChanged(object sender, CollectionChangeEventArgs e) { Bind(); }
+
         private void Bind()
         {
             if (initializing)
                 return;
             if (watched != null)
                 watched.ListChanged -= OnListChanged;
+            // A designer DataSet gets its tables only at its own EndInit, after the grid's: bind again then.
+            if (watchedSet != null)
+                watchedSet.Tables.CollectionChanged -= OnTablesChanged;
+            watchedSet = dataSource as DataSet;
+            if (watchedSet != null)
+                watchedSet.Tables.CollectionChanged += OnTablesChanged;
             List = Resolve(dataSource, dataMember);
             watched = List as IBindingList;
             if (watched != null)
@@ -192,12 +208,18 @@ namespace Infragistics.Win.UltraWinGrid
                 Bind();
                 return;
             }
-            List<UltraGridRow> fire = BuildRows();
+            UltraGridBand band = DisplayLayout.Bands[0];
+            UltraGridRow changed = null;
             if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0 && e.NewIndex < List.Count)
             {
                 object key = List[e.NewIndex] is DataRowView v ? v.Row : List[e.NewIndex];
-                fire.AddRange(Rows.List.Where(r => Equals(r.Key, key)));
+                changed = Rows.List.Find(r => Equals(r.Key, key));
             }
+            // A changed value moves no row unless the band is sorted or filtered.
+            bool inPlace = changed != null && band.SortedColumns.Count == 0 && band.ColumnFilters.Filters.Count == 0;
+            List<UltraGridRow> fire = inPlace ? new List<UltraGridRow>() : BuildRows();
+            if (changed != null)
+                fire.Add(changed);
             OnRebound();
             FireInitializeRow(fire);
             RowsChanged();

@@ -184,7 +184,7 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (ToolBase tool in Toolbars[0].Tools)
             {
                 if (tool.InstanceProps.IsFirstInGroup && Strip.Items.Count > 0)
-                    Strip.Items.Add(new ToolStripSeparator());
+                    Strip.Items.Add(new ToolStripSeparator { Tag = tool });
                 ToolStripButton b = new ToolStripButton { Tag = tool };
                 b.Click += (s, e) => ToolClick?.Invoke(this, new ToolClickEventArgs(tool));
                 tool.SharedProps.Changed = Sync;
@@ -193,18 +193,20 @@ namespace Infragistics.Win.UltraWinToolbars
             Sync();
         }
 
+        // A hidden tool hides its group separator too.
         private void Sync()
         {
             bool any = false;
             foreach (ToolStripItem item in Strip.Items)
             {
-                if (item.Tag is ToolBase tool)
+                ToolBase tool = (ToolBase)item.Tag;
+                SharedProps p = tool.SharedProps;
+                item.Available = p.Visible;
+                any |= p.Visible;
+                if (item is ToolStripButton)
                 {
-                    SharedProps p = tool.SharedProps;
                     item.Text = p.Caption ?? tool.Key;
                     item.Enabled = p.Enabled;
-                    item.Available = p.Visible;
-                    any |= p.Visible;
                 }
             }
             Strip.Visible = any;
