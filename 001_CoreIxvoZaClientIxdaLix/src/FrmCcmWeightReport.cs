@@ -138,8 +138,8 @@ namespace Core.IxvoZa.Client.ixdaLix
                 this.dataTable1.Clear();
 
                 // The row date is BALESTARTTIME, or OPTDATE where that is null, for both the
-                // filter and the sort. Shift digits 1, 2 and 3 map to fixed labels, and SHIFTCLASS
-                // falls back to its last label for any other digit. Station codes other than '01'
+                // filter and the sort. Shift (first digit) and crew (second digit) map to fixed
+                // labels, SHIFTCLASS to its last label for any other digit. Station codes other than '01'
                 // and '02' all show as the third caster. UNION also drops rows that are identical
                 // in both tables. JGWGT counts a null weight as 0, so 30.5 with no leave weight
                 // gives 30.5. T2 keys slabs by the first nine characters of SLAB_NO plus 'A' to
@@ -147,7 +147,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                 // as 2.35.
                 String strSql = "SELECT TO_CHAR(T.OPTDATE, 'YYYY-MM-DD HH24:MI:SS') OPTDATE,"
                                 + "       DECODE(SUBSTR(T.SHIFTCODE, 1, 1), '1', '早', '2', '中', '3', '晚') SHIFTGROUP,"
-                                + "       DECODE(SUBSTR(T.SHIFTCODE, 1, 1),"
+                                + "       DECODE(SUBSTR(T.SHIFTCODE, 2, 1),"
                                 + "              '1',"
                                 + "              '甲',"
                                 + "              '2',"

@@ -859,7 +859,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                  else
                      _sqlWhere = _sqlWhere + " and a.MATERIELTYPE='FL'";
 
-                 _dsGridInfo = null;
+                 _dsGridInfo = QueryHis("frmAdditStatHis_Load.select", _tableName, _sqlWhere);
              }
              catch(Exception exp)
              {
@@ -913,6 +913,21 @@ namespace Core.IxvoZa.Client.IxdaLix
          {
              GetAdditStat();
          }
+         /// <summary>
+         /// 按条件片段查询历史表
+         /// </summary>
+         private DataSet QueryHis(string sqlId, params string[] sqlParts)
+         {
+             CoreFS.CA06.CoreClientParam ClientParam = new CoreFS.CA06.CoreClientParam();
+             ClientParam.ServerName = "Core.IxvoZa.Server.Common.ComDBQuery";
+             ClientParam.MethodName = "doQuery";
+             ClientParam.ServerParams = new object[] { new System.Collections.ArrayList { sqlId }, new System.Collections.ArrayList(sqlParts) };
+             ClientParam.SourceDataTable = new DataTable();
+             ExecuteQueryToDataTable(ClientParam, CoreFS.CA06.CoreInvokeType.Internal);
+             DataSet ds = new DataSet();
+             ds.Tables.Add(ClientParam.SourceDataTable);
+             return ds;
+         }
          private void GetAdditStat()
          {
              string _sql;
@@ -945,7 +960,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                      _sqlWhere = _sqlWhere + " and t.MATERIELTYPE = 'HJ'";
                      // The data set for the active tab is replaced on every query. The other tab's
                      // data is rebuilt when that tab is selected.
-                     _dsHj = null;
+                     _dsHj = QueryHis("frmAdditStatHis_Query.select", _padd, _tableName, _sql, _sqlWhere);
                      DataTable dt = FormatData(_dsHj, "HJ");
                      ultraGrid1.DataSource = dt;
                      InitData1();
@@ -953,7 +968,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                  else
                  {
                      _sqlWhere = _sqlWhere + " and t.MATERIELTYPE = 'FL'";
-                     _dsFl = null;
+                     _dsFl = QueryHis("frmAdditStatHis_Query.select", _padd, _tableName, _sql, _sqlWhere);
                      DataTable dt = FormatData(_dsFl, "FL");
                      ultraGrid2.DataSource = dt;
                      InitData2();

@@ -46,6 +46,7 @@ namespace Core.IxvoZa.Client.ixdaLix
         private DataSet dsSteel = new DataSet();	
         private void frmAlloyHitStandard_Load(object sender, System.EventArgs e)
         {
+            InitSteel();
         }
 		/// <summary>
 		/// 清理所有正在使用的资源。
@@ -326,6 +327,7 @@ namespace Core.IxvoZa.Client.ixdaLix
             this.Controls.Add(this.ultraGroupBox2);
             this.Name = "frmAlloyHitStandard";
             this.Text = "精炼真空合金窄成分命中标准";
+            this.Load += new System.EventHandler(this.frmAlloyHitStandard_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
             this.ultraGroupBox2.ResumeLayout(false);
             this.ultraGroupBox2.PerformLayout();

@@ -34,7 +34,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 CommonClientToServer clientServer = new CommonClientToServer();
                 clientServer.ob = ob;
                 DataSet dset = clientServer.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", obj, ref strErr);
-                    if (err == "")
+                    if (strErr == "")
                     {
                         // The three optional steps share one process list.
                         FillProInfoComboItems(ulcmeCY, dset);

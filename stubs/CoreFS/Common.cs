@@ -159,16 +159,20 @@ namespace Core.Mes.Client.Common
     {
         public static void SetGridDropDownList(string colKey, string bandKey, string caption, int width, UltraGridBase grid, DataTable dt, string valueMember, string displayMember)
         {
-            SetDropDown(grid.DisplayLayout.Bands.First(b => b.Key == bandKey).Columns[colKey], caption, width, dt, valueMember, displayMember);
+            SetDropDown(grid.DisplayLayout.Bands.FirstOrDefault(b => b.Key == bandKey), colKey, caption, width, dt, valueMember, displayMember);
         }
 
         public static void SetGridDropDownListCell(string colKey, int bandIndex, string caption, int width, UltraGridBase grid, DataTable dt, string valueMember, string displayMember)
         {
-            SetDropDown(grid.DisplayLayout.Bands[bandIndex].Columns[colKey], caption, width, dt, valueMember, displayMember);
+            SetDropDown(grid.DisplayLayout.Bands[bandIndex], colKey, caption, width, dt, valueMember, displayMember);
         }
 
-        private static void SetDropDown(UltraGridColumn c, string caption, int width, DataTable dt, string valueMember, string displayMember)
+        // Applies to the column when the band has it (some callers name a column their grid does not show).
+        private static void SetDropDown(UltraGridBand band, string colKey, string caption, int width, DataTable dt, string valueMember, string displayMember)
         {
+            UltraGridColumn c = band?.Columns.FirstOrDefault(x => string.Equals(x.Key, colKey, StringComparison.OrdinalIgnoreCase));
+            if (c == null)
+                return;
             ValueList vl = new ValueList();
             foreach (DataRow r in dt.Rows)
                 vl.ValueListItems.Add(r[valueMember], Convert.ToString(r[displayMember]));

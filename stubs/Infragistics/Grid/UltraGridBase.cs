@@ -112,7 +112,7 @@ namespace Infragistics.Win.UltraWinGrid
             band.Path = path;
             result.Add(band);
             PropertyDescriptorCollection props = ListBindingHelper.GetListItemProperties(List, path);
-            band.Columns.Merge(props);
+            band.Columns.Merge(props, path.Length == 0 ? (List as DataView)?.Table : null);
             foreach (PropertyDescriptor pd in props)
                 if (IsList(pd))
                     AddBand(old, result, band, path.Concat(new[] { pd }).ToArray(), pd.Name);

@@ -10,9 +10,9 @@ using Infragistics.Shared;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition { Left, Right, Top, Bottom }
-    public enum ToolDisplayStyle { Default, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus, ImageAndText, DefaultForToolType }
-    public enum ToolTipDisplayStyle { Default, None, Standard, BalloonTip }
-    public enum ToolbarStyle { Default, Office2000, OfficeXP, Office2003, VisualStudio2005, WindowsXPCommand, Office2007 }
+    public enum ToolDisplayStyle { Default, TextOnlyAlways, TextOnlyInMenus, ImageAndText }
+    public enum ToolTipDisplayStyle { Default, Standard }
+    public enum ToolbarStyle { Default, Office2003, WindowsXPCommand }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
 
@@ -70,9 +70,7 @@ namespace Infragistics.Win.UltraWinToolbars
         internal Action Changed;
 
         internal ToolsCollection(UltraToolbar owner) { this.owner = owner; }
-        public int Count => tools.Count;
         public ToolBase this[string key] => Find(key) ?? throw new KeyNotFoundException("Tool '" + key + "'");
-        public ToolBase this[int index] => tools[index];
         internal ToolBase Find(string key) { return tools.Find(t => t.Key == key); }
         public void AddRange(ToolBase[] range)
         {
@@ -109,7 +107,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Text { get; set; }
     }
 
-    public class ToolbarsCollection : IEnumerable<UltraToolbar>
+    public class ToolbarsCollection
     {
         private readonly List<UltraToolbar> bars = new List<UltraToolbar>();
         private readonly UltraToolbarsManager manager;
@@ -124,8 +122,6 @@ namespace Infragistics.Win.UltraWinToolbars
             bars.AddRange(range);
             manager.Rebuild();
         }
-        public IEnumerator<UltraToolbar> GetEnumerator() { return bars.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     public class ToolbarSettings
