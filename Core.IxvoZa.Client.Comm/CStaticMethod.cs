@@ -6,7 +6,7 @@ namespace Core.IxvoZa.Client.Comm
     /// <summary>
     /// 公共静态方法（产品公共库中本仓库缺失的部分，只含插件调用的成员）
     /// </summary>
-    public static class CStaticMethod
+    public static partial class CStaticMethod
     {
         //工位代码（两位：站别字母+序号，序号0表示不经过该站）对应的工位名称
         private static readonly Dictionary<string, string> stationNames = new Dictionary<string, string>

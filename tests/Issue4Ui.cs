@@ -1,5 +1,7 @@
-// Test helper for the issue-4 screens: a user's click on a grid row, the dates a user picks.
+// Test helper for the issue-4 screens: a user's click on a grid row, the dates a user picks, the number pad, waiting.
 using System;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -22,6 +24,24 @@ namespace Tests
             Harness.Find<UltraDateTimeEditor>(form, "uldtBeginTime").DateTime = DateTime.Today.AddDays(-fromDaysAgo);
             Harness.Find<UltraDateTimeEditor>(form, "uldtEndTime").DateTime = DateTime.Today.AddDays(-toDaysAgo);
             Harness.Messages.Clear();
+        }
+
+        // Types digits on the number pad that the editor's first (edit) button opens, and confirms.
+        public static void NumberPad(TextEditorBase editor, string digits)
+        {
+            Harness.OnDialog = f =>
+            {
+                foreach (string key in digits.Select(c => c.ToString()).Concat(new[] { "确定" }))
+                    f.Controls.OfType<Button>().First(b => b.Text == key).PerformClick();
+            };
+            editor.Controls.OfType<Button>().First().PerformClick();
+            Harness.Pump();
+        }
+
+        public static void Wait(int milliseconds)
+        {
+            for (Stopwatch w = Stopwatch.StartNew(); w.ElapsedMilliseconds < milliseconds; System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
         }
     }
 }
