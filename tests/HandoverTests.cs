@@ -14,11 +14,11 @@ namespace Tests
         public void TwoRecordsOfToday()
         {
             DbFixture.Reset();
-            Harness.Sql("insert into BSA_PROCESS values ('LG01', 'HMP01', '1#脱硫'), ('LG02', 'BOF01', '1#转炉')");
-            Harness.Sql("insert into JJB_BASEITEM values ('1.01', '氧枪', '设备运行', 'BOF01'), ('1.02', '石灰', '耗材消耗', 'BOF01')");
-            Harness.Sql("insert into JJB_RECORD values ('N1', 'BOF01', '21', sysdate, '张三', '0', '1', '', '', '氧枪漏水'), "
+            Harness.Sql("insert into BSA_PROCESS (PROCESSID, NAME_, DESCRIPTION) values ('LG01', 'HMP01', '1#脱硫'), ('LG02', 'BOF01', '1#转炉')");
+            Harness.Sql("insert into JJB_BASEITEM (ITEMCODE, ITEMNAME, ITEMTYPE, STATIONCODE) values ('1.01', '氧枪', '设备运行', 'BOF01'), ('1.02', '石灰', '耗材消耗', 'BOF01')");
+            Harness.Sql("insert into JJB_RECORD (NUMID, STATIONCODE, SHIFTCODE, ESDATE, ESNAME, AFFIRMFLAG, ABNORMITYFLAG, MASTERNAME, MONITOR, ESMEMO) values ('N1', 'BOF01', '21', sysdate, '张三', '0', '1', '', '', '氧枪漏水'), "
                 + "('N2', 'HMP01', '32', sysdate, '李四', '1', '0', '', '', '')");
-            Harness.Sql("insert into JJB_RECORD_ITEM values ('N1', '1.01', '1'), ('N1', '1.02', '3.5')");
+            Harness.Sql("insert into JJB_RECORD_ITEM (NUMID, ITEMCODE, ITEMVALUE) values ('N1', '1.01', '1'), ('N1', '1.02', '3.5')");
         }
 
         [TearDown]

@@ -1,4 +1,4 @@
-// Test helper for the issue-4 screens: a user's click on a grid row, the dates a user picks, the number pad, waiting.
+// Test helper for the issue-4 screens: a user's click and double-click on a grid, the dates a user picks, the number pad, waiting.
 using System;
 using System.Diagnostics;
 using System.Linq;
@@ -15,6 +15,12 @@ namespace Tests
         {
             grid.ActiveRow = grid.Rows[row];
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Harness.Pump();
+        }
+
+        public static void DoubleClick(UltraGrid grid, UltraGridCell cell)
+        {
+            typeof(UltraGrid).GetMethod("DoubleClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { cell });
             Harness.Pump();
         }
 

@@ -28,7 +28,7 @@ namespace Tests
         {
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, ASSAYTYPECODE, ASSAYDATE, SI, S) values ('T0001', 'B1', sysdate, 0.5, 0.03)");
             Harness.Sql("insert into J#JOB_CHEMELEMENT (HEATNO, ASSAYTYPECODE, ASSAYDATE, SI, S) values ('T0002', 'Y1', sysdate - 1/1440, 1.2, 0.05)");
-            Harness.Sql("insert into STL_AIR_SAMPLESIGNAL values ('T0001', 'HMP01', sysdate - 5/1440)");
+            Harness.Sql("insert into STL_AIR_SAMPLESIGNAL (HEATNO, STRPOS, SAMPLE_DATE1) values ('T0001', 'HMP01', sysdate - 5/1440)");
             Harness.Sql("insert into STL_HMP_OPTINFO (HUDWID, HEATNO) values ('T0001', '231000001')");
             Harness.Sql("insert into PPC_STEEL_HEAT (HEATNO, AIM_GRADE_CODE) values ('231000001', 'Q235B')");
             Form form = Harness.Open("FrmIronEleQry");
@@ -49,7 +49,7 @@ namespace Tests
         [Test]
         public void AbnormalitiesAreQueriedByCrewAndPost()
         {
-            Harness.Sql("insert into STL_PROCESS_ABNORMITY values ('C0101231000001', '231000001', '1#转炉', '甲班', sysdate, '氧枪漏水'), "
+            Harness.Sql("insert into STL_PROCESS_ABNORMITY (HEATPROCESSNO, HEATNO, G, B, OPTDATE, MEMO) values ('C0101231000001', '231000001', '1#转炉', '甲班', sysdate, '氧枪漏水'), "
                 + "('C0201231000002', '231000002', '2#转炉', '甲班', sysdate, '炉口粘钢'), ('B0101T0001', 'T0001', '1#脱硫', '乙班', sysdate, '')");
             Form form = Harness.Open("frmAbnormalInfo");
             UltraGrid grid = Harness.Find<UltraGrid>(form, "ultraGrid");
@@ -64,12 +64,17 @@ namespace Tests
         }
 
         [Test]
-        public void AbnormalitiesRefuseASpanOverHalfAYear()
+        public void AbnormalitiesRefuseASpanOverHalfAYearOrAStartAfterTheEnd()
         {
             Form form = Harness.Open("frmAbnormalInfo");
-            Harness.Sql("insert into STL_PROCESS_ABNORMITY values ('C0101231000001', '231000001', '1#转炉', '甲班', sysdate, '')");
+            Harness.Sql("insert into STL_PROCESS_ABNORMITY (HEATPROCESSNO, HEATNO, G, B, OPTDATE, MEMO) values ('C0101231000001', '231000001', '1#转炉', '甲班', sysdate, '')");
             Ui.Days(form, 181, 0);
             Harness.Click(form, "Query");
+            CollectionAssert.AreEqual(new[] { "查询时间不可超过6个月。" }, Harness.Messages);
+            Ui.Days(form, 0, 1);
+            Harness.Click(form, "Query");
+            CollectionAssert.AreEqual(new[] { "查询起始时间不能大于结束时间！" }, Harness.Messages);
+            Assert.AreEqual(0, Harness.Find<UltraGrid>(form, "ultraGrid").Rows.Count);
             Ui.Days(form, 180, 0);
             Harness.Click(form, "Query");
             Assert.AreEqual(1, Harness.Find<UltraGrid>(form, "ultraGrid").Rows.Count);
@@ -94,7 +99,7 @@ namespace Tests
         [Test]
         public void SendFailuresAreQueriedByHeat()
         {
-            Harness.Sql("insert into MSG_SEND_EXCEPTION values ('C0101231000001', 'BOF01', 'L2', '连接超时', sysdate), ('C0101231000002', 'BOF01', 'L2', '', sysdate)");
+            Harness.Sql("insert into MSG_SEND_EXCEPTION (OBJECTID, OBJECTSRC, OBJECTDES, MSGCONTENT, LASTFRESHTIME) values ('C0101231000001', 'BOF01', 'L2', '连接超时', sysdate), ('C0101231000002', 'BOF01', 'L2', '', sysdate)");
             Form form = Harness.Open("frmSendMessage");
             UltraGrid grid = Harness.Find<UltraGrid>(form, "ultraGrid");
             Assert.AreEqual(2, grid.Rows.Count);

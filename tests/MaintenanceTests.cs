@@ -16,8 +16,8 @@ namespace Tests
         public void OpenWithTwoItems()
         {
             DbFixture.Reset();
-            Harness.Sql("insert into BSA_PROCESS values ('LG01', 'HMP01', '1#脱硫'), ('LG02', 'BOF01', '1#转炉')");
-            Harness.Sql("insert into JJB_BASEITEM values ('1.01', '氧枪', '设备运行', 'BOF01'), ('2.01', '石灰', '耗材消耗', 'HMP01')");
+            Harness.Sql("insert into BSA_PROCESS (PROCESSID, NAME_, DESCRIPTION) values ('LG01', 'HMP01', '1#脱硫'), ('LG02', 'BOF01', '1#转炉')");
+            Harness.Sql("insert into JJB_BASEITEM (ITEMCODE, ITEMNAME, ITEMTYPE, STATIONCODE) values ('1.01', '氧枪', '设备运行', 'BOF01'), ('2.01', '石灰', '耗材消耗', 'HMP01')");
             form = Harness.Open("frmMaintenance");
             grid = Harness.Find<UltraGrid>(form, "ultraGrid2");
         }

@@ -15,7 +15,7 @@ namespace Tests
         public void CrewThreeOnDutyAndANoteOfCrewOne()
         {
             DbFixture.Reset();
-            Harness.Sql("insert into BSA_SHIFT_DUTY values ('23', sysdate - 1/3, sysdate + 1/3)");
+            Harness.Sql("insert into BSA_SHIFT_DUTY (SHIFTCODE, STARTTIME, ENDTIME) values ('23', sysdate - 1/3, sysdate + 1/3)");
             Harness.Sql("insert into JJB_DISPATCH_SHIFT (SHIFTNAME, SHIFT, SHIFTCONTENT, SHIFTDATE) values ('张三', '1', '2#转炉检修', sysdate - 1/24)");
         }
 

@@ -4,7 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Core.IxvoZa.Client.sln -nologo -v q
 bash db/start.sh
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=zh_CN.UTF-8
 out=tests/bin/Debug/net48
 set +e
 xvfb-run -a mono ~/.nuget/packages/nunit.consolerunner/3.22.0/tools/nunit3-console.exe "$out/Tests.dll" --workers=1 \

@@ -198,9 +198,9 @@ namespace Core.IxvoZa.Client.ZallaZa
             // All three weights are read from the cell text before the switch, so each branch
             // works from the values as they stood when this edit was raised. A cell showing
             // DBNull's text form is read as 0.
-            float Iron_kongweight = Convert.ToSingle(ultragridBfIron.Rows[0].Cells["LdKongWeight"].Text != System.DBNull.Value.ToString() ? ultragridBfIron.Rows[0].Cells["LdKongWeight"].Text : "0");
-            float Iron_MaoWeight = Convert.ToSingle(ultragridBfIron.Rows[0].Cells["LdMaoWeight"].Text != System.DBNull.Value.ToString() ? ultragridBfIron.Rows[0].Cells["LdMaoWeight"].Text : "0");
-            float Iron_Weight = Convert.ToSingle(ultragridBfIron.Rows[0].Cells["IronWeight"].Text != System.DBNull.Value.ToString() ? ultragridBfIron.Rows[0].Cells["IronWeight"].Text : "0");
+            float Iron_kongweight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Text : "0");
+            float Iron_MaoWeight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Text : "0");
+            float Iron_Weight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["IronWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["IronWeight"].Text : "0");
 
             switch (e.Cell.Column.Key)
             {
@@ -214,9 +214,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                         // Otherwise a positive net is used to back out the tare. If neither is
                         // positive, nothing changes.
                         if (Iron_kongweight > 0)
-                            ultragridBfIron.Rows[0].Cells["IronWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_kongweight);
+                            ultragridInIronEdit.Rows[0].Cells["IronWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_kongweight);
                         else if (Iron_Weight > 0)
-                            ultragridBfIron.Rows[0].Cells["LdKongWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_Weight);
+                            ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_Weight);
                     }
                     catch
                     {
@@ -228,9 +228,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                         // Editing the tare derives the net only when a gross is present. Otherwise
                         // a positive net rebuilds the gross from tare + net.
                         if (Iron_MaoWeight > 0)
-                            ultragridBfIron.Rows[0].Cells["IronWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_kongweight);
+                            ultragridInIronEdit.Rows[0].Cells["IronWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_kongweight);
                         else if (Iron_Weight > 0)
-                            ultragridBfIron.Rows[0].Cells["LdMaoWeight"].Value = Convert.ToString(Iron_kongweight + Iron_Weight);
+                            ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Value = Convert.ToString(Iron_kongweight + Iron_Weight);
                     }
                     catch
                     {
@@ -242,9 +242,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                         // Editing the net rebuilds the gross from a positive tare. Failing that,
                         // it backs out the tare from a positive gross.
                         if (Iron_kongweight > 0)
-                            ultragridBfIron.Rows[0].Cells["LdMaoWeight"].Value = Convert.ToString(Iron_Weight + Iron_kongweight);
+                            ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Value = Convert.ToString(Iron_Weight + Iron_kongweight);
                         else if (Iron_MaoWeight > 0)
-                            ultragridBfIron.Rows[0].Cells["LdKongWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_Weight);
+                            ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Value = Convert.ToString(Iron_MaoWeight - Iron_Weight);
                     }
                     catch
                     {
@@ -260,7 +260,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             // This attaches the weight recalculation to the entry grid. Each call adds another
             // subscription, so calling it more than once runs the handler that many times per
             // edit.
-            this.ultragridBfIron.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ucInIron1_CellChange);
+            this.ultragridInIronEdit.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ucInIron1_CellChange);
         }
 
         /// <summary>

@@ -1441,9 +1441,8 @@ namespace Core.IxvoZa.Client.ZallaZa
             GetDevPosInfo();
 
             // The "MOLIRNSOURCE" key is missing from the Hashtable until operation info has been
-            // loaded at least once. Indexing it returns null, and ToString then throws out of this
-            // whole cycle, so the loop simply retries two seconds later.
-            if (_htOptInfo != null && !string.IsNullOrEmpty(_htOptInfo["MOLIRNSOURCE"].ToString()))
+            // loaded at least once. Indexing it then returns null, and the iron source stays empty.
+            if (_htOptInfo != null && !string.IsNullOrEmpty(_htOptInfo["MOLIRNSOURCE"]?.ToString()))
                 szHstLoc = _htOptInfo["MOLIRNSOURCE"].ToString();
 
             // The station code is built as "C0" followed by the device number, so it only has the
@@ -1456,9 +1455,9 @@ namespace Core.IxvoZa.Client.ZallaZa
             JudgeSmeltID();
             GetAdditiveData();
             ucBofPlanTime1.GetPlanAndFactTime(_smeltingID);
-            // _htPlanInfo is never null here, but "STEEL" is present only after a plan row has
-            // been loaded. With no plan, this line throws and ends the fetch cycle.
-            if (_htPlanInfo != null)
+            // "STEEL" is present only after a plan row has been loaded. With no plan, the standard
+            // temperatures are not read.
+            if (_htPlanInfo["STEEL"] != null)
                  _dtCraftStdVal = Core.IxvoZa.Client.Comm.CStaticMethod.GetJobStandardTemp(ob, _htPlanInfo["STEEL"].ToString());
         }
         /// <summary>

@@ -141,8 +141,10 @@ namespace Core.IxvoZa.Client.ZallaZa
                 txtLH1.Text = "";
                 txtLH2.Text = "";
                 txtLH3.Text = "";
-                string szRcv = "";
-                DataSet dsData = null;
+                CoreFS.CA06.CoreClientParam ccp = new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doSimpleQuery", ServerParams = new object[] { new System.Collections.ArrayList { "GetCVTHeatNo_CcmPlanTempt.Select" } } };
+                ExecuteQueryToDataTable(ccp, CoreFS.CA06.CoreInvokeType.Internal);
+                string szRcv = ccp.ReturnInfo;
+                DataSet dsData = (DataSet)ccp.ReturnObject;
                 if (szRcv == "")
                 {
                     if (dsData.Tables.Count > 0 && dsData.Tables[0].Rows.Count > 0)
@@ -243,6 +245,16 @@ namespace Core.IxvoZa.Client.ZallaZa
                 {
                     MessageBox.Show("输入的铸机要温无效，有效范围（1400~1800）℃", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
+                }
+                try
+                {
+                    string objectId = ZL1.Checked ? strBOF01_ObjectId : ZL2.Checked ? strBOF02_ObjectId : strBOF03_ObjectId;
+                    Core.IxvoZa.Client.Comm.ClassManualUpdateInfo.UpdateTableField(objectId, "STL_BOF_OPTINFO", "CCMPLANTEMPT", "NUMBER", LH, ob);
+                    Core.IxvoZa.Client.Comm.ClassManualUpdateInfo.UpdateTableField(objectId, "STL_BOF_OPTINFO", "CCMPLANTEMPTTIME", "DATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ob);
+                }
+                catch (Exception ex)
+                {
+                    retVal = ex.Message;
                 }
                 if (retVal != "")
                 {

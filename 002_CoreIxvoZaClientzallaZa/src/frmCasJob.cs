@@ -360,6 +360,7 @@ namespace Core.IxvoZa.Client.ZallaZa
         private void SmeltClickCellButton(string szRLH, Infragistics.Win.UltraWinGrid.UltraGridCell cell)
         {
             frmJobPlanInfo fpi = new frmJobPlanInfo(_DEVICE_POS.ToString() + "#吹氩", _DEVICE_POSITION);
+            fpi.ob = ob;
             fpi.Location = CStaticMethod.GetChildWindowLocation(fpi.Size);
             fpi.ShowDialog();
             // A heat chosen in the dialog is loaded only into an empty plan cell; a filled cell
@@ -1715,6 +1716,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                 strEheatNo3 = "V" + strEheatNo3; //特冶工艺                
 
             frmSendSteelPot ssp = new frmSendSteelPot(strEheatNo1, strEheatNo2, strEheatNo3);
+            ssp.ob = ob;
             ssp.ShowDialog();
         }
         #endregion

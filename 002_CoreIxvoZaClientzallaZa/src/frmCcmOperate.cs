@@ -860,8 +860,8 @@ namespace Core.IxvoZa.Client.ZallaZa
                         {
 							realData.OBJECTLINKKEY2 = "BALEPFTIME"; 
                             // Placing the ladle is the only normal action that dispatches at once
-                            // with ccmNo and 0; start and stop casting only pick a time column
-                            // key.
+                            // with ccmNo and 0; start and stop casting only record their time
+                            // (the column key picked here).
                             commClass.goNextPosCmmd(ccmNo, 0);
                         }
                         else
@@ -1211,6 +1211,16 @@ namespace Core.IxvoZa.Client.ZallaZa
                     break;
             }
 
+            // The time (or return flag) of the chosen action is written to the heat's record.
+            try
+            {
+                if (realData.OBJECTLINKKEY2 != "")
+                    ClassManualUpdateInfo.UpdateTableField(realData.OBJECTID, realData.OBJECTLINKTABLE, realData.OBJECTLINKKEY2, realData.VALUETYPE, realData.STR_VALUE, commClass.obComm);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("命令发送不成功！" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // The form closes after every confirmed action or unmatched checkedNo, but the early
             // returns on "No" keep it open so the operator can pick again.
             this.Close(); //关闭

@@ -1800,6 +1800,14 @@ namespace Core.IxvoZa.Client.ZallaZa
                     tmpRdc.VALUETYPE = "VARCHAR2";
                     tmpRdc.STR_VALUE = tempfrm._dutyID;
                     string strErr = "";
+                    try
+                    {
+                        ClassManualUpdateInfo.UpdateHmpTableField(tmpRdc.OBJECTID, tmpRdc.OBJECTLINKTABLE, tmpRdc.OBJECTLINKKEY2, tmpRdc.VALUETYPE, tmpRdc.STR_VALUE, ob);
+                    }
+                    catch (Exception ex)
+                    {
+                        strErr = ex.Message;
+                    }
                     if (strErr != "")
                         MessageBox.Show("命令发送不成功！");
                 }
@@ -1986,13 +1994,15 @@ namespace Core.IxvoZa.Client.ZallaZa
         //读取取样化学成分信息
         private void GetCraftEleInfo()
         {
-            // With no HUDWID there is nothing to sample. Until a query fills objects, the branch
-            // below is never taken and the chemistry buffer keeps its contents.
+            // With no HUDWID there is nothing to sample.
             if (_hudWid == "") return;
             string strMessage = "";
 
             string strWhereinfo = " WHERE substr(CHECKNO,0,9) = '" + _hudWid + "' and substr(CHECKNO,10,1)='B' and substr(checkno,length(checkno),1) ='I'";
-            object objects = null;
+            DataSet dsElement = new DataSet();
+            ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                ServerParams = new object[] { new ArrayList { "frmHmpJob.CraftElement" }, new ArrayList { strWhereinfo } }, SourceDataTable = dsElement.Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
+            object objects = dsElement;
 
             if (strMessage == "" && objects != null)
             {
@@ -2692,9 +2702,15 @@ namespace Core.IxvoZa.Client.ZallaZa
             try
             {
                 UltraGridRow ur = ultraGrid1.ActiveRow;
-                // Shows the chemistry of the clicked finished job. A click with no active row
-                // throws inside the try and is ignored.
+                // Shows the chemistry of the clicked finished job and chooses its iron for sending.
+                // A click with no active row throws inside the try and is ignored.
                 Getoverelement(ur.Cells["HUDWID"].Text);
+                ArrayIronRow4[0] = ur.Cells["HUDWID"].Text;
+                ArrayIronRow4[1] = ur.Cells["IRONPWRAPNO"].Text;
+                ArrayIronRow4[2] = ur.Cells["IRONPWRAPNO"].Text;
+                ArrayIronRow4[6] = ur.Cells["RSSTOVENO"].Text;
+                ArrayIronRow4[7] = ur.Cells["HUDWID"].Text;
+                ultSelectIron.Text = ur.Cells["HUDWID"].Text;
 
             }
             catch

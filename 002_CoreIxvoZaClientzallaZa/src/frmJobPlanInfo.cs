@@ -60,10 +60,8 @@ namespace Core.IxvoZa.Client.ZallaZa
 
 			GetPlaningInfo();
 
-			// Only positions that begin with "BOF" may confirm a heat. The length check comes
-			// first so that Substring never runs on a string shorter than three characters.
-			if(_DevicePos.Length <3 || _DevicePos.Substring(0,3)!="BOF") btnOk.Enabled = false ;
-			else btnOk.Enabled = true;
+			// Every station (BOF, CAS, LFS, RHS, VDS) may confirm a heat.
+			btnOk.Enabled = true;
 
 		}
 

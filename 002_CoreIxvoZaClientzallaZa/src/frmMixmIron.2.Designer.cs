@@ -47,6 +47,7 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
                     弹出窗体.frmMixInIronNo fm = new 弹出窗体.frmMixInIronNo();//高混入炉铁水号选择画面
                     // 设置高炉批号参数
                     fm.strMisNo = this.Text.Substring(0, 1);
+                    fm.ob = ob;
 
                     using (fm)
                     {
@@ -512,7 +513,7 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
         private string getshift()
         {
             string rtn = "";
-            string strShift = "";
+            string strShift = Core.IxvoZa.Client.Comm.CStaticMethod.GetCurrentClass(ob);
             if (strShift != "")
             {
                 return strShift; //返回获取的班组、班次
@@ -597,6 +598,7 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
             dr["BCBM"] = "1";
             dr["BCNA"] = "1#混铁炉";
             tb.Rows.Add(dr);
+            Core.Mes.Client.Common.JJBStaticFunction.SetGridDropDownListCell("IronQuxiang", 0, "铁水去向", 135, ucInIron1.ultraGrid1, tb, "BCBM", "BCNA");
         }
         /// <summary>
         /// 设置铁水区向合并Grid下拉组

@@ -33,7 +33,6 @@ namespace Core.IxvoZa.Client.zallaZa
 
     {
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Row buffers filled from the entry grids before a save. They hold 20, 20, 25 and 25
@@ -222,7 +221,9 @@ namespace Core.IxvoZa.Client.zallaZa
             string strErrMsg = "";
             try
             {
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.RealData" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 // Rows are cleared before refilling, so for a moment the grid shows nothing.
                 ultraDataSource1.Rows.Clear();
                 if (ds.Tables.Count > 0)
@@ -261,7 +262,9 @@ namespace Core.IxvoZa.Client.zallaZa
             strWhere = " where to_char(ARRIVETIME,'YYYYMMDDHH24MISS')  BETWEEN  to_char((sysdate-1/3),'YYYYMMDDHH24MISS') and to_char(sysdate,'YYYYMMDDHH24MISS') and WSID='" + StoveID + "'";
             try
             {
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.InIron" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 ultraDataSource3.Rows.Clear();
                 if (ds.Tables.Count > 0)
                 {
@@ -306,7 +309,9 @@ namespace Core.IxvoZa.Client.zallaZa
             strWhere = " where to_char(ARRIVETIME,'YYYYMMDDHH24MISS')  BETWEEN  to_char((sysdate-1/3),'YYYYMMDDHH24MISS') and to_char(sysdate,'YYYYMMDDHH24MISS')";
             try
             {
-                DataSet ds =null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.InIron" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 ultraDataSource2.Rows.Clear();
                 if (ds.Tables.Count > 0)
                 {
@@ -349,7 +354,9 @@ namespace Core.IxvoZa.Client.zallaZa
             strWhere = " where to_char(TAPHOLESTARTTIME,'YYYYMMDDHH24MISS')  BETWEEN  to_char((sysdate-1/3),'YYYYMMDDHH24MISS') and to_char(sysdate,'YYYYMMDDHH24MISS') and WSID='" + StoveID + "'";
             try
             {
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.HtOutIron" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 ultraDataSource4.Rows.Clear();
                 if (ds.Tables.Count > 0)
                 {
@@ -398,7 +405,9 @@ namespace Core.IxvoZa.Client.zallaZa
             strWhere = " where STATIONCODE='M0" + StoveID + "'";
             try
             {
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.Element" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 ultraDataSource5.Rows.Clear();
                 if (ds.Tables.Count > 0)
                 {
@@ -479,7 +488,7 @@ namespace Core.IxvoZa.Client.zallaZa
 
                 string errMsg = "";
 
-                object objData = null;
+                object objData = new CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSql, ref strErrMsg1);
 
                 // The grid is rebound and relabelled only when a result arrives with no error.
                 // Otherwise the previous contents stay on screen.
@@ -590,6 +599,7 @@ namespace Core.IxvoZa.Client.zallaZa
                 for (int i = 0; i < flms.Length; i++)
                 {
                     ArrayIronRow[5] = flms[i];
+                    new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmMixmIron.InsertData", ArrayIronRow, ref strErrMsg);
                     // bb becomes true if any pass ends without an error. The failure message shows
                     // only when every pass failed.
                     if (strErrMsg == "") bb = true;
@@ -600,7 +610,7 @@ namespace Core.IxvoZa.Client.zallaZa
             }
             else
             {
-                strErrMsg = "";
+                new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmMixmIron.UpdateData", ArrayIronRow, ref strErrMsg);
                 if (strErrMsg == "")
                 {
                 }
@@ -623,7 +633,7 @@ namespace Core.IxvoZa.Client.zallaZa
             string strErrMsg = "";
             if (ucHtInIron1.ultraGrid1.Rows[0].Cells["InIronNo"].Text == "自动")
             {
-                strErrMsg = "";
+                new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmMixmIron.InsertData2", ArrayIronRow2, ref strErrMsg);
                 if (strErrMsg == "")
                 {
                 }
@@ -632,7 +642,7 @@ namespace Core.IxvoZa.Client.zallaZa
             }
             else
             {
-                strErrMsg = "";
+                new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmMixmIron.UpdateData2", ArrayIronRow2, ref strErrMsg);
                 if (strErrMsg == "")
                 {                
                 }
@@ -653,7 +663,7 @@ namespace Core.IxvoZa.Client.zallaZa
             // Same new-versus-edit rule for the outflow grid, keyed on OutIronNo.
             if (ucHtOutIron1.ultraGrid1.Rows[0].Cells["OutIronNo"].Text == "自动")
             {
-                strErrMsg = "";
+                new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmMixmIron.InsertData3", ArrayIronRow3, ref strErrMsg);
                 if (strErrMsg == "")
                 {
 
@@ -667,7 +677,7 @@ namespace Core.IxvoZa.Client.zallaZa
             }
             else
             {
-                strErrMsg = "";
+                new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmMixmIron.UpdateData3", ArrayIronRow3, ref strErrMsg);
                 if (strErrMsg == "")
                 {
                     ucHtOutIron1.ultraGrid1.Rows[0].Cells["ReturnWeight"].Value = "0";
@@ -702,7 +712,9 @@ namespace Core.IxvoZa.Client.zallaZa
                 txtHMP2.Appearance.BackColor = System.Drawing.Color.LightGray;
                 string strErrMsg = "";
 
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.ZallaZa.ClassHmpJob", MethodName = "GetCVTHMPCurrentHeatNo",
+                    ServerParams = new object[] { "GetCVTHMPCurrentHeatNo.Select" }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
 
 
                 if (strErrMsg == "")
@@ -800,13 +812,14 @@ namespace Core.IxvoZa.Client.zallaZa
         }
 
         /// <summary>
-        /// Marks the vessel in ArrayIronRow4[4] as having received iron, which turns its box blue
-        /// on the next refresh.
+        /// Sends the selected tapping (ArrayIronRow4) to the heat or desulphurisation job in
+        /// ArrayIronRow4[4] and marks that vessel, which turns its box blue on the next refresh.
         /// </summary>
         private void SendIronToCvt()
         {
  
             string strErrMsg = "";
+            new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "SendIronToCvt.Send", ArrayIronRow4, ref strErrMsg);
             string strMonitorType = "";
 
             if (strErrMsg == "")

@@ -92,7 +92,10 @@ namespace Core.IxvoZa.Client.zallaZa
             string strWhere = "where MISID='" + ((UltraGridBase)ucInIron1.ultraGrid1).Rows[0].Cells["InIronNo"].Text + "'";
             try
             {                
-                string s = "";
+                CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.DeleteInIron" }, new System.Collections.ArrayList { strWhere } } };
+                ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+                string s = cp.ReturnInfo;
                 if (s == "") MessageBox.Show("删除记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else MessageBox.Show("删除记录失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -156,6 +159,7 @@ namespace Core.IxvoZa.Client.zallaZa
         {
             // Each click opens a new history window as an MDI child of this form's parent.
             frmRequryInIron deal = new frmRequryInIron();
+            deal.ob = ob;
             deal.MdiParent = MdiParent;
             deal.Show();
         }
@@ -257,7 +261,10 @@ namespace Core.IxvoZa.Client.zallaZa
             try
             {
                 
-                string s = "";
+                CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.DeleteInIron" }, new System.Collections.ArrayList { strWhere } } };
+                ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+                string s = cp.ReturnInfo;
                 if (s == "") MessageBox.Show("删除记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else MessageBox.Show("删除记录失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -289,6 +296,7 @@ namespace Core.IxvoZa.Client.zallaZa
         private void ulbtnHisRequir2_Click(object sender, EventArgs e)
         {
             frmRequryhtInIron deal = new frmRequryhtInIron();
+            deal.ob = ob;
             deal.MdiParent = MdiParent;
             deal.Show();
         }
@@ -384,7 +392,10 @@ namespace Core.IxvoZa.Client.zallaZa
             try
             {
                 
-                string s = "";
+                CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.DeleteHtOutIron" }, new System.Collections.ArrayList { strWhere } } };
+                ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+                string s = cp.ReturnInfo;
                 if (s == "") MessageBox.Show("删除记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else MessageBox.Show("删除记录失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -415,6 +426,7 @@ namespace Core.IxvoZa.Client.zallaZa
         private void ulbtnHisRequir3_Click(object sender, EventArgs e)
         {
             frmRequryhtoutIron deal = new frmRequryhtoutIron();
+            deal.ob = ob;
             deal.MdiParent = MdiParent;
             deal.Show();
         }
@@ -599,7 +611,8 @@ namespace Core.IxvoZa.Client.zallaZa
             int intAge = 0;
             string strStatusTemp = "";
 
-            object rtos = null;
+            object rtos = new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery",
+                new System.Collections.ArrayList { "GetIronwrapAge.Select", strIronwrapID }, ref err);
 
             // When the query gives no table or no rows, the method returns age 0 and an empty
             // status. Callers cannot tell this apart from a real age of 0.
@@ -658,6 +671,10 @@ namespace Core.IxvoZa.Client.zallaZa
                         // Parsing uses the current culture. Text that is not a number throws, and
                         // the catch below shows a format message and stops.
                         dblValue = Convert.ToDouble(ultraGrid4.ActiveCell.Value);
+                        CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                            ServerParams = new object[] { new System.Collections.ArrayList { "frmMixmIron.UpdateTotal", dblValue, this.Text.Substring(0, 1) }, new System.Collections.ArrayList { strColumnName } } };
+                        ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+                        err = cp.ReturnInfo;
 
                         // Writing the parsed double back normalises the display, e.g. "12.50"
                         // becomes 12.5.

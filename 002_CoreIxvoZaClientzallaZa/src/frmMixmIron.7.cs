@@ -34,6 +34,10 @@ namespace Core.IxvoZa.Client.zallaZa
 
             string sControl = "";
             string sControlNo = "";
+            CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doSimpleQuery",
+                ServerParams = new object[] { new System.Collections.ArrayList { "HeatNo_HudwId_Exist.Select", strID } } };
+            ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+            sControl = cp.ReturnInfo;
 
             // IDs starting with "H" are keyed by their first two characters, e.g. "H1"; any other
             // ID is keyed by its third character, e.g. "xx2" gives "2". An "H" ID needs at least 2
@@ -41,7 +45,7 @@ namespace Core.IxvoZa.Client.zallaZa
             if (strID.Substring(0, 1) == "H") sControlNo = strID.Substring(0, 2);
             else                              sControlNo = strID.Substring(2, 1);
 
-            string ls_SendSucceeded = "";
+            string ls_SendSucceeded = sControl == "" ? cp.SourceDataTable.Rows[0][0].ToString() : "";
 
             #endregion 로컬 변수 & 컬럼 선언
 

@@ -90,7 +90,10 @@ namespace Core.IxvoZa.Client.zallaZa {
 
         Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox1;
         Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid4;
+        /// <summary>
+        /// Public, unlike the other grids, so code outside this class can reach this grid.
+        /// </summary>
+        public Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid4;
         Infragistics.Win.UltraWinTabControl.UltraTabControl Tabcontrol;
         Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.Misc.UltraLabel ultSelectIron;

@@ -68,7 +68,11 @@ namespace Core.IxvoZa.Client.ZallaZa
             // duplicate rows.
             this.dataSet1.Tables[0].Clear();
 
-            object oValue = null;
+            CoreClientParam ccp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                ServerParams = new object[] { new System.Collections.ArrayList { "frmMtrBatchChem.Query" }, new System.Collections.ArrayList { szWhere } } };
+            new FrmBase { ob = new OpeBase() }.ExecuteQueryToDataTable(ccp, CoreInvokeType.Internal);
+            szErr = ccp.ReturnInfo;
+            object oValue = ccp.ReturnObject;
 
 
             //获取数据源，oValue返回的是数据集

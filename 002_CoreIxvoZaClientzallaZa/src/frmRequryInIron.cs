@@ -118,9 +118,12 @@ namespace Core.IxvoZa.Client.zallaZa
 
             strqry = "";
 
-            DataSet ds = null;
+            DataSet ds = new DataSet();
 
             strqry = BuildSqlString();
+            if (strqry != "")
+                ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmRequryInIron.Query" }, new System.Collections.ArrayList { strqry } }, SourceDataTable = ds.Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
 
             try
             {

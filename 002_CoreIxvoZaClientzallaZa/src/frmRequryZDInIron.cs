@@ -450,7 +450,10 @@ namespace Core.IxvoZa.Client.zallaZa {
         private void RefreshGridIronIn() {
             string sql = this.BuildSqlString();
             try {
-                System.Data.DataSet ds = null;
+                System.Data.DataSet ds = new System.Data.DataSet();
+                if (sql != "")
+                    ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                        ServerParams = new object[] { new System.Collections.ArrayList { "frmRequryZDInIron.Query" }, new System.Collections.ArrayList { sql } }, SourceDataTable = ds.Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
                 // Rows are cleared before loading, so each refresh replaces the grid contents
                 // instead of appending.
                 this.ultraDataSource1.Rows.Clear();

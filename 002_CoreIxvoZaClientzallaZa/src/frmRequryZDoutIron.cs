@@ -90,7 +90,10 @@ namespace Core.IxvoZa.Client.zallaZa
             try
             {
 
-                DataSet dasIron = null;
+                DataSet dasIron = new DataSet();
+                if (m_sqlstr != "")
+                    ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                        ServerParams = new object[] { new System.Collections.ArrayList { "frmRequryZDoutIron.Query" }, new System.Collections.ArrayList { m_sqlstr } }, SourceDataTable = dasIron.Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
                 ultraDataSource1.Rows.Clear();
                 if (dasIron.Tables.Count > 0)
                 {

@@ -90,11 +90,14 @@ namespace Core.IxvoZa.Client.zallaZa
         private void RefreshGridIronIn()
         {
 
-            DataSet ds = null;
+            DataSet ds = new DataSet();
             string sqlWhere = "";
             string strSql;
 
             sqlWhere = BuildSqlString();
+            if (sqlWhere != "")
+                ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmRequryhtInIron.Query" }, new System.Collections.ArrayList { sqlWhere } }, SourceDataTable = ds.Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
 
             try
             {

@@ -19,6 +19,8 @@ namespace Core.IxvoZa.Client.ZallaZa
 
         public int intAge = 0;   //钢包隔墙数
 
+        public CoreFS.CA06.OpeBase ob;
+
         private string _szDev = "BOF01";
 
         private string m_szLH1 = "";     //炉号1
@@ -109,7 +111,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                 string strErrMsg = "";
                 string strWhere = " where SendOvenID = '" + szLH + "'";
 
-                DataSet dsProdRecord = null;
+                DataSet dsProdRecord = new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new ArrayList { "frmSendSteelPot.Record", szLH }, ref strErrMsg);
 
                 if (strErrMsg == "" && dsProdRecord != null)
                 {
@@ -189,7 +191,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                 string strErrMsg = "";
                 string strWhere = " where SENDOVENID = '" + szLH + "'";
 
-                DataSet dsProdRecord = null;
+                DataSet dsProdRecord = new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new ArrayList { "frmSendSteelPot.Record", szLH }, ref strErrMsg);
 
                 if (strErrMsg == "" && dsProdRecord != null)
                 {
@@ -273,7 +275,10 @@ namespace Core.IxvoZa.Client.ZallaZa
             try
             {
                 string strErrMsg = "";
+                arry.Insert(0, "frmSendSteelPot.Send");
+                new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arry, ref strErrMsg);
                 if (strErrMsg == "") MessageBox.Show("钢包信息发送成功！");
+                else MessageBox.Show("钢包信息发送失败！" + strErrMsg);
             }
             catch (Exception ee)
             {
@@ -301,7 +306,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             {
                 string strErrMsg = "";
 
-                this.dsGBInfo = null;
+                this.dsGBInfo = new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new ArrayList { "frmSendSteelPot.Ladles" }, ref strErrMsg);
 
                 if (strErrMsg == "")
                 {

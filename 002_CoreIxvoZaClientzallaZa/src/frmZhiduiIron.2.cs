@@ -16,7 +16,6 @@ namespace Core.IxvoZa.Client.zallaZa
 {
     public partial class frmZhiduiIron : CoreFS.CA06.FrmBase
     {
-        private System.ComponentModel.IContainer components = null;
         private bool _bIfGetData = true;
         private string[] ArrayIronRow = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
         private string[] ArrayIronRow3 = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
@@ -128,7 +127,7 @@ namespace Core.IxvoZa.Client.zallaZa
                 string err = "";
                 string g_iData_sessionID = "";
 
-                object objReturn = null;
+                object objReturn = new CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", strSqlCommand, ref err);
 
 
                 if (err == "" && objReturn != null)
@@ -186,7 +185,9 @@ namespace Core.IxvoZa.Client.zallaZa
             string strSqlCommand = "";
             try
             {
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmZhiduiIron.RealData" }, new System.Collections.ArrayList { sqlwhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 // The rows are cleared before reading, so the data source is emptied even when the
                 // read then fails.
                 this.ultraDataSource1.Rows.Clear();

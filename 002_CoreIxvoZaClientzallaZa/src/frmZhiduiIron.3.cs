@@ -77,6 +77,7 @@ namespace Core.IxvoZa.Client.zallaZa
         {
             string strRtnMsg = string.Empty;
             string strMode = string.Empty;
+            new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "SendIronToCvt.Send", ArrayIronRow4, ref strRtnMsg);
             if (strRtnMsg == "")
             {
                 // The fourth element of ArrayIronRow4 picks the unit that was sent iron. If it
@@ -186,7 +187,9 @@ namespace Core.IxvoZa.Client.zallaZa
                     txtHMP2.Appearance.BackColor = Color.LightGray;
 
                     string strRtnMsg = "";
-                    DataSet dsTemp = null;
+                    DataSet dsTemp = new DataSet();
+                    ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.ZallaZa.ClassHmpJob", MethodName = "GetCVTHMPCurrentHeatNo",
+                        ServerParams = new object[] { "GetCVTHMPCurrentHeatNo.Select" }, SourceDataTable = dsTemp.Tables.Add() }, CoreInvokeType.Internal);
                     if (strRtnMsg == "")
                     {
                         if (dsTemp.Tables.Count > 0 && dsTemp.Tables[0].Rows.Count > 0)

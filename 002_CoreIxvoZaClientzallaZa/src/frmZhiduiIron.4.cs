@@ -75,7 +75,7 @@ namespace Core.IxvoZa.Client.zallaZa
         private string getshift()
         {
             string strshift = "";
-            string Shift = "";
+            string Shift = CStaticMethod.GetCurrentClass(ob);
             if (Shift != "")
                 return Shift;
             else
@@ -287,6 +287,7 @@ namespace Core.IxvoZa.Client.zallaZa
             row["BCBM"] = "1";
             row["BCNA"] = "1#直兑";
             tb.Rows.Add(row);
+            JJBStaticFunction.SetGridDropDownListCell("IronQuxiang", 0, "铁水去向", 135, ucInIron1.ultraGrid1, tb, "BCBM", "BCNA");
           
 
 
@@ -410,6 +411,7 @@ namespace Core.IxvoZa.Client.zallaZa
                 int i = 0;
                 while (i < alZDIn.Count)
                 {
+                    new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmZhiduiIron.Modify_Es_Comeinto", (string[])alZDIn[i], ref strConn);
                     i++;
                 }
                 alZDIn.Clear();
@@ -435,6 +437,7 @@ namespace Core.IxvoZa.Client.zallaZa
          if (this.ucZDOutIron1.ultraGrid1.Rows[0].Cells["OutIronNo"].Text == "自动")
          {
               strConn = "";
+              new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmZhiduiIron.InsertData3", ArrayIronRow3, ref strConn);
               Modify_Es_Comeinto();
                 if (strConn == "")
                 {
@@ -446,6 +449,7 @@ namespace Core.IxvoZa.Client.zallaZa
           else 
           {
               strConn = "";
+              new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmZhiduiIron.UpdateData3", ArrayIronRow3, ref strConn);
               if (strConn  != "")
                     MessageBox.Show("修改记录失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
@@ -467,7 +471,9 @@ namespace Core.IxvoZa.Client.zallaZa
 
             try
             {
-                System.Data.DataSet ds = null;
+                System.Data.DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmZhiduiIron.InIron" }, new System.Collections.ArrayList { sql } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 // The list is cleared before it is refilled, so each call replaces the rows
                 // instead of adding to them.
                 ultraDataSource2.Rows.Clear();

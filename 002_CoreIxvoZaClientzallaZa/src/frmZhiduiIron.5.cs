@@ -118,6 +118,7 @@ namespace Core.IxvoZa.Client.zallaZa
                 for (int i = 0; i < Arystr.Length; i++)
                 {
                     this.ArrayIronRow[5] = Arystr[i];
+                    new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmZhiduiIron.InsertData", ArrayIronRow, ref str);
                     if (str == "") BoolInsert = true;
                 }
                 if (!BoolInsert) System.Windows.Forms.MessageBox.Show("插入记录失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -125,7 +126,7 @@ namespace Core.IxvoZa.Client.zallaZa
             else
             {
                 str = "";
-
+                new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.ZallaZa.ClassHmpJob", "SaveIronData", "frmZhiduiIron.UpdateData", ArrayIronRow, ref str);
                 if (str != "") System.Windows.Forms.MessageBox.Show("修改记录失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -376,7 +377,7 @@ namespace Core.IxvoZa.Client.zallaZa
                         // into the grid.
                         using (Core.IxvoZa.Client.zallaZa.弹出窗体.frmZDInIron frm = new Core.IxvoZa.Client.zallaZa.弹出窗体.frmZDInIron())
                         {
-
+                            frm.ob = ob;
                             // The grid is filled only when the dialog closes with OK; cancelling
                             // leaves the outgoing row unchanged.
                             if (frm.ShowDialog(this) == DialogResult.OK)
@@ -429,7 +430,9 @@ namespace Core.IxvoZa.Client.zallaZa
 
             try
             {
-                DataSet ds = null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmZhiduiIron.HtOutIron" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 // The data source is cleared before refilling so repeated loads do not stack
                 // duplicate rows.
                 ultraDataSource4.Rows.Clear();
@@ -490,7 +493,9 @@ namespace Core.IxvoZa.Client.zallaZa
 
             try
             {
-                DataSet ds =null;
+                DataSet ds = new DataSet();
+                ExecuteQueryToDataTable(new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new System.Collections.ArrayList { "frmZhiduiIron.Element" }, new System.Collections.ArrayList { strWhere } }, SourceDataTable = ds.Tables.Add() }, CoreInvokeType.Internal);
                 ultraDataSource5.Rows.Clear();
                 if (ds.Tables.Count > 0)
                 {

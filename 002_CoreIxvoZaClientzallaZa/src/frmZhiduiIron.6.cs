@@ -153,7 +153,10 @@ namespace Core.IxvoZa.Client.zallaZa
 			string strCondition = "where MISID='" + ucInIron1.ultraGrid1.Rows[0].Cells["InIronNo"].Text + "'";
 			try
             {
-				string strError = "";
+				CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+					ServerParams = new object[] { new System.Collections.ArrayList { "frmZhiduiIron.DeleteInIron" }, new System.Collections.ArrayList { strCondition } } };
+				ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+				string strError = cp.ReturnInfo;
 				if (strError == "")
 					MessageBox.Show("删除记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				else
@@ -208,6 +211,7 @@ namespace Core.IxvoZa.Client.zallaZa
 		private void ulbtnHisRequir_Click(object sender, EventArgs e)
 		{
 			frmRequryZDInIron frm = new frmRequryZDInIron();
+			frm.ob = ob;
 			frm.MdiParent = this.MdiParent;
 			frm.Show();
 		}
@@ -239,7 +243,10 @@ namespace Core.IxvoZa.Client.zallaZa
 			string strCondition = "where MISID='" + ucZDOutIron1.ultraGrid1.Rows[0].Cells["OutIronNo"].Text + "'";
 			try
 			{
-				string strError="";
+				CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+					ServerParams = new object[] { new System.Collections.ArrayList { "frmZhiduiIron.DeleteHtOutIron" }, new System.Collections.ArrayList { strCondition } } };
+				ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+				string strError = cp.ReturnInfo;
 				if (strError == "")
 					MessageBox.Show("删除记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				else
@@ -288,6 +295,7 @@ namespace Core.IxvoZa.Client.zallaZa
 		private void ulbtnHisRequir3_Click(object sender, EventArgs e)
 		{
 			frmRequryZDoutIron frm = new frmRequryZDoutIron();
+			frm.ob = ob;
 			frm.MdiParent = this.MdiParent;
 			frm.Show();
 		}
@@ -448,7 +456,8 @@ namespace Core.IxvoZa.Client.zallaZa
 			string strError = "";
 			int age = 0;
 			string status="";
-			object obj = null;
+			object obj = new CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery",
+				new System.Collections.ArrayList { "GetIronwrapAge.Select", strIronwrapID }, ref strError);
 			// 取得锅龄
 			if (strError == "")
 			{
@@ -480,7 +489,11 @@ namespace Core.IxvoZa.Client.zallaZa
 				strPCNO = strID.Substring(0, 2);
 			else
 				strPCNO = strID.Substring(2, 1);
-			 string objRet = "";
+			CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doSimpleQuery",
+				ServerParams = new object[] { new System.Collections.ArrayList { "HeatNo_HudwId_Exist.Select", strID } } };
+			ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+			strError = cp.ReturnInfo;
+			 string objRet = strError == "" ? cp.SourceDataTable.Rows[0][0].ToString() : "";
              if (strError == "")
              {
                  switch (strPCNO)

@@ -122,7 +122,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             column2.RowLayoutColumnInfo.PreferredLabelSize = new Size(70, 0);
             column2.RowLayoutColumnInfo.SpanX = 3;
             column2.RowLayoutColumnInfo.SpanY = 2;
-            column2.Style = ColumnStyle.EditButton;
+            column2.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
             column3.ButtonDisplayStyle = ButtonDisplayStyle.Always;
             column3.CellActivation = Activation.Disabled;
             column3.Header.Caption = "班组";
@@ -331,7 +331,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             column18.RowLayoutColumnInfo.PreferredCellSize = new Size(0x7f, 0);
             column18.RowLayoutColumnInfo.SpanX = 3;
             column18.RowLayoutColumnInfo.SpanY = 2;
-            column18.Style = ColumnStyle.EditButton;
+            column18.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
             column19.Header.Caption = "高炉炉号";
             column19.Header.VisiblePosition = 0x12;
             column19.RowLayoutColumnInfo.CellInsets.Left = 8;

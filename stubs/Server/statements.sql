@@ -293,3 +293,758 @@ INSERT INTO BSA_STATION_MATERIEL (CRAFTPOSID, MATERIELCODE, MATERIELTYPE, MATERI
 
 -- name: frmSMateriel_DelPInfo.select
 DELETE FROM BSA_STATION_MATERIEL WHERE CRAFTPOSID = ? AND MATERIELCODE = ?
+
+-- ---- Issue 5: ladle tracking (FrmIronPotTrack), constant-speed casting (FrmHlReport), sampling points (the shell's
+-- caller of frmSetSampling). An empty value (NULL) in FrmIronPotTrack.Update leaves that field as it is.
+
+-- name: FrmIronPotTrack.Select
+SELECT LADLEID, LOCATION, FGWEIGHT, CN, LADLEID IRONID, INNO, HMPNO, BOFNO FROM DEV_IB_LOCATION ORDER BY LADLEID
+
+-- name: FrmIronPotTrack.Update
+UPDATE DEV_IB_LOCATION SET LOCATION = NVL(?, LOCATION), FGWEIGHT = NVL(?, FGWEIGHT), OPTDATE = SYSDATE WHERE LADLEID = ?
+
+-- name: LgCcmReportCollection.CcmCastSpeedReport
+SELECT a.HEATNO, TO_CHAR(a.OPTDATE, 'yyyy-mm-dd hh24:mi') OPTDATE, a.CASTFLOW, a.FIXEDSPEED, a.FIXEDTIME
+  FROM STL_CCM_FIXEDSPEED a
+ WHERE 1 = 1 {0}
+
+-- name: CommonAtomStlCcmMgt.CcmChemInfo
+SELECT HEATNO, STATIONCODE, SHIFTCODE, PLANSTEEL, BILLETSECTION, BILLETSECTION2, LMLTEMPT, LMLTEMPTRESULT, MWRAPTEMPT05,
+       MWRAPTEMPT20, HITMWRAPTEMPT, FRONTLINE, ISSTARTCCM, HLSTANDARDTIME1, HLSTANDARDTIME2, PRODUCTCPTCODE, BJFYL, BJZHL
+  FROM STL_CCM_OPTINFO
+ WHERE 1 = 1 {0}
+
+-- name: SamplingPoints.Select
+SELECT ASSAYTYPECODE, PROCESSNAME "工序名" FROM BSA_ASSAYTYPE ORDER BY ASSAYTYPECODE
+
+-- ---- Issue 6: iron intake (frmBfIron, frmBfIronTemp), sending iron (frmSendIron) and the iron history queries.
+-- SHIFTCODE is the shift (1白 2中 3夜) then the crew (1甲 … 4丁); '0' or an empty value means no filter.
+
+-- name: GetInIronData.Select
+SELECT r.MISID, r.STOVEID, r.STOVETIME, r.TAPHOLENO, r.TFPOTID, r.TFPOTTAREWGT, r.TFPOTGROSSWGT, r.TFPOTWGT, r.IRONTEMPERATURE,
+       r.CHECKNO, r.C, r.MN, r.S, r.P, r.SI, r.SN, r.ASN "As", r.CU, r.CR, r.HSTAPHOLETIME, r.ARRIVETIME, r.SHIFTCODE, r.OPTPERSONNEL,
+       r.OPERATIONDATE, r.MEMO, r.MOLIRNSOURCE, p.C C_P, p.MN MN_P, p.S S_P, p.P P_P, p.SI SI_P, p.SN SN_P, p.ASN AS_P, p.CU CU_P,
+       p.CR CR_P, r.RSWGT, r.BFIRONTEMTURE, r.IRONTEMPERATURE2
+  FROM RES_MIS_INIRON r
+  LEFT JOIN JOB_CHEMELEMENT p ON p.HEATNO = r.HEATPROCESSNO
+       AND p.ASSAYDATE = (SELECT MAX(ASSAYDATE) FROM JOB_CHEMELEMENT WHERE HEATNO = r.HEATPROCESSNO)
+ WHERE r.ARRIVETIME BETWEEN TO_DATE(?, 'yyyy-mm-dd hh24:mi:ss') AND TO_DATE(?, 'yyyy-mm-dd hh24:mi:ss')
+   AND (? = '0' OR SUBSTR(r.SHIFTCODE, 2, 1) = ?)
+   AND (? IS NULL OR r.STOVEID = ? OR r.STOVEID || '#' = ?)
+ ORDER BY r.MISID DESC
+
+-- The furnace number (9, 10; 0 all) twice.
+-- name: GetBfIronInfo.Select
+SELECT ID_, STOVEID, STOVETIME, TAPHOLENO, TFPOTID, TFPOTTAREWGT, TFPOTGROSSWGT, TFPOTWGT, TFIRONTEMP, C, MN, S, P, SI, SN,
+       ASN "As", CU, CR, TI, STATUS, HSTAPHOLETIME, ASSAYDATE, HEATNO, CHECKNO
+  FROM RES_IF_BLASTFURNACEIRON WHERE ? = 0 OR STOVEID = ?
+ ORDER BY HSTAPHOLETIME DESC
+
+-- A receipt number: the date (yymmdd) and the day's serial.
+-- name: InsertBFIronData.InsertNo
+SELECT TO_CHAR(SYSDATE, 'YYMMDD') || LPAD(NVL(MAX(TO_NUMBER(SUBSTR(MISID, 7))), 0) + 1, 4, '0')
+  FROM RES_MIS_INIRON WHERE MISID LIKE TO_CHAR(SYSDATE, 'YYMMDD') || '%'
+
+-- I0 the new number, I1-I28 as frmBfIron sends them (I5 the empty ladle, I6 the gross weight, I23 the platform
+-- temperature's heat process); the tapping record it came from is confirmed (STATUS 3).
+-- name: InsertBFIronData.Insert
+INSERT INTO RES_MIS_INIRON (MISID, STOVEID, STOVETIME, TAPHOLENO, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT,
+       IRONTEMPERATURE, CHECKNO, C, MN, S, P, SI, HSTAPHOLETIME, ARRIVETIME, SHIFTCODE, MEMO, OPTPERSONNEL, OPERATIONDATE,
+       RSWGT, BFIRONTEMTURE, HEATPROCESSNO, SN, ASN, CU, CR, IRONTEMPERATURE2)
+VALUES (:I0, :I1, :I2, :I3, :I4, :I5, :I6, :I7, :I8, :I9, :I10, :I11, :I12, :I13, :I14, :I15, :I16, :I17, :I18, :I19, :I20,
+       :I21, :I22, :I23, :I24, :I25, :I26, :I27, :I28);
+UPDATE RES_IF_BLASTFURNACEIRON SET STATUS = '3' WHERE STOVEID = :I1 AND STOVETIME = :I2 AND TFPOTID = :I4
+
+-- name: UpdateBFIronData.Update
+UPDATE RES_MIS_INIRON SET STOVEID = :I1, STOVETIME = :I2, TAPHOLENO = :I3, TFPOTID = :I4, TFPOTGROSSWGT = :I5,
+       TFPOTTAREWGT = :I6, TFPOTWGT = :I7, IRONTEMPERATURE = :I8, CHECKNO = :I9, C = :I10, MN = :I11, S = :I12, P = :I13,
+       SI = :I14, HSTAPHOLETIME = :I15, ARRIVETIME = :I16, SHIFTCODE = :I17, MEMO = :I18, OPTPERSONNEL = :I19,
+       OPERATIONDATE = :I20, RSWGT = :I22, BFIRONTEMTURE = :I23, HEATPROCESSNO = NVL(:I24, HEATPROCESSNO), SN = :I25,
+       ASN = :I26, CU = :I27, CR = :I28, IRONTEMPERATURE2 = :I29
+ WHERE MISID = :I21
+
+-- The tapping record of a deleted receipt is no longer confirmed.
+-- name: DeleteBFIronData.Delete
+UPDATE RES_IF_BLASTFURNACEIRON b SET STATUS = '0'
+ WHERE EXISTS (SELECT 1 FROM RES_MIS_INIRON r WHERE r.MISID = :I1 AND r.STOVEID = b.STOVEID AND r.STOVETIME = b.STOVETIME
+                  AND r.TFPOTID = b.TFPOTID);
+DELETE FROM RES_MIS_INIRON WHERE MISID = :I1
+
+-- Platform temperatures of the last 8 hours; FLAG 1 once a receipt took one.
+-- name: GetPTIronTemp.Select
+SELECT t.HEATPROCESSNO, t.SAMPLINGVALUE, t.SAMPLINGDATE,
+       CASE WHEN EXISTS (SELECT 1 FROM RES_MIS_INIRON r WHERE r.HEATPROCESSNO = t.HEATPROCESSNO) THEN '1' ELSE '0' END FLAG
+  FROM RES_PT_IRONTEMP t WHERE t.SAMPLINGDATE >= SYSDATE - 1/3
+ ORDER BY t.SAMPLINGDATE DESC
+
+-- Ladles of the last 8 hours on offer (status 1) and the statuses asked for (9 sent, 10 charged); HUDWID is the
+-- receipt number, MOLIRNLEAVE the heat it was sent to.
+-- name: GetIronSendData.Select
+SELECT * FROM (
+SELECT '0' FLAG, r.HEATPROCESSNO, r.WSID EQUIPMENTNO, r.MISID HUDWID, s.HEATNO MOLIRNLEAVE, r.TFPOTID IRONPWRAPNO,
+       r.TFPOTWGT LEAVEWGT, NULL DFRSTARTTIME, NULL DFRENDTIME, NULL DFRTIME, NVL(s.IRONTEMPERATURE, r.IRONTEMPERATURE) SWBTEMPERATURE,
+       r.ARRIVETIME LEAVEWGTTIME, r.MN, r.SI, r.P, r.S, r.STOVEID IRONSOURCE, NVL2(s.HUDWID, 9, 1) STATUS
+  FROM RES_MIS_INIRON r LEFT JOIN RES_IRON_SEND s ON s.HUDWID = r.MISID
+ WHERE r.ARRIVETIME >= SYSDATE - 1/3) t
+ WHERE STATUS IN (1, ?, ?, ?)
+ ORDER BY HUDWID DESC
+
+-- Planned heats not yet on a converter.
+-- name: GetPlanHeatNoData.Select
+SELECT '0' FLAG, p.STATIONCODE, p.HEATNO, p.AIM_GRADE_CODE STEELNAME FROM PPC_STEEL_HEAT p
+ WHERE p.STATIONCODE IS NOT NULL AND NOT EXISTS (SELECT 1 FROM STL_BOF_OPTINFO b WHERE b.HEATNO = p.HEATNO)
+ ORDER BY p.HEATNO
+
+-- I1 heat, I2 ladle, I3 weight, I4 receipt number, I5 temperature, I6 source.
+-- name: SendIronDataBof.Send
+INSERT INTO RES_IRON_SEND (HUDWID, HEATNO, IRONPWRAPNO, LEAVEWGT, IRONTEMPERATURE, IRONSOURCE, SENDTIME)
+VALUES (:I4, :I1, :I2, :I3, :I5, :I6, SYSDATE)
+
+-- name: CancelIronSendData.Send
+DELETE FROM RES_IRON_SEND WHERE IRONPWRAPNO = :I1 AND HUDWID = :I2
+
+-- The history queries: {0} is the condition the screen builds (where … order by …).
+-- name: frmRequryInIron.Query
+SELECT MISID, MOLIRNSOURCE, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, IRONTEMPERATURE, ARRIVETIME, C, SI, MN, P, S,
+       ASN, SHIFTCODE, OPTPERSONNEL FROM RES_MIS_INIRON {0}
+
+-- name: frmRequryhtInIron.Query
+SELECT MISID, MOLIRNSOURCE, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, IRONTEMPERATURE, ARRIVETIME, C, SI, MN, P, S,
+       ASN, SHIFTCODE, OPTPERSONNEL FROM RES_MIS_INIRON {0}
+
+-- name: frmRequryZDInIron.Query
+SELECT MISID, MOLIRNSOURCE, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, IRONTEMPERATURE, ARRIVETIME, C, SI, MN, P, S,
+       ASN, SHIFTCODE, OPTPERSONNEL FROM RES_ZD_INIRON {0}
+
+-- name: frmRequryhtoutIron.Query
+SELECT MISID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTWGT, IRONTEMPERATURE, TAPHOLESTARTTIME, C, SI, MN,
+       P, S, ASN, SHIFTCODE, OPTPERSONNEL, IRONEXPORTTYPE, SMELTINGIDOFCVT, WEIGHTOFCVT, IRONWRAPAGE, CHECKNO FROM RES_MIS_TAPHOLE {0}
+
+-- name: frmRequryZDoutIron.Query
+SELECT MISID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTWGT, IRONTEMPERATURE, TAPHOLESTARTTIME, C, SI, MN,
+       P, S, ASN, SHIFTCODE, OPTPERSONNEL, MOLIRNSOURCE, TFPOTID1, TFPOTID2, TFPOTID3, IRONWRAPAGE FROM RES_ZD_TAPHOLE {0}
+
+-- ---- Issue 8: station job screens (BOF, CAS, LF, RH, VD) and the product library they share. Tracking: positions in
+-- TRK_POSITION (stubs/Server/ZallaZa/ClassTrackObjectInfo.cs). Operation records STL_<UNIT>_OPTINFO are keyed by the
+-- smelting ID, the unit number and the treatment count; samples and additions by the unit letter and number (C01).
+
+-- name: ReceiveTrackObjectData.Select
+SELECT OBJECTPOS, OBJECTID, DEVICESTATES, FRONTPOS FROM TRK_POSITION ORDER BY DECODE(SUBSTR(OBJECTPOS, 1, 5), ?, 0, 1), OBJECTPOS
+
+-- name: GetNextPosIdleHeatNo.Select
+SELECT OBJECTID, OBJECTPOS FROM TRK_POSITION WHERE OBJECTPOS = ?
+
+-- name: Track.Position
+SELECT OBJECTPOS FROM TRK_POSITION WHERE OBJECTID = ?
+
+-- Where an object number (smelting ID and "00", or a desulphurisation number) is tracked
+-- name: Track.Tracked
+SELECT OBJECTPOS FROM TRK_POSITION WHERE SUBSTR(OBJECTID, 6) = ?
+
+-- Puts an object (NULL: none) on a position; the position is busy (WORK) while it holds one.
+-- name: Track.Put
+UPDATE TRK_POSITION SET OBJECTID = ?, FRONTPOS = ?, DEVICESTATES = DECODE(?, NULL, 'IDLE', 'WORK'), UPDATETIME = SYSDATE
+ WHERE OBJECTPOS = ?
+
+-- {0} the unit's operation record table
+-- name: Track.OpenRecord
+INSERT INTO {0} (HEATNO, STATIONCODE, DISPOSALTIME, OPTDATE, PLANSTEEL)
+SELECT ?, ?, ?, SYSDATE, (SELECT AIM_GRADE_CODE FROM PPC_STEEL_HEAT WHERE HEATNO = ?) FROM DUAL
+ WHERE NOT EXISTS (SELECT 1 FROM {0} WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?)
+
+-- name: Track.OpenHmpRecord
+INSERT INTO STL_HMP_OPTINFO (HUDWID, STATIONCODE, OPTDATE)
+SELECT ?, ?, SYSDATE FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM STL_HMP_OPTINFO WHERE HUDWID = ?)
+
+-- {0} the table, {1} the column of a SCHEDULE_SET command
+-- name: Track.SetValue
+UPDATE {0} SET {1} = ? WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: Track.SetHmpValue
+UPDATE {0} SET {1} = ? WHERE HUDWID = ?
+
+-- name: GetNextPos.Select
+SELECT t.OBJECTPOS, p.PLAN_LINES FROM TRK_POSITION t, PPC_STEEL_HEAT p
+ WHERE p.HEATNO = ? AND SUBSTR(t.OBJECTID, 6, 8) = p.HEATNO AND SUBSTR(t.OBJECTID, 1, 1) = ?
+
+-- name: SetManualOperateValue.Seting
+INSERT INTO STL_MANUAL_OPERATE (HEATPROCESSNO, OPTCOMMANDTYPE, OPTDATE, MEMO) VALUES (:I1, :I2, SYSDATE, :I3)
+
+-- name: GetManualOperateInfo.Select
+SELECT OPTTYPE, OBJECTPOS, OPTCAPTION, OPTCOMMANDTYPE FROM BSA_MANUAL_OPERATE WHERE STATIONCODE = ? ORDER BY OPTTYPE, ORDERNO
+
+-- name: ReceivePlanInfo.Select
+SELECT HEATNO, AIM_GRADE_CODE STEEL, V_HEAT_ID, CAST_ID, CAST_NO, CAST_SEQ, HEAT_NUM, ORD_GON_ID, STD_NAME, HEAT_STATE,
+       PLAN_LINES, PLAN_CCM_STR_TIME
+  FROM PPC_STEEL_HEAT WHERE HEATNO = ?
+
+-- Planned heats not yet on a converter, for converter ? (the heat number's 3rd character, or its route passes C?)
+-- name: GetPlaningInfo.Select
+SELECT ROWNUM "rownum", t.* FROM (
+SELECT p.HEATNO, p.CAST_ID, p.CAST_NO, p.CAST_SEQ, p.HEAT_NUM, p.AIM_GRADE_CODE, p.ORD_GON_ID, p.PLAN_CCM_STR_TIME, p.STD_NAME,
+       p.HEAT_STATE, p.PLAN_LINES PLAN_ROUTE
+  FROM PPC_STEEL_HEAT p
+ WHERE (SUBSTR(p.HEATNO, 3, 1) = ? OR INSTR(p.PLAN_LINES, 'C' || ?) > 0)
+   AND NOT EXISTS (SELECT 1 FROM STL_BOF_OPTINFO o WHERE o.HEATNO = p.HEATNO)
+ ORDER BY p.PLAN_CVT_STR_TIME, p.HEATNO) t
+
+-- name: GetMaterialData.Select
+SELECT MATERIELCODE, MATERIELTYPE, MATERIELFORSHORT, MATERIELNAME FROM BSA_MATERIEL ORDER BY MATERIELCODE
+
+-- name: GetHopperName.Select
+SELECT h.MSNUMID, m.MATERIELTYPE, m.MATERIELFORSHORT, h.MATERIELCODE FROM BSA_HOPPER h, BSA_MATERIEL m
+ WHERE m.MATERIELCODE = h.MATERIELCODE AND h.CRAFTPOSID = ?
+ ORDER BY h.MSNUMID
+
+-- The hoppers of the groups ? and ? (position, '_', material type: BOF01_FL) start the new heat at 0.
+-- name: InitGtt_bofadditives.Update
+UPDATE BSA_HOPPER h SET JMWGT = 0
+ WHERE h.CRAFTPOSID || '_' || (SELECT m.MATERIELTYPE FROM BSA_MATERIEL m WHERE m.MATERIELCODE = h.MATERIELCODE) IN (?, ?)
+
+-- name: GetAllowOperate.Select
+SELECT MAX(DECODE(CRAFTPOSID, 'LFS01', ALLOWOPERATE)) Lfs1allowOperate, MAX(DECODE(CRAFTPOSID, 'LFS02', ALLOWOPERATE)) Lfs2allowOperate
+  FROM STL_ALLOW_OPERATE
+
+-- name: GetRhsAllowOperate.Select
+SELECT MAX(DECODE(CRAFTPOSID, 'RHS01', ALLOWOPERATE)) Rhs1allowOperate FROM STL_ALLOW_OPERATE
+
+-- Operation record of the heat: smelting ID, unit number, treatment count
+-- name: GetBofOptInfo.Select
+SELECT * FROM STL_BOF_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: GetCasOptInfo.Select
+SELECT * FROM STL_CAS_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: GetLfsOptInfo.Select
+SELECT * FROM STL_LFS_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: GetRhsOptInfo.Select
+SELECT * FROM STL_RHS_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: GetVdsOptInfo.Select
+SELECT * FROM STL_VDS_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- Additions of the heat at the station: smelting ID, unit number, treatment count
+-- name: GetBofAdditiveData.Select
+SELECT HOPPERNUMID, JMTYPE, MATERIELTYPE, MATERIELCODE, JMWGT FROM STL_ADDITIVES
+ WHERE HEATNO = ? AND STATIONCODE = 'C' || ? AND DISPOSALTIME = ? ORDER BY JMDATE
+
+-- name: GetCasAdditiveData.Select
+SELECT HOPPERNUMID, JMTYPE, MATERIELTYPE, MATERIELCODE, JMWGT FROM STL_ADDITIVES
+ WHERE HEATNO = ? AND STATIONCODE = 'D' || ? AND DISPOSALTIME = ? ORDER BY JMDATE
+
+-- name: GetLfsAdditiveData.Select
+SELECT HOPPERNUMID, JMTYPE, MATERIELTYPE, MATERIELCODE, JMWGT FROM STL_ADDITIVES
+ WHERE HEATNO = ? AND STATIONCODE = 'E' || ? AND DISPOSALTIME = ? ORDER BY JMDATE
+
+-- name: GetRhsAdditiveData.Select
+SELECT HOPPERNUMID, JMTYPE, MATERIELTYPE, MATERIELCODE, JMWGT FROM STL_ADDITIVES
+ WHERE HEATNO = ? AND STATIONCODE = 'F' || ? AND DISPOSALTIME = ? ORDER BY JMDATE
+
+-- name: GetVdsAdditiveData.Select
+SELECT HOPPERNUMID, JMTYPE, MATERIELTYPE, MATERIELCODE, JMWGT FROM STL_ADDITIVES
+ WHERE HEATNO = ? AND STATIONCODE = 'I' || ? AND DISPOSALTIME = ? ORDER BY JMDATE
+
+-- name: GetBofTempInfo.Select
+SELECT SAMPLINGNAME, SAMPLINGVALUE, SAMPLINGDATE FROM STL_SAMPLING
+ WHERE HEATNO = ? AND STATIONCODE = 'C' || ? AND DISPOSALTIME = ? ORDER BY SAMPLINGDATE
+
+-- The latest sample named ? of the heat at the converter
+-- name: GetBofSampling.Select
+SELECT SAMPLINGVALUE FROM STL_SAMPLING WHERE HEATNO = ? AND STATIONCODE = 'C' || ? AND DISPOSALTIME = ? AND SAMPLINGNAME = ?
+   AND SAMPLINGDATE = (SELECT MAX(SAMPLINGDATE) FROM STL_SAMPLING
+                        WHERE HEATNO = ? AND STATIONCODE = 'C' || ? AND DISPOSALTIME = ? AND SAMPLINGNAME = ?)
+
+-- Samples of the heat at the stations of a letter; at the asking station (?) only those of its treatment count (?)
+-- name: GetSamplingOfPost.Select
+SELECT SAMPLINGNAME, SAMPLINGVALUE, SAMPLINGDATE FROM STL_SAMPLING
+ WHERE HEATNO = ? AND SUBSTR(STATIONCODE, 1, 1) = ? AND (STATIONCODE <> ? OR DISPOSALTIME = ?)
+ ORDER BY SAMPLINGDATE
+
+-- Plan against actual times of the heat at a station (every station under the same column names): planned start and end
+-- (hh24:mi:ss), actual start (arrival, else the record's opening), and the two moments the card counts seconds from
+-- (actual start; planned end, for the delay)
+-- name: GetBofPlanAndFactTime.Select
+SELECT TO_CHAR(p.PLAN_CVT_STR_TIME, 'hh24:mi:ss') PLAN_AR_STR_TIME, TO_CHAR(p.PLAN_CVT_END_TIME, 'hh24:mi:ss') PLAN_AR_END_TIME,
+       TO_CHAR(o.FACTTIME, 'hh24:mi:ss') ARRIVETIME, TO_CHAR(o.FACTTIME, 'yyyy-mm-dd hh24:mi:ss') STAYTIME,
+       TO_CHAR(p.PLAN_CVT_END_TIME, 'yyyy-mm-dd hh24:mi:ss') SJYS
+  FROM PPC_STEEL_HEAT p
+  LEFT JOIN (SELECT HEATNO, MAX(NVL(ARRIVETIME, OPTDATE)) FACTTIME FROM STL_BOF_OPTINFO GROUP BY HEATNO) o ON o.HEATNO = p.HEATNO
+ WHERE p.HEATNO = ?
+
+-- name: GetCasPlanAndFactTime.Select
+SELECT TO_CHAR(p.PLAN_AR_STR_TIME, 'hh24:mi:ss') PLAN_AR_STR_TIME, TO_CHAR(p.PLAN_AR_END_TIME, 'hh24:mi:ss') PLAN_AR_END_TIME,
+       TO_CHAR(o.FACTTIME, 'hh24:mi:ss') ARRIVETIME, TO_CHAR(o.FACTTIME, 'yyyy-mm-dd hh24:mi:ss') STAYTIME,
+       TO_CHAR(p.PLAN_AR_END_TIME, 'yyyy-mm-dd hh24:mi:ss') SJYS
+  FROM PPC_STEEL_HEAT p
+  LEFT JOIN (SELECT HEATNO, MAX(NVL(ARRIVETIME, OPTDATE)) FACTTIME FROM STL_CAS_OPTINFO GROUP BY HEATNO) o ON o.HEATNO = p.HEATNO
+ WHERE p.HEATNO = ?
+
+-- name: GetLfsPlanAndFactTime.Select
+SELECT TO_CHAR(p.PLAN_LF_STR_TIME, 'hh24:mi:ss') PLAN_AR_STR_TIME, TO_CHAR(p.PLAN_LF_END_TIME, 'hh24:mi:ss') PLAN_AR_END_TIME,
+       TO_CHAR(o.FACTTIME, 'hh24:mi:ss') ARRIVETIME, TO_CHAR(o.FACTTIME, 'yyyy-mm-dd hh24:mi:ss') STAYTIME,
+       TO_CHAR(p.PLAN_LF_END_TIME, 'yyyy-mm-dd hh24:mi:ss') SJYS
+  FROM PPC_STEEL_HEAT p
+  LEFT JOIN (SELECT HEATNO, MAX(NVL(ARRIVETIME, OPTDATE)) FACTTIME FROM STL_LFS_OPTINFO GROUP BY HEATNO) o ON o.HEATNO = p.HEATNO
+ WHERE p.HEATNO = ?
+
+-- name: GetRhsPlanAndFactTime.Select
+SELECT TO_CHAR(p.PLAN_RH_STR_TIME, 'hh24:mi:ss') PLAN_AR_STR_TIME, TO_CHAR(p.PLAN_RH_END_TIME, 'hh24:mi:ss') PLAN_AR_END_TIME,
+       TO_CHAR(o.FACTTIME, 'hh24:mi:ss') ARRIVETIME, TO_CHAR(o.FACTTIME, 'yyyy-mm-dd hh24:mi:ss') STAYTIME,
+       TO_CHAR(p.PLAN_RH_END_TIME, 'yyyy-mm-dd hh24:mi:ss') SJYS
+  FROM PPC_STEEL_HEAT p
+  LEFT JOIN (SELECT HEATNO, MAX(NVL(ARRIVETIME, OPTDATE)) FACTTIME FROM STL_RHS_OPTINFO GROUP BY HEATNO) o ON o.HEATNO = p.HEATNO
+ WHERE p.HEATNO = ?
+
+-- name: GetVdsPlanAndFactTime.Select
+SELECT TO_CHAR(p.PLAN_VD_STR_TIME, 'hh24:mi:ss') PLAN_AR_STR_TIME, TO_CHAR(p.PLAN_VD_END_TIME, 'hh24:mi:ss') PLAN_AR_END_TIME,
+       TO_CHAR(o.FACTTIME, 'hh24:mi:ss') ARRIVETIME, TO_CHAR(o.FACTTIME, 'yyyy-mm-dd hh24:mi:ss') STAYTIME,
+       TO_CHAR(p.PLAN_VD_END_TIME, 'yyyy-mm-dd hh24:mi:ss') SJYS
+  FROM PPC_STEEL_HEAT p
+  LEFT JOIN (SELECT HEATNO, MAX(NVL(ARRIVETIME, OPTDATE)) FACTTIME FROM STL_VDS_OPTINFO GROUP BY HEATNO) o ON o.HEATNO = p.HEATNO
+ WHERE p.HEATNO = ?
+
+-- Iron ladles for the converter since the given time (else the last day): 1 mixer tapping, 2 desulphurised iron not
+-- yet charged into a heat (key HUDWID), 3 direct-charge tapping
+-- name: GetBofIronInfo.Select
+SELECT * FROM (
+SELECT IRONWRAPID IRONPOTID, MISID MOLIRNSOURCE_Key, '1' MOLIRNSOURCE, '混铁炉' MOLIRNSOURCEName, IRONPOTWGT, IRONTEMPERATURE,
+       SMELTINGIDOFCVT, WEIGHTOFCVT, TAPHOLESTARTTIME TAPHOLEENDTIME FROM RES_MIS_TAPHOLE
+ UNION ALL
+SELECT IRONPWRAPNO, HUDWID, '2', '半钢', LEAVEWGT, SWBTEMPERATURE, RSSTOVENO, RSWGT, LEAVEWGTTIME FROM STL_HMP_OPTINFO WHERE HEATNO IS NULL
+ UNION ALL
+SELECT IRONWRAPID, MISID, '3', '直兑', IRONPOTWGT, IRONTEMPERATURE, SMELTINGIDOFCVT, WEIGHTOFCVT, TAPHOLESTARTTIME FROM RES_ZD_TAPHOLE) t
+ WHERE TAPHOLEENDTIME >= NVL(TO_DATE(?, 'yyyy-mm-dd hh24:mi:ss'), SYSDATE - 1)
+ ORDER BY TAPHOLEENDTIME DESC
+
+-- Product library (Core.IxvoZa.Client.Comm): temperature standards of a grade, chemistry, additions, hand-addition
+-- settings, process abnormalities
+-- name: GetJobStandardTemp.Select
+SELECT v.CRAFTITEMCODE1, v.ITEMMINVALUE1, v.ITEMMAXVALUE1 FROM SCM_CRAFT_STD s, SCM_CRAFT_ITEMVALUE v
+ WHERE v.CRAFTCODE = s.CRAFTCODE AND s.STEELCODE = ? AND s.VALIDFLAG = '1'
+
+-- The heat's samples at a station (CHECKNO: smelting ID, station C01, number, type S/I) and the iron samples of its
+-- iron source (HEATNO the source's key)
+-- name: GetCraftEleInfo.Select
+SELECT HEATNO, CHECKNO, ASSAYDATE, C, SI, MN, P, S, CU, ASN, TI, CR, SN, NI, V, NB FROM JOB_CHEMELEMENT
+ WHERE HEATNO = ? AND CHECKNO LIKE ? || ? || '%' || ? OR HEATNO = ? AND CHECKNO LIKE '%I'
+ ORDER BY ASSAYDATE
+
+-- name: GetStandardElement.Select
+SELECT s.ELEMENT, s.ELEMENTMIN, s.ELEMENTMAX FROM SCM_ELEMENT_STD s, PPC_STEEL_HEAT p
+ WHERE p.HEATNO = ? AND s.STEELCODE = p.AIM_GRADE_CODE ORDER BY s.ELEMENT
+
+-- An addition replaces the heat's earlier one of the same hopper, way and material; no weight only removes it.
+-- name: AddMaterialProc.Insert
+DELETE FROM STL_ADDITIVES WHERE HEATPROCESSNO = ? AND HOPPERNUMID = ? AND JMTYPE = ? AND MATERIELCODE = ?;
+INSERT INTO STL_ADDITIVES (HEATPROCESSNO, HEATNO, STATIONCODE, DISPOSALTIME, MATERIELCODE, MATERIELTYPE, JMWGT, JMDATE, HOPPERNUMID, JMTYPE)
+SELECT ?, ?, ?, ?, ?, ?, ?, SYSDATE, ?, ? FROM DUAL WHERE ? IS NOT NULL
+
+-- name: SetHatMaterial.Select
+SELECT MATERIELCODE, MATERIELFORSHORT FROM BSA_STATION_MATERIEL WHERE CRAFTPOSID = ? ORDER BY MATERIELCODE
+
+-- name: SetHatMaterial.Update
+DELETE FROM BSA_CONFIG WHERE CONFGITEM = ? AND USEDLOCATION = 'STL';
+INSERT INTO BSA_CONFIG (CONFGITEM, USEDLOCATION, CONFGCODE) VALUES (?, 'STL', ?)
+
+-- name: SetProceThrowFace.Select
+SELECT CONFGCODE FROM BSA_CONFIG WHERE CONFGITEM = ? AND USEDLOCATION = 'STL'
+
+-- The abnormality of heat ?: its process number from tracking, the post text, the crew on duty, the note
+-- name: frmProcessAbnormity.Insert
+INSERT INTO STL_PROCESS_ABNORMITY (HEATPROCESSNO, HEATNO, G, B, OPTDATE, MEMO)
+SELECT (SELECT MAX(OBJECTID) FROM TRK_POSITION WHERE SUBSTR(OBJECTID, 6, 8) = ?), ?, ?,
+       (SELECT MAX(DECODE(SUBSTR(SHIFTCODE, 2, 1), '1', '甲班', '2', '乙班', '3', '丙班', '4', '丁班')) FROM BSA_SHIFT_DUTY
+         WHERE SYSDATE BETWEEN STARTTIME AND ENDTIME),
+       SYSDATE, ? FROM DUAL
+
+-- ---- Issue 7: the mixer (frmMixmIron) and direct-charge (frmZhiduiIron) screens with their dialogs (frmMixInIronNo,
+-- frmZDInIron). {0} is the condition the screen builds. The saves (ClassHmpJob.SaveIronData) take the record the screen
+-- assembles: :In is its slot n-1 (ArrayIronRow: 1 number, 2 furnace, 3 shift, 4 time, 5 temperature, 6 ladle, 7 empty
+-- ladle, 8 gross, 9 net weight, 11-16 C Si Mn P S As, …). A new record's number ("自动") is the date (yymmdd) and the
+-- day's serial, after a letter for the direct-charge intake (D) and the tappings (C mixer, Z direct-charge).
+
+-- name: frmMixmIron.RealData
+SELECT IRONWGT, GASSTRESS, IMPORTIRONTOTAL, EXPORTIRONTOTAL, SKIPIRONTOTAL, IRONTEMPERATURE, GASFLUX, GASCONSUME, UPDATETIME
+  FROM RES_MIX_REALDATA {0}
+
+-- {0} the total's column, then its value and the mixer.
+-- name: frmMixmIron.UpdateTotal
+UPDATE RES_MIX_REALDATA SET {0} = ?, UPDATETIME = SYSDATE WHERE WSID = ?
+
+-- name: frmMixmIron.InIron
+SELECT MISID, MOLIRNSOURCE, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, C, SI, MN, P, S, ASN, IRONTEMPERATURE,
+       ARRIVETIME, SHIFTCODE, MEMO FROM RES_MIS_INIRON {0} ORDER BY MISID DESC
+
+-- A receipt (铁运进铁); 17 where the iron goes, 18 the user.
+-- name: frmMixmIron.InsertData
+INSERT INTO RES_MIS_INIRON (MISID, STOVEID, SHIFTCODE, ARRIVETIME, IRONTEMPERATURE, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT,
+       TFPOTWGT, C, SI, MN, P, S, ASN, MOLIRNSOURCE, OPTPERSONNEL, OPERATIONDATE)
+SELECT TO_CHAR(SYSDATE, 'YYMMDD') || LPAD(n, 4, '0'), :I2, :I3, :I4, :I5, :I6, :I7,
+       :I8, :I9, :I11, :I12, :I13, :I14, :I15, :I16, :I17, :I18, SYSDATE
+  FROM (SELECT NVL(MAX(TO_NUMBER(SUBSTR(MISID, 7))), 0) + 1 n FROM RES_MIS_INIRON
+         WHERE MISID LIKE TO_CHAR(SYSDATE, 'YYMMDD') || '%') t
+
+-- name: frmMixmIron.UpdateData
+UPDATE RES_MIS_INIRON SET STOVEID = :I2, SHIFTCODE = :I3, ARRIVETIME = :I4, IRONTEMPERATURE = :I5, TFPOTID = :I6,
+       TFPOTGROSSWGT = :I7, TFPOTTAREWGT = :I8, TFPOTWGT = :I9, C = :I11, SI = :I12, MN = :I13, P = :I14, S = :I15, ASN = :I16,
+       MOLIRNSOURCE = :I17, OPTPERSONNEL = :I18, OPERATIONDATE = SYSDATE
+ WHERE MISID = :I1
+
+-- The mixer's intake; 10 the mixer, 17 where the iron came from, 18 the memo, 19 the user.
+-- name: frmMixmIron.InsertData2
+INSERT INTO RES_MIS_INIRON (MISID, STOVEID, SHIFTCODE, ARRIVETIME, IRONTEMPERATURE, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT,
+       TFPOTWGT, WSID, C, SI, MN, P, S, ASN, MOLIRNSOURCE, MEMO, OPTPERSONNEL, OPERATIONDATE)
+SELECT TO_CHAR(SYSDATE, 'YYMMDD') || LPAD(n, 4, '0'), :I2, :I3, :I4, :I5, :I6, :I7,
+       :I8, :I9, :I10, :I11, :I12, :I13, :I14, :I15, :I16, :I17, :I18, :I19, SYSDATE
+  FROM (SELECT NVL(MAX(TO_NUMBER(SUBSTR(MISID, 7))), 0) + 1 n FROM RES_MIS_INIRON
+         WHERE MISID LIKE TO_CHAR(SYSDATE, 'YYMMDD') || '%') t
+
+-- name: frmMixmIron.UpdateData2
+UPDATE RES_MIS_INIRON SET STOVEID = :I2, SHIFTCODE = :I3, ARRIVETIME = :I4, IRONTEMPERATURE = :I5, TFPOTID = :I6,
+       TFPOTGROSSWGT = :I7, TFPOTTAREWGT = :I8, TFPOTWGT = :I9, WSID = :I10, C = :I11, SI = :I12, MN = :I13, P = :I14, S = :I15,
+       ASN = :I16, MOLIRNSOURCE = :I17, MEMO = :I18, OPTPERSONNEL = :I19, OPERATIONDATE = SYSDATE
+ WHERE MISID = :I1
+
+-- name: frmMixmIron.DeleteInIron
+DELETE FROM RES_MIS_INIRON {0}
+
+-- name: frmMixmIron.HtOutIron
+SELECT MISID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTWGT, C, SI, MN, P, S, ASN, IRONTEMPERATURE,
+       TAPHOLESTARTTIME, SHIFTCODE, IRONEXPORTTYPE, SMELTINGIDOFCVT, WEIGHTOFCVT, IRONWRAPAGE, CHECKNO FROM RES_MIS_TAPHOLE {0}
+ ORDER BY MISID DESC
+
+-- The mixer's tapping (ArrayIronRow3): 6 the converter ladle, 7 empty, 8 gross, 10 the mixer, 17 where the iron goes,
+-- 18/20 the heat and weight it returned with, 19 the user, 21 the kind of tapping, 22 the ladle's age, 23 the assay.
+-- name: frmMixmIron.InsertData3
+INSERT INTO RES_MIS_TAPHOLE (MISID, SHIFTCODE, TAPHOLESTARTTIME, IRONTEMPERATURE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT,
+       IRONPOTWGT, WSID, C, SI, MN, P, S, ASN, MOLIRNLEAVE, SMELTINGIDOFCVT, OPTPERSONNEL, WEIGHTOFCVT, IRONEXPORTTYPE,
+       IRONWRAPAGE, CHECKNO)
+SELECT 'C' || TO_CHAR(SYSDATE, 'YYMMDD') || LPAD(n, 4, '0'), :I3, :I4, :I5, :I6, :I7,
+       :I8, :I9, :I10, :I11, :I12, :I13, :I14, :I15, :I16, :I17, :I18, :I19, :I20, :I21, :I22, :I23
+  FROM (SELECT NVL(MAX(TO_NUMBER(SUBSTR(MISID, 8))), 0) + 1 n FROM RES_MIS_TAPHOLE
+         WHERE MISID LIKE 'C' || TO_CHAR(SYSDATE, 'YYMMDD') || '%') t
+
+-- name: frmMixmIron.UpdateData3
+UPDATE RES_MIS_TAPHOLE SET SHIFTCODE = :I3, TAPHOLESTARTTIME = :I4, IRONTEMPERATURE = :I5, IRONWRAPID = :I6,
+       IRONPOTTAREWGT = :I7, IRONPOTGROSSWGT = :I8, IRONPOTWGT = :I9, WSID = :I10, C = :I11, SI = :I12, MN = :I13, P = :I14,
+       S = :I15, ASN = :I16, MOLIRNLEAVE = :I17, SMELTINGIDOFCVT = :I18, OPTPERSONNEL = :I19, WEIGHTOFCVT = :I20,
+       IRONEXPORTTYPE = :I21, IRONWRAPAGE = :I22, CHECKNO = :I23
+ WHERE MISID = :I1
+
+-- name: frmMixmIron.DeleteHtOutIron
+DELETE FROM RES_MIS_TAPHOLE {0}
+
+-- name: frmMixmIron.Element
+SELECT STATIONCODE, C, SI, MN, P, S, ASN, NI, CU, SN, SB, CHECKNO FROM JOB_CHEMELEMENT {0} ORDER BY ASSAYDATE DESC
+
+-- Ladles of the direct-charge station with iron left, to take into a mixer.
+-- name: frmMixInIronNo.Query
+SELECT MISID, TFPOTID, STOVEID, IRONTEMPERATURE, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, FOLDPOTWGT, ARRIVETIME, C, SI, MN, P, S,
+       ASN FROM RES_ZD_INIRON WHERE FOLDPOTWGT > 0 {0} ORDER BY MISID DESC
+
+-- name: GetIronwrapAge.Select
+SELECT IRONWRAPAGE, STATUS FROM DEV_IRONWRAP WHERE IRONWRAPID = ?
+
+-- The heats on the converters and the jobs on the desulphurisation stations; a job shows as H, the station's number
+-- and its number (HUDWID).
+-- name: GetCVTHMPCurrentHeatNo.Select
+SELECT DECODE(SUBSTR(OBJECTPOS, 1, 3), 'HMP', 'H' || SUBSTR(OBJECTPOS, 5, 1) || SUBSTR(OBJECTID, 6), OBJECTID) OBJECTID, OBJECTPOS
+  FROM TRK_POSITION
+ WHERE OBJECTPOS IN ('BOF01_DEVICE', 'BOF02_DEVICE', 'BOF03_DEVICE', 'HMP01_DEVICE', 'HMP02_DEVICE') AND OBJECTID IS NOT NULL
+
+-- A tapping (ArrayIronRow4: 1 number, 2 temperature, 3 ladle, 4 net weight) sent to a heat or desulphurisation job (5).
+-- name: SendIronToCvt.Send
+INSERT INTO RES_IRON_SEND (HUDWID, HEATNO, IRONPWRAPNO, LEAVEWGT, IRONTEMPERATURE, SENDTIME) VALUES (:I1, :I5, :I3, :I4, :I2, SYSDATE)
+
+-- Y once iron was sent to the heat or job, else N.
+-- name: HeatNo_HudwId_Exist.Select
+SELECT DECODE(COUNT(*), 0, 'N', 'Y') FROM RES_IRON_SEND WHERE HEATNO = ?
+
+-- name: frmZhiduiIron.RealData
+SELECT IRONWGT, GASSTRESS, IMPORTIRONTOTAL, EXPORTIRONTOTAL, SKIPIRONTOTAL, IRONTEMPERATURE, GASFLUX, GASCONSUME, UPDATETIME
+  FROM RES_ZD_REALDATA {0}
+
+-- name: frmZhiduiIron.InIron
+SELECT MISID, MOLIRNSOURCE, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, C, SI, MN, P, S, ASN, IRONTEMPERATURE,
+       ARRIVETIME, SHIFTCODE, FOLDPOTWGT FROM RES_ZD_INIRON {0} ORDER BY MISID DESC
+
+-- The station's intake: 17 where the iron goes, 18 the user, 19 the station, 20 the weight in the ladle.
+-- name: frmZhiduiIron.InsertData
+INSERT INTO RES_ZD_INIRON (MISID, STOVEID, SHIFTCODE, ARRIVETIME, IRONTEMPERATURE, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT,
+       TFPOTWGT, C, SI, MN, P, S, ASN, MOLIRNSOURCE, OPTPERSONNEL, WSID, FOLDPOTWGT, OPERATIONDATE)
+SELECT 'D' || TO_CHAR(SYSDATE, 'YYMMDD') || LPAD(n, 4, '0'), :I2, :I3, :I4, :I5, :I6,
+       :I7, :I8, :I9, :I11, :I12, :I13, :I14, :I15, :I16, :I17, :I18, :I19, :I20, SYSDATE
+  FROM (SELECT NVL(MAX(TO_NUMBER(SUBSTR(MISID, 8))), 0) + 1 n FROM RES_ZD_INIRON
+         WHERE MISID LIKE 'D' || TO_CHAR(SYSDATE, 'YYMMDD') || '%') t
+
+-- name: frmZhiduiIron.UpdateData
+UPDATE RES_ZD_INIRON SET STOVEID = :I2, SHIFTCODE = :I3, ARRIVETIME = :I4, IRONTEMPERATURE = :I5, TFPOTID = :I6,
+       TFPOTGROSSWGT = :I7, TFPOTTAREWGT = :I8, TFPOTWGT = :I9, C = :I11, SI = :I12, MN = :I13, P = :I14, S = :I15, ASN = :I16,
+       MOLIRNSOURCE = :I17, OPTPERSONNEL = :I18, WSID = :I19, FOLDPOTWGT = :I20, OPERATIONDATE = SYSDATE
+ WHERE MISID = :I1
+
+-- name: frmZhiduiIron.DeleteInIron
+DELETE FROM RES_ZD_INIRON {0}
+
+-- name: frmZhiduiIron.HtOutIron
+SELECT MISID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTWGT, C, SI, MN, P, S, ASN, IRONTEMPERATURE,
+       TAPHOLESTARTTIME, SHIFTCODE, IRONEXPORTTYPE, SMELTINGIDOFCVT, WEIGHTOFCVT, IRONWRAPAGE, MOLIRNSOURCE, STOVEID
+  FROM RES_ZD_TAPHOLE {0} ORDER BY MISID DESC
+
+-- The station's tapping: as the mixer's, with 2 the furnaces and 10 the intake ladles it mixes, 23 the station, 24 the assay.
+-- name: frmZhiduiIron.InsertData3
+INSERT INTO RES_ZD_TAPHOLE (MISID, STOVEID, SHIFTCODE, TAPHOLESTARTTIME, IRONTEMPERATURE, IRONWRAPID, IRONPOTTAREWGT,
+       IRONPOTGROSSWGT, IRONPOTWGT, MOLIRNSOURCE, C, SI, MN, P, S, ASN, MOLIRNLEAVE, SMELTINGIDOFCVT, OPTPERSONNEL, WEIGHTOFCVT,
+       IRONEXPORTTYPE, IRONWRAPAGE, WSID, CHECKNO)
+SELECT 'Z' || TO_CHAR(SYSDATE, 'YYMMDD') || LPAD(n, 4, '0'), :I2, :I3, :I4, :I5, :I6,
+       :I7, :I8, :I9, :I10, :I11, :I12, :I13, :I14, :I15, :I16, :I17, :I18, :I19, :I20, :I21, :I22, :I23, :I24
+  FROM (SELECT NVL(MAX(TO_NUMBER(SUBSTR(MISID, 8))), 0) + 1 n FROM RES_ZD_TAPHOLE
+         WHERE MISID LIKE 'Z' || TO_CHAR(SYSDATE, 'YYMMDD') || '%') t
+
+-- name: frmZhiduiIron.UpdateData3
+UPDATE RES_ZD_TAPHOLE SET STOVEID = :I2, SHIFTCODE = :I3, TAPHOLESTARTTIME = :I4, IRONTEMPERATURE = :I5, IRONWRAPID = :I6,
+       IRONPOTTAREWGT = :I7, IRONPOTGROSSWGT = :I8, IRONPOTWGT = :I9, MOLIRNSOURCE = :I10, C = :I11, SI = :I12, MN = :I13,
+       P = :I14, S = :I15, ASN = :I16, MOLIRNLEAVE = :I17, SMELTINGIDOFCVT = :I18, OPTPERSONNEL = :I19, WEIGHTOFCVT = :I20,
+       IRONEXPORTTYPE = :I21, IRONWRAPAGE = :I22, WSID = :I23, CHECKNO = :I24
+ WHERE MISID = :I1
+
+-- An intake ladle a tapping took iron from (frmZDInIron's row: 1 number, 6 used, 7 left): what is left stays in it.
+-- name: frmZhiduiIron.Modify_Es_Comeinto
+UPDATE RES_ZD_INIRON SET FOLDPOTWGT = :I7 WHERE MISID = :I1
+
+-- name: frmZhiduiIron.DeleteHtOutIron
+DELETE FROM RES_ZD_TAPHOLE {0}
+
+-- The assays of every station; {0} starts with "and" and filters on the assay time (ARRIVETIME).
+-- name: frmZhiduiIron.Element
+SELECT HEATNO, C, SI, MN, P, S, ASN, NI, CU, SN, SB, CHECKNO FROM (SELECT j.*, j.ASSAYDATE ARRIVETIME FROM JOB_CHEMELEMENT j) t
+ WHERE 1 = 1 {0} ORDER BY ARRIVETIME DESC
+
+-- The station's intake ladles with iron left (FLAG unticked, ZDWEIGHT the weight offered: all that is left).
+-- name: frmZDInIron.Query
+SELECT 0 FLAG, MISID, FOLDPOTWGT, FOLDPOTWGT ZDWEIGHT, STOVEID, TFPOTID, ARRIVETIME, C, SI, MN, P, S, ASN, CU, SN, NULL SB
+  FROM RES_ZD_INIRON {0} ORDER BY MISID
+
+-- ---- Issue 8, the converter screen frmBofcJob's own part: scrap, hoppers, batch chemistry and the child screens
+-- (results, operation record, chemistry, schedule). The child screens send [station (BOF01; empty: all), from, to]
+-- (yyyy-mm-dd, both days included); the column aliases are the grid's headers.
+-- name: frmScrapSteel.Select
+SELECT m.MATERIELCODE, m.MATERIELNAME, s.WGT FROM BSA_MATERIEL m
+  LEFT JOIN STL_BOF_SCRAP s ON s.MATERIELCODE = m.MATERIELCODE AND s.HEATNO = ? AND s.STATIONCODE = ? AND s.DISPOSALTIME = ?
+ WHERE m.MATERIELTYPE = 'WS' ORDER BY m.MATERIELCODE
+
+-- name: frmScrapSteel.Delete
+DELETE FROM STL_BOF_SCRAP WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: frmScrapSteel.Insert
+INSERT INTO STL_BOF_SCRAP (HEATNO, STATIONCODE, DISPOSALTIME, MATERIELCODE, WGT, OPTDATE) VALUES (?, ?, ?, ?, ?, SYSDATE)
+
+-- The scrap total of the heat into its operation record
+-- name: frmScrapSteel.Total
+UPDATE STL_BOF_OPTINFO SET WSTEELWGT = (SELECT SUM(WGT) FROM STL_BOF_SCRAP WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?)
+ WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- name: frmSetHopper.Materials
+SELECT MATERIELCODE, MATERIELFORSHORT FROM BSA_MATERIEL WHERE MATERIELTYPE IN ('FL', 'HJ') ORDER BY MATERIELCODE
+
+-- A hopper's material (no material: the hopper is not used): position, hopper, position, hopper, material, material
+-- name: frmSetHopper.Save
+DELETE FROM BSA_HOPPER WHERE CRAFTPOSID = ? AND MSNUMID = ?;
+INSERT INTO BSA_HOPPER (CRAFTPOSID, MSNUMID, MATERIELCODE, JMWGT) SELECT ?, ?, ?, 0 FROM DUAL WHERE ? IS NOT NULL
+
+-- {0} the condition frmMtrBatchChem builds (hopper msnumid, t.materielcode, station craftposid, SURPLUS)
+-- name: frmMtrBatchChem.Query
+SELECT t.MATERIELCODE, m.MATERIELNAME, m.MATERIELTYPE, t.BATCHNO, t.INWEIGHT, t.C, t.SI, t.MN, t.P, t.S, t.ASN, t.SURPLUS
+  FROM STL_HOPPER_BATCH t, BSA_MATERIEL m
+ WHERE m.MATERIELCODE = t.MATERIELCODE {0}
+ ORDER BY t.BATCHNO
+
+-- name: frmBofcResults.Query
+SELECT o.HEATNO "熔炼号", 'BOF' || o.STATIONCODE "转炉", o.DISPOSALTIME "处理次数", o.PLANSTEEL "钢种", o.SHIFTCODE "班次",
+       o.IRONPOTWGT "铁水重量", o.WSTEELWGT "废钢重量", o.TAPPINGWGT "出钢量", o.SAGE "炉龄",
+       TO_CHAR(o.B1STARTTIME, 'yyyy-mm-dd hh24:mi') "吹炼开始", TO_CHAR(o.TAPPINGENDTIME, 'yyyy-mm-dd hh24:mi') "出钢结束"
+  FROM (SELECT * FROM STL_BOF_OPTINFO UNION ALL SELECT * FROM J#STL_BOF_OPTINFO) o, (SELECT ? POS FROM DUAL) q
+ WHERE o.STATIONCODE = NVL(SUBSTR(q.POS, 4, 2), o.STATIONCODE)
+   AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY o.OPTDATE
+
+-- name: reportBOFData.Query
+SELECT o.HEATNO "熔炼号", 'BOF' || o.STATIONCODE "转炉", o.SHIFTCODE "班次", o.IRONPOTID "铁包号", o.BLKREDMODE "挡渣方式",
+       o.SAGE "炉龄", o.SUBAGE "出钢口寿命", o.EMOLSTLTIME "溅渣时间",
+       TO_CHAR(o.CHANGESTARTTIME, 'hh24:mi') "兑铁开始", TO_CHAR(o.CHANGEENDTIME, 'hh24:mi') "兑铁结束",
+       TO_CHAR(o.B1STARTTIME, 'hh24:mi') "吹炼开始", TO_CHAR(o.B5ENDTIME, 'hh24:mi') "吹炼结束",
+       TO_CHAR(o.TAPPINGSTARTTIME, 'hh24:mi') "出钢开始", TO_CHAR(o.TAPPINGENDTIME, 'hh24:mi') "出钢结束", o.TAPPINGWGT "出钢量"
+  FROM (SELECT * FROM STL_BOF_OPTINFO UNION ALL SELECT * FROM J#STL_BOF_OPTINFO) o, (SELECT ? POS FROM DUAL) q
+ WHERE o.STATIONCODE = NVL(SUBSTR(q.POS, 4, 2), o.STATIONCODE)
+   AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY o.OPTDATE
+
+-- Assays of the station (CHECKNO: smelting ID, station letter and number such as C01, number, type)
+-- name: frmLgElements.Query
+SELECT t.HEATNO "熔炼号", t.CHECKNO "试样号", TO_CHAR(t.ASSAYDATE, 'yyyy-mm-dd hh24:mi') "化验时间", t.C, t.SI, t.MN, t.P, t.S,
+       t.CU, t.ASN, t.TI, t.CR, t.SN, t.NI, t.V, t.NB
+  FROM (SELECT * FROM JOB_CHEMELEMENT UNION ALL SELECT * FROM J#JOB_CHEMELEMENT) t, (SELECT ? POS FROM DUAL) q
+ WHERE (q.POS IS NULL OR SUBSTR(t.CHECKNO, 9, 3) = DECODE(SUBSTR(q.POS, 1, 3), 'HMP', 'B', 'BOF', 'C', 'CAS', 'D', 'LFS', 'E',
+        'RHS', 'F', 'VDS', 'I', 'CCM', 'G') || SUBSTR(q.POS, 4, 2))
+   AND t.ASSAYDATE >= TO_DATE(?, 'yyyy-mm-dd') AND t.ASSAYDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY t.ASSAYDATE
+
+-- Planned heats whose converter start falls in the days (of the converter, the heat number's 3rd character)
+-- name: frmSchedulingQuery.Query
+SELECT p.HEATNO "熔炼号", p.AIM_GRADE_CODE "钢种", p.CAST_ID "铸机号", p.CAST_NO "浇次号", p.CAST_SEQ "浇次内炉序",
+       TO_CHAR(p.PLAN_CVT_STR_TIME, 'yyyy-mm-dd hh24:mi') "转炉开始", TO_CHAR(p.PLAN_CVT_END_TIME, 'hh24:mi') "转炉结束",
+       TO_CHAR(p.PLAN_CCM_STR_TIME, 'yyyy-mm-dd hh24:mi') "开浇时间", p.PLAN_LINES "工艺路线", p.HEAT_STATE "状态"
+  FROM PPC_STEEL_HEAT p, (SELECT ? POS FROM DUAL) q
+ WHERE (q.POS IS NULL OR SUBSTR(p.HEATNO, 3, 1) = SUBSTR(q.POS, 5, 1))
+   AND p.PLAN_CVT_STR_TIME >= TO_DATE(?, 'yyyy-mm-dd') AND p.PLAN_CVT_STR_TIME < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY p.PLAN_CVT_STR_TIME
+
+-- ---- Issue 11: the caster target temperature (frmCCMPlanTemperaTure), cutting plan (FrmCutBilletDetail,
+-- FrmProductQuery, frmSendJXY, FrmSetHeatid) and the dialogs/cards opened from the examples menu.
+-- name: GetCVTHeatNo_CcmPlanTempt.Select
+SELECT t.OBJECTPOS, t.OBJECTID, b.CCMPLANTEMPT
+  FROM TRK_POSITION t LEFT JOIN STL_BOF_OPTINFO b ON b.HEATNO = SUBSTR(t.OBJECTID, 6, 8)
+   AND b.STATIONCODE = SUBSTR(t.OBJECTID, 2, 2) AND b.DISPOSALTIME = SUBSTR(t.OBJECTID, 4, 2)
+ WHERE t.OBJECTPOS IN ('BOF01_DEVICE', 'BOF02_DEVICE', 'BOF03_DEVICE')
+
+-- ---- Issue 9: the argon station (CAS), LF, RH and VD job screens: results and operation records (sent
+-- [station such as CAS01, or the unit CAS for every station of it, from, to]), the ladle sent to a converter
+-- (frmSendSteelPot) and its confirmation (FrmCasAffirm)
+-- name: frmStationResults.Query
+SELECT o.HEATNO "熔炼号", o.U || o.STATIONCODE "工位", o.DISPOSALTIME "处理次数", o.PLANSTEEL "钢种", o.SHIFTCODE "班次",
+       TO_CHAR(o.ARRIVETIME, 'yyyy-mm-dd hh24:mi') "进站时刻", TO_CHAR(o.LEAVETIME, 'yyyy-mm-dd hh24:mi') "出站时刻",
+       o.LMLTEMPT "钢水温度", o.LEAVEWGT "出站重量"
+  FROM (SELECT 'CAS' U, t.* FROM STL_CAS_OPTINFO t UNION ALL SELECT 'CAS', t.* FROM J#STL_CAS_OPTINFO t
+        UNION ALL SELECT 'LFS', t.* FROM STL_LFS_OPTINFO t UNION ALL SELECT 'LFS', t.* FROM J#STL_LFS_OPTINFO t
+        UNION ALL SELECT 'RHS', t.* FROM STL_RHS_OPTINFO t UNION ALL SELECT 'RHS', t.* FROM J#STL_RHS_OPTINFO t
+        UNION ALL SELECT 'VDS', t.* FROM STL_VDS_OPTINFO t UNION ALL SELECT 'VDS', t.* FROM J#STL_VDS_OPTINFO t) o,
+       (SELECT ? POS FROM DUAL) q
+ WHERE (q.POS = o.U OR q.POS = o.U || o.STATIONCODE)
+   AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY o.OPTDATE
+
+-- name: reportStationData.Query
+SELECT o.HEATNO "熔炼号", o.U || o.STATIONCODE "工位", o.SHIFTCODE "班次", o.PLANSTEEL "钢种",
+       TO_CHAR(o.ARRIVETIME, 'hh24:mi') "进站", TO_CHAR(o.LEAVETIME, 'hh24:mi') "出站",
+       TO_CHAR(NVL(o.BLOWARSTARTTIME, o.BEGINBLOWAR), 'hh24:mi') "吹氩开始", TO_CHAR(NVL(o.BLOWARENDTIME, o.ENDBLOWAR), 'hh24:mi') "吹氩结束",
+       TO_CHAR(NVL(o.CASSTARTTIME, o.VACBEGINTIME), 'hh24:mi') "处理开始", TO_CHAR(NVL(o.CASENDTIME, o.VACLOSETIME), 'hh24:mi') "处理结束",
+       TO_CHAR(NVL(o.FEEDSILKBEGINTIME, o.FEEDBEGINTIME), 'hh24:mi') "喂丝开始", TO_CHAR(NVL(o.FEEDSILKCLOSETIME, o.FEEDCLOSETIME), 'hh24:mi') "喂丝结束",
+       o.LMLTEMPT "钢水温度", o.RESIDUETHICKNESS "渣厚", o.LEAVEWGT "出站重量"
+  FROM (SELECT 'CAS' U, t.* FROM STL_CAS_OPTINFO t UNION ALL SELECT 'CAS', t.* FROM J#STL_CAS_OPTINFO t
+        UNION ALL SELECT 'LFS', t.* FROM STL_LFS_OPTINFO t UNION ALL SELECT 'LFS', t.* FROM J#STL_LFS_OPTINFO t
+        UNION ALL SELECT 'RHS', t.* FROM STL_RHS_OPTINFO t UNION ALL SELECT 'RHS', t.* FROM J#STL_RHS_OPTINFO t
+        UNION ALL SELECT 'VDS', t.* FROM STL_VDS_OPTINFO t UNION ALL SELECT 'VDS', t.* FROM J#STL_VDS_OPTINFO t) o,
+       (SELECT ? POS FROM DUAL) q
+ WHERE (q.POS = o.U OR q.POS = o.U || o.STATIONCODE)
+   AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY o.OPTDATE
+
+-- The steel ladles (number, grade 1..3 = A/B/C, condition, partition-wall count)
+-- name: frmSendSteelPot.Ladles
+SELECT LADLEID, LVL, INSTANCE, AGE FROM STL_STEEL_LADLE ORDER BY LADLEID
+
+-- The ladle last sent for a converter heat
+-- name: frmSendSteelPot.Record
+SELECT SENDTOOLID, SENDGRADE, INSTANCE FROM STL_LADLE_SEND WHERE SENDOVENID = ? ORDER BY SENDTIME DESC
+
+-- ladle, grade, condition, heat, converter, wall count
+-- name: frmSendSteelPot.Send
+INSERT INTO STL_LADLE_SEND (SENDTOOLID, SENDGRADE, INSTANCE, SENDOVENID, SENDDEVICE, AGE, SENDTIME) VALUES (?, ?, ?, ?, ?, ?, SYSDATE)
+
+-- name: FrmCasAffirm.Select
+SELECT SENDTOOLID "钢包号", SENDGRADE "钢包等级", INSTANCE "钢包状况", SENDOVENID "熔炼号", SENDDEVICE "转炉",
+       TO_CHAR(SENDTIME, 'yyyy-mm-dd hh24:mi') "发送时间" FROM STL_LADLE_SEND WHERE AFFIRMTIME IS NULL ORDER BY SENDTIME
+
+-- user, ladle, heat
+-- name: FrmCasAffirm.Affirm
+UPDATE STL_LADLE_SEND SET AFFIRMTIME = SYSDATE, AFFIRMER = ? WHERE SENDTOOLID = ? AND SENDOVENID = ? AND AFFIRMTIME IS NULL
+
+-- ---- Issue 10: the desulphurisation screen frmHmpJob (ClassHmpJob.Hmp.cs). A job's process number is B, the station,
+-- 01 and its number HUDWID (9); its record STL_HMP_OPTINFO is keyed by HUDWID; HEATNO is the converter heat it went to.
+-- The job record of the process number ? at station ? (01), with the process number
+-- name: GetHmpOptInfo.Select
+SELECT q.HPN HEATPROCESSNO, o.* FROM STL_HMP_OPTINFO o, (SELECT ? HPN FROM DUAL) q
+ WHERE o.HUDWID = SUBSTR(q.HPN, 6) AND o.STATIONCODE = ?
+
+-- The station's (HMP01) newest device job not yet taken into a record
+-- name: Getdeslagidfromresults.Select
+SELECT HUDWID "HudwID" FROM RES_HMP_DESLAG d
+ WHERE STATIONCODE = ? AND NOT EXISTS (SELECT 1 FROM STL_HMP_OPTINFO o WHERE o.HUDWID = d.HUDWID)
+ ORDER BY STARTTIME DESC
+
+-- A wrongly loaded job leaves tracking and its record goes.
+-- name: CancelHmpJobInfo.Cancel
+UPDATE TRK_POSITION SET OBJECTID = NULL, FRONTPOS = NULL, DEVICESTATES = 'IDLE', UPDATETIME = SYSDATE WHERE OBJECTID = :I1;
+DELETE FROM STL_HMP_OPTINFO WHERE HUDWID = SUBSTR(:I1, 6)
+
+-- The iron source of job :I2: receipt, ladle, net weight, temperature, scrap in the ladle
+-- name: HmpJobIronMolirnSource.Update
+UPDATE STL_HMP_OPTINFO SET IRONSOURCE = :I3, IRONPWRAPNO = :I4, IRONWGT = :I7, FRONTTEMPERATURE = :I8, RSWGT = :I9
+ WHERE HUDWID = :I2
+
+-- Iron receipts between the two times (yyyy-mm-dd hh24:mi:ss), to pick a job's source
+-- name: GetIronMolirnsourceData.Select
+SELECT MISID, STOVEID, STOVETIME, TAPHOLENO, TFPOTID, TFPOTTAREWGT, TFPOTGROSSWGT, TFPOTWGT, IRONTEMPERATURE, C, MN, S, P, SI,
+       HSTAPHOLETIME, ARRIVETIME, OPERATIONDATE, MOLIRNSOURCE "molirnsource", RSWGT
+  FROM RES_MIS_INIRON
+ WHERE ARRIVETIME BETWEEN TO_DATE(?, 'yyyy-mm-dd hh24:mi:ss') AND TO_DATE(?, 'yyyy-mm-dd hh24:mi:ss')
+ ORDER BY ARRIVETIME DESC
+
+-- Desulphurised iron :I1 goes to the converter heat :I5 on :I6 (BOF01) with the sample :I10
+-- name: SendHmpIronToBof.Update
+UPDATE STL_HMP_OPTINFO SET HEATNO = :I5, MOLIRNLEAVE = :I6, SENDCHECKNO = :I10 WHERE HUDWID = :I1
+
+-- The station's (01) finished jobs of the last day; DFRTIME the treatment in seconds
+-- name: GetOverHmpdate.Select
+SELECT HUDWID, MOLIRNLEAVE, IRONPWRAPNO, DFRSTARTTIME, DFRENDTIME,
+       ROUND((DFRENDTIME - DFRSTARTTIME) * 86400) DFRTIME, DFRWGT, FRONTTEMPERATURE, SWBTEMPERATURE, IRONWGT,
+       ARRIVEWGTTIME, ARRIVEWGT, LEAVEWGTTIME, LEAVEWGT, RSSTOVENO, RSWGT, SWFTEMPERATURE, IRONSOURCE
+  FROM STL_HMP_OPTINFO
+ WHERE STATIONCODE = ? AND DFRENDTIME >= SYSDATE - 1
+ ORDER BY DFRENDTIME DESC
+
+-- The iron samples of a job (CHECKNO: HUDWID, B01, number, I), live and in history: HUDWID, type, twice
+-- name: ReceiveHmpCraftElement.Select
+SELECT HEATNO "heatno", C "c", SI "si", MN "mn", P "p", S "s", ASN "asn", NI "ni", CU "Cu", SN "Sn", SB "sb", CHECKNO
+  FROM (SELECT * FROM JOB_CHEMELEMENT UNION ALL SELECT * FROM J#JOB_CHEMELEMENT) e
+ WHERE (e.HEATNO = ? AND SUBSTR(e.CHECKNO, -1) = ?) OR (SUBSTR(e.CHECKNO, 1, 9) = ? AND SUBSTR(e.CHECKNO, -1) = ?)
+    OR (e.HEATNO = ? AND SUBSTR(e.CHECKNO, -1) = ?) OR (SUBSTR(e.CHECKNO, 1, 9) = ? AND SUBSTR(e.CHECKNO, -1) = ?)
+ ORDER BY CHECKNO
+
+-- name: ReceiveHmpOverElement.Select
+SELECT HEATNO "heatno", C "c", SI "si", MN "mn", P "p", S "s", ASN "asn", NI "ni", CU "Cu", SN "Sn", SB "sb", CHECKNO
+  FROM (SELECT * FROM JOB_CHEMELEMENT UNION ALL SELECT * FROM J#JOB_CHEMELEMENT) e
+ WHERE (e.HEATNO = ? AND SUBSTR(e.CHECKNO, -1) = ?) OR (SUBSTR(e.CHECKNO, 1, 9) = ? AND SUBSTR(e.CHECKNO, -1) = ?)
+    OR (e.HEATNO = ? AND SUBSTR(e.CHECKNO, -1) = ?) OR (SUBSTR(e.CHECKNO, 1, 9) = ? AND SUBSTR(e.CHECKNO, -1) = ?)
+ ORDER BY CHECKNO
+
+-- The desulphurised iron already sent to converter heat ? (its record, or a ladle sent to it)
+-- name: ExistSendIronToBof
+SELECT (SELECT COUNT(*) FROM STL_HMP_OPTINFO WHERE HEATNO = ?) + (SELECT COUNT(*) FROM RES_IRON_SEND WHERE HEATNO = ?) "intCount"
+  FROM DUAL
+
+-- {0} the screen's condition on the job's samples
+-- name: frmHmpJob.CraftElement
+SELECT HEATNO, CHECKNO, ASSAYDATE, CAST(C AS DOUBLE) C, CAST(SI AS DOUBLE) SI, CAST(MN AS DOUBLE) MN, CAST(P AS DOUBLE) P,
+       CAST(S AS DOUBLE) S, CAST(CU AS DOUBLE) CU, CAST(ASN AS DOUBLE) ASN, CAST(TI AS DOUBLE) TI, CAST(CR AS DOUBLE) CR,
+       CAST(SN AS DOUBLE) SN, CAST(NI AS DOUBLE) NI, CAST(V AS DOUBLE) V, CAST(NB AS DOUBLE) NB FROM JOB_CHEMELEMENT {0}
+
+-- Desulphurisation results (frmHmpResults) and operation record (reportHMPData): the station (HMP01, "" all), from, to
+-- name: frmHmpResults.Query
+SELECT o.HUDWID "脱硫处理号", 'HMP' || o.STATIONCODE "脱硫站", o.SHIFTCODE "班次", o.IRONSOURCE "铁水来源", o.IRONWGT "铁水重量",
+       o.DFRWGT "脱硫剂使用量", o.SWFTEMPERATURE "脱硫前温度", o.SWBTEMPERATURE "脱硫后温度", o.MOLIRNLEAVE "铁水去向",
+       o.HEATNO "转炉炉号", TO_CHAR(o.DFRSTARTTIME, 'yyyy-mm-dd hh24:mi') "处理开始", TO_CHAR(o.DFRENDTIME, 'yyyy-mm-dd hh24:mi') "处理结束"
+  FROM (SELECT * FROM STL_HMP_OPTINFO UNION ALL SELECT * FROM J#STL_HMP_OPTINFO) o, (SELECT ? POS FROM DUAL) q
+ WHERE o.STATIONCODE = NVL(SUBSTR(q.POS, 4, 2), o.STATIONCODE)
+   AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY o.OPTDATE
+
+-- name: reportHMPData.Query
+SELECT o.HUDWID "脱硫处理号", 'HMP' || o.STATIONCODE "脱硫站", o.SHIFTCODE "班次", o.IRONPWRAPNO "包号",
+       TO_CHAR(o.ARRIVETIME, 'hh24:mi') "进站", TO_CHAR(o.DFRSTARTTIME, 'hh24:mi') "脱硫开始", TO_CHAR(o.DFRENDTIME, 'hh24:mi') "脱硫结束",
+       TO_CHAR(o.LEAVETIME, 'hh24:mi') "离站", o.ARRIVEWGT "进站称重", o.LEAVEWGT "出站称重", o.MOLIRNLEAVE "铁水去向"
+  FROM (SELECT * FROM STL_HMP_OPTINFO UNION ALL SELECT * FROM J#STL_HMP_OPTINFO) o, (SELECT ? POS FROM DUAL) q
+ WHERE o.STATIONCODE = NVL(SUBSTR(q.POS, 4, 2), o.STATIONCODE)
+   AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
+ ORDER BY o.OPTDATE

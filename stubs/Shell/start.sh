@@ -6,4 +6,5 @@ cd "$(dirname "$0")/../.."
 [ -f stubs/Shell/bin/Debug/net48/Shell.exe ] || dotnet build Core.IxvoZa.Client.sln -nologo -v q
 bash db/start.sh
 cd stubs/Shell/bin/Debug/net48
-MONO_IOMAP=all exec mono Shell.exe "$@"
+# The plant's clients run a Chinese locale; screens put culture-formatted dates into their SQL.
+LANG=zh_CN.UTF-8 MONO_IOMAP=all exec mono Shell.exe "$@"

@@ -8,6 +8,7 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
     public partial class frmMixInIronNo : Form
     {
         public string strMisNo = "";
+        public CoreFS.CA06.OpeBase ob;
         public string SourceID;
         public string BlastStoveNo;
         public string IronNo;
@@ -45,7 +46,9 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
 
             // Leaves the current record strMisNo out of the list of ladles offered.
             strCondition = " and wsid<>'" + strMisNo + "'";
-            object oTemp = null;
+            object oTemp = new DataSet();
+            new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                ServerParams = new object[] { new System.Collections.ArrayList { "frmMixInIronNo.Query" }, new System.Collections.ArrayList { strCondition } }, SourceDataTable = ((DataSet)oTemp).Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
             if (sErrMsg == "" && oTemp != null)
             {
 

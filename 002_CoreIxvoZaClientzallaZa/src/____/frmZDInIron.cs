@@ -33,6 +33,7 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
         public string Laiyuan = "";
         public string stoveNo = "";        
         public ArrayList alZDInIron = new ArrayList();
+        public CoreFS.CA06.OpeBase ob;
         public string str_C = "";
         public string str_Si = "";
         public string str_Mn = "";
@@ -81,6 +82,8 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
             try
             {
                 DataSet dsInIron = new DataSet();
+                new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryToDataTable(new CoreFS.CA06.CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery",
+                    ServerParams = new object[] { new ArrayList { "frmZDInIron.Query" }, new ArrayList { strWhere } }, SourceDataTable = dsInIron.Tables.Add() }, CoreFS.CA06.CoreInvokeType.Internal);
                 this.ultraDataSource1.Rows.Clear();
                 if (dsInIron.Tables.Count > 0)
                 {
@@ -324,7 +327,7 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
             column.RowLayoutColumnInfo.PreferredCellSize = new Size(0x29, 0);
             column.RowLayoutColumnInfo.SpanX = 2;
             column.RowLayoutColumnInfo.SpanY = 2;
-            column.Style = ColumnStyle.CheckBox;
+            column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
             column2.CellActivation = Activation.NoEdit;
             column2.Header.Caption = "进站铁水";
             column2.Header.VisiblePosition = 1;

@@ -1,0 +1,63 @@
+// Test helper for the mixer and direct-charge screens: their cards (a one-row grid in a user control), tabs, own
+// buttons and handlers, as the user works them.
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using NUnit.Framework;
+
+namespace Tests
+{
+    public static class CardUi
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static UltraGrid Card(Form form, string name)
+        {
+            object card = Harness.Find<object>(form, name);
+            return (UltraGrid)card.GetType().GetField("ultraGrid1").GetValue(card);
+        }
+
+        // Shows a tab as the user does (its card gets its row when first shown).
+        public static void Tab(Form form, string control, int index)
+        {
+            UltraTabControl tabs = Harness.Find<UltraTabControl>(form, control);
+            tabs.SelectedTab = tabs.Tabs[index];
+            Harness.Pump();
+        }
+
+        // Presses one of the form's own buttons (also on a tab page not shown).
+        public static void Press(object owner, string button)
+        {
+            Button b = (Button)owner.GetType().GetField(button, Any).GetValue(owner);
+            Assert.IsTrue(b.Enabled, button + " is disabled");
+            typeof(Control).GetMethod("OnClick", Any).Invoke(b, new object[] { EventArgs.Empty });
+            Harness.Pump();
+        }
+
+        // Runs one of the form's handlers as its event would.
+        public static void Raise(object owner, string handler, object e)
+        {
+            owner.GetType().GetMethod(handler, Any).Invoke(owner, new[] { null, e });
+            Harness.Pump();
+        }
+
+        public static void Set(UltraGrid card, params string[] keysAndValues)
+        {
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+                card.Rows[0].Cells[keysAndValues[i]].Value = keysAndValues[i + 1];
+        }
+
+        public static int Count(string table, string where)
+        {
+            return Convert.ToInt32(Harness.Sql("select count(1) from " + table + " where " + where).Rows[0][0]);
+        }
+
+        public static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 150 && !done(); i++)
+                Ui.Wait(100);
+        }
+    }
+}
