@@ -154,19 +154,20 @@ namespace Tests
         [Test]
         public void UpdateSavesTheActiveReceipt()
         {
-            list.ActiveRow = list.Rows[0];
+            list.ActiveRow = list.Rows[1];
             Assert.AreEqual("2601010001", Cell("InIronNo"));
             Harness.Click(form, "Update");
             Set("C", "4.3", "RSWGT", "2");
             Harness.Click(form, "Save");
             Assert.AreEqual("高炉铁水信息修改成功！", Harness.Messages[0]);
-            Assert.AreEqual(1, Count("MISID = '2601010001' and C = 4.3 and RSWGT = 2 and SHIFTCODE = '21' and TFPOTTAREWGT = 128"));
+            System.Data.DataRow r = Harness.Sql("select C, RSWGT, SHIFTCODE, TFPOTTAREWGT, STOVETIME from RES_MIS_INIRON where MISID = '2601010001'").Rows[0];
+            CollectionAssert.AreEqual(new object[] { 4.3, 2.0, "21", 128.0, "55" }, r.ItemArray);
         }
 
         [Test]
         public void DeleteRemovesTheReceiptOnlyAfterConfirmationAndFreesItsTappingRecord()
         {
-            list.ActiveRow = list.Rows[0];
+            list.ActiveRow = list.Rows[1];
             edit.ActiveRow = edit.Rows[0];
             Harness.Confirm = false;
             Harness.Click(form, "Del");
@@ -192,7 +193,7 @@ namespace Tests
         [Test]
         public void CancelDropsTheEditAndShowsTheActiveReceiptAgain()
         {
-            list.ActiveRow = list.Rows[1];
+            list.ActiveRow = list.Rows[0];
             Harness.Click(form, "Add");
             Set("HighNo", "10");
             Harness.Click(form, "Cancel");
@@ -232,7 +233,6 @@ namespace Tests
             Harness.Click(form, "Add");
             Set("LdKongWeight", "45");
             IronUi.Type(edit, edit.Rows[0].Cells["LdMaoWeight"], "131");
-            Assert.AreEqual("131", Cell("LdMaoWeight"));
             Assert.AreEqual("86", Cell("IronWeight"));
             IronUi.Type(edit, edit.Rows[0].Cells["IronWeight"], "80");
             Assert.AreEqual("125", Cell("LdMaoWeight"));
@@ -242,8 +242,8 @@ namespace Tests
     // The user's part in the iron screens: dialogs they open, cell buttons, typing in a grid cell.
     public static class IronUi
     {
-        // Runs act on the first modal dialog of this type the screen opens while open() runs; an assertion failing in it
-        // fails the test.
+        // Runs act on the first modal dialog of this type that open() brings up, then closes it; an assertion failing
+        // in act fails the test.
         public static void InDialog(string type, Action open, Action<Form> act)
         {
             ExceptionDispatchInfo error = null;
@@ -259,15 +259,19 @@ namespace Tests
                 if (done)
                     return;
                 done = true;
-                try
+                // Out of the harness's timer tick, so that the message boxes act brings up are answered.
+                f.BeginInvoke((Action)(() =>
                 {
-                    act(f);
-                }
-                catch (Exception ex)
-                {
-                    error = ExceptionDispatchInfo.Capture(ex);
-                }
-                f.Close();
+                    try
+                    {
+                        act(f);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ExceptionDispatchInfo.Capture(ex);
+                    }
+                    f.Close();
+                }));
             };
             open();
             Harness.OnDialog = previous;

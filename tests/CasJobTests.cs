@@ -67,6 +67,17 @@ namespace Tests
             return (UltraGrid)Harness.Find<UserControl>(form, uc).GetType().GetField("ultraGrid1").GetValue(Harness.Find<UserControl>(form, uc));
         }
 
+        // Acts on the dialog once, after the harness's answer returns (the message boxes the act shows are answered then).
+        static void OnDialog(Action<Form> act)
+        {
+            System.Collections.Generic.HashSet<Form> seen = new System.Collections.Generic.HashSet<Form>();
+            Harness.OnDialog = f =>
+            {
+                if (seen.Add(f))
+                    f.BeginInvoke(act, f);
+            };
+        }
+
         static object Value(string sql)
         {
             return Harness.Sql(sql).Rows[0][0];
@@ -105,12 +116,12 @@ namespace Tests
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'CAS01_DEVICE'");
             UltraGrid plan = Card("ucBofPlan1");
             WaitFor(() => Field<string>("_heatProcessNo") == "" && plan.Rows[0].Cells["HEATNO"].Text == "");
-            Harness.OnDialog = f =>
+            OnDialog(f =>
             {
                 UltraGrid list = Harness.Find<UltraGrid>(f, "ultraGrid1");
                 list.ActiveRow = list.Rows.First(r => r.Cells["HEATNO"].Text == "24100002");
                 Harness.Find<Button>(f, "btnOk").PerformClick();
-            };
+            });
             Call("ucBofPlan1_ClickCellButton", plan, new CellEventArgs(plan.Rows[0].Cells["HEATNO"]));
             Assert.AreEqual("24100002", plan.Rows[0].Cells["HEATNO"].Text);
         }
@@ -134,11 +145,11 @@ namespace Tests
             command.setHeatID("");
             command.setChargingCommand("MOLSTL", "BOF01_DEVICE", "24100003");
             WaitFor(() => (Field<TrackObjectInfo>("_objTrackBuffer").hList["BOF01_DEVICE"] as RealDataTrackObjectInfor)?.OBJECTID == "C01012410000300");
-            Harness.OnDialog = f =>
+            OnDialog(f =>
             {
                 Harness.Find<ComboBox>(f, "txtGH").SelectedIndex = 0;
                 Harness.Find<Button>(f, "btnOk").PerformClick();
-            };
+            });
             Harness.Click(form, "btnPotAffirm");
             Assert.Contains("钢包信息发送成功！", Harness.Messages);
             Assert.AreEqual("BOF01", Value("select SENDDEVICE from STL_LADLE_SEND where SENDTOOLID = 'G05' and SENDOVENID = '24100003' and AGE = 3"));

@@ -389,6 +389,7 @@ namespace Core.IxvoZa.Client.ZallaZa
         private void SmeltClickCellButton(string szRLH, UltraGridCell cell)
         {
             frmJobPlanInfo info = new frmJobPlanInfo(this._DEVICE_POS + "#精炼炉", this._DEVICE_POSITION);
+            info.ob = this.ob;
             info.Location = CStaticMethod.GetChildWindowLocation(info.Size);
             info.ShowDialog();
             // A heat chosen in the dialog is loaded only into an empty cell. An occupied cell is

@@ -1511,6 +1511,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 		private void SmeltClickCellButton(string szRLH,Infragistics.Win.UltraWinGrid.UltraGridCell cell)
 		{
 			frmJobPlanInfo frm = new frmJobPlanInfo(_DEVICE_POS.ToString() + "#RH炉" , this._DEVICE_POSITION);
+			frm.ob = this.ob;
 			frm.Location = CStaticMethod.GetChildWindowLocation(frm.Size);
 			frm.ShowDialog();
 

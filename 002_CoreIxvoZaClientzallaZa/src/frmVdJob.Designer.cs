@@ -1483,6 +1483,7 @@ namespace Core.IxvoZa.Client.ZallaZa
         {
             frmJobPlanInfo frmJobPlan = new frmJobPlanInfo(_DEVICE_POS.ToString() + "#RH炉", _DEVICE_POSITION);
 
+            frmJobPlan.ob = ob;
             frmJobPlan.Location = CStaticMethod.GetChildWindowLocation(frmJobPlan.Size);
 
             frmJobPlan.ShowDialog();
@@ -1529,7 +1530,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                         if (ucVdTimeInfo1.ultraGrid1.ActiveCell.Value.ToString() != "")
                             szDate = ((DateTime)ucVdTimeInfo1.ultraGrid1.ActiveCell.Value).ToString("yyyy-MM-dd HH:mm");
                         else szDate = "";
-                        ClassManualUpdateInfo.UpdateTableField(_heatProcessNo, "STL_LFS_OPTINFO", strKey, "DATE", szDate, ob);
+                        ClassManualUpdateInfo.UpdateTableField(_heatProcessNo, "STL_VDS_OPTINFO", strKey, "DATE", szDate, ob);
                         ucVdTimeInfo1.ultraGrid1.ActiveCell.Value = szDate;
                     }
                     catch (Exception ex)

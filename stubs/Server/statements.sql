@@ -380,14 +380,12 @@ SELECT t.HEATPROCESSNO, t.SAMPLINGVALUE, t.SAMPLINGDATE,
 -- Ladles of the last 8 hours on offer (status 1) and the statuses asked for (9 sent, 10 charged); HUDWID is the
 -- receipt number, MOLIRNLEAVE the heat it was sent to.
 -- name: GetIronSendData.Select
-SELECT * FROM (
 SELECT '0' FLAG, r.HEATPROCESSNO, r.WSID EQUIPMENTNO, r.MISID HUDWID, s.HEATNO MOLIRNLEAVE, r.TFPOTID IRONPWRAPNO,
        r.TFPOTWGT LEAVEWGT, NULL DFRSTARTTIME, NULL DFRENDTIME, NULL DFRTIME, NVL(s.IRONTEMPERATURE, r.IRONTEMPERATURE) SWBTEMPERATURE,
-       r.ARRIVETIME LEAVEWGTTIME, r.MN, r.SI, r.P, r.S, r.STOVEID IRONSOURCE, NVL2(s.HUDWID, 9, 1) STATUS
+       r.ARRIVETIME LEAVEWGTTIME, r.MN, r.SI, r.P, r.S, r.STOVEID IRONSOURCE
   FROM RES_MIS_INIRON r LEFT JOIN RES_IRON_SEND s ON s.HUDWID = r.MISID
- WHERE r.ARRIVETIME >= SYSDATE - 1/3) t
- WHERE STATUS IN (1, ?, ?, ?)
- ORDER BY HUDWID DESC
+ WHERE r.ARRIVETIME >= SYSDATE - 1/3 AND DECODE(s.HUDWID, NULL, 1, 9) IN (1, ?, ?, ?)
+ ORDER BY r.MISID DESC
 
 -- Planned heats not yet on a converter.
 -- name: GetPlanHeatNoData.Select
@@ -900,8 +898,8 @@ SELECT p.HEATNO "熔炼号", p.AIM_GRADE_CODE "钢种", p.CAST_ID "铸机号", p
    AND p.PLAN_CVT_STR_TIME >= TO_DATE(?, 'yyyy-mm-dd') AND p.PLAN_CVT_STR_TIME < TO_DATE(?, 'yyyy-mm-dd') + 1
  ORDER BY p.PLAN_CVT_STR_TIME
 
--- ---- Issue 11: the caster target temperature (frmCCMPlanTemperaTure), cutting plan (FrmCutBilletDetail,
--- FrmProductQuery, frmSendJXY, FrmSetHeatid) and the dialogs/cards opened from the examples menu.
+-- ---- Issue 11: the caster target temperature (frmCCMPlanTemperaTure) and the dialogs/cards opened from the
+-- examples menu (Shell.JobExamples).
 -- name: GetCVTHeatNo_CcmPlanTempt.Select
 SELECT t.OBJECTPOS, t.OBJECTID, b.CCMPLANTEMPT
   FROM TRK_POSITION t LEFT JOIN STL_BOF_OPTINFO b ON b.HEATNO = SUBSTR(t.OBJECTID, 6, 8)
@@ -1048,3 +1046,9 @@ SELECT o.HUDWID "脱硫处理号", 'HMP' || o.STATIONCODE "脱硫站", o.SHIFTCO
  WHERE o.STATIONCODE = NVL(SUBSTR(q.POS, 4, 2), o.STATIONCODE)
    AND o.OPTDATE >= TO_DATE(?, 'yyyy-mm-dd') AND o.OPTDATE < TO_DATE(?, 'yyyy-mm-dd') + 1
  ORDER BY o.OPTDATE
+
+-- name: JobExamples.CcmHeat.Select
+SELECT OBJECTPOS, OBJECTID FROM TRK_POSITION WHERE OBJECTPOS LIKE ? || '%' AND OBJECTID IS NOT NULL ORDER BY OBJECTPOS
+
+-- name: JobExamples.CcmOptInfo.Select
+SELECT * FROM STL_CCM_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?

@@ -174,7 +174,7 @@ namespace Infragistics.Win.UltraWinEditors
         private bool isNull, setting;
         private string formatString;
 
-        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Custom; ShowFormat(); }
+        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Custom; base.Value = DateTime.Today; ShowFormat(); }
 
         public object Value
         {

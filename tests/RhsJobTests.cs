@@ -1,0 +1,141 @@
+// frmRhsJob (RH作业) on RHS01: live view, time edits, the planned-heat load, additions, the related screens and exit.
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Core.IxvoZa.Client.Comm;
+using CoreFS.CA06;
+using Infragistics.Win.UltraWinGrid;
+using NUnit.Framework;
+
+namespace Tests
+{
+    [TestFixture]
+    public class RhsJobTests
+    {
+        const string Heat = "F01012410000100";
+        Form form;
+
+        [SetUp]
+        public void HeatOnRh1()
+        {
+            DbFixture.Reset();
+            Harness.Sql("insert into PPC_STEEL_HEAT (HEATNO, AIM_GRADE_CODE, PLAN_LINES) values ('24100001', 'Q235B', 'C1F1G1'), ('24100002', 'Q345B', 'C1F1G1')");
+            Harness.Sql("insert into BSA_MATERIEL (MATERIELCODE, MATERIELNAME, MATERIELFORSHORT, MATERIELTYPE) values ('FL01', '石灰', '石灰', 'FL')");
+            Harness.Sql("insert into BSA_HOPPER (CRAFTPOSID, MSNUMID, MATERIELCODE, JMWGT) values ('RHS01', '1', 'FL01', 0)");
+            CommandClass command = new CommandClass { obComm = new OpeBase() };
+            command.setHeatID("");
+            command.setChargingCommand("MOLSTL", "BOF01_DEVICE", "24100001");
+            command.setHeatID("C01012410000100");
+            command.goNextPosCvtCmmd("BOF01_DEVICE", "RHS01_DEVICE");
+            form = Harness.Open("frmRhsJob", "admin", "frmRhsJob.RHS01");
+            WaitFor(() => Field<string>("_heatProcessNo") == Heat);
+        }
+
+        [TearDown]
+        public void CloseScreen()
+        {
+            Harness.Close();
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        void Call(string handler, params object[] args)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+            Harness.Pump();
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                Harness.Pump();
+                Thread.Sleep(100);
+            }
+            Assert.IsTrue(done(), "timed out");
+        }
+
+        UltraGrid Card(string uc)
+        {
+            return (UltraGrid)Harness.Find<UserControl>(form, uc).GetType().GetField("ultraGrid1").GetValue(Harness.Find<UserControl>(form, uc));
+        }
+
+        // Acts on the dialog once, after the harness's answer returns (the message boxes the act shows are answered then).
+        static void OnDialog(Action<Form> act)
+        {
+            System.Collections.Generic.HashSet<Form> seen = new System.Collections.Generic.HashSet<Form>();
+            Harness.OnDialog = f =>
+            {
+                if (seen.Add(f))
+                    f.BeginInvoke(act, f);
+            };
+        }
+
+        static object Value(string sql)
+        {
+            return Harness.Sql(sql).Rows[0][0];
+        }
+
+        [Test]
+        public void LiveViewShowsTheHeatOnTheStation()
+        {
+            WaitFor(() => Card("ucBofPlan1").Rows[0].Cells["STEEL"].Text == "Q235B");
+            Assert.AreEqual("24100001", Field<string>("_smeltingID"));
+        }
+
+        [Test]
+        public void StepTimeIsWrittenOnEnter()
+        {
+            UltraGrid grid = Card("ucRhsTimeInfo1");
+            grid.ActiveCell = grid.Rows[0].Cells["VACBEGINTIME"];
+            grid.ActiveCell.Value = new DateTime(2026, 12, 15, 8, 30, 0);
+            Call("ucRhsTimeInfo1_KeyDown", grid, new KeyEventArgs(Keys.Return));
+            Assert.AreEqual(new DateTime(2026, 12, 15, 8, 30, 0), Value("select VACBEGINTIME from STL_RHS_OPTINFO where HEATNO = '24100001'"));
+        }
+
+        [Test]
+        public void PlannedHeatIsLoadedIntoAnEmptyPlanCell()
+        {
+            Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'RHS01_DEVICE'");
+            UltraGrid plan = Card("ucBofPlan1");
+            WaitFor(() => Field<string>("_heatProcessNo") == "" && plan.Rows[0].Cells["HEATNO"].Text == "");
+            OnDialog(f =>
+            {
+                UltraGrid list = Harness.Find<UltraGrid>(f, "ultraGrid1");
+                list.ActiveRow = list.Rows.First(r => r.Cells["HEATNO"].Text == "24100002");
+                Harness.Find<Button>(f, "btnOk").PerformClick();
+            });
+            Call("ucBofPlan1_ClickCellButton", plan, new CellEventArgs(plan.Rows[0].Cells["HEATNO"]));
+            Assert.AreEqual("24100002", plan.Rows[0].Cells["HEATNO"].Text);
+        }
+
+        [Test]
+        public void ProcessAdditionIsRecorded()
+        {
+            UltraGrid grid = Harness.Find<UltraGrid>(form, "ulgridPrcMtr");
+            Assert.AreEqual("石灰", grid.DisplayLayout.Bands[0].Columns["1"].Header.Caption);
+            grid.ActiveCell = grid.Rows[0].Cells["1"];
+            grid.ActiveCell.Value = "300";
+            Call("ulgridPrcMtr_KeyDown", grid, new KeyEventArgs(Keys.Return));
+            Assert.AreEqual(300, Convert.ToInt32(Value("select JMWGT from STL_ADDITIVES where HEATPROCESSNO = '" + Heat + "' and MATERIELCODE = 'FL01'")));
+        }
+
+        [Test]
+        public void RelatedScreensOpenAndExitCloses()
+        {
+            Harness.Sql("update STL_RHS_OPTINFO set OPTDATE = SYSDATE");
+            Harness.Click(form, "Result");
+            Harness.Click(form, "SftRcd");
+            Form[] children = form.MdiParent.MdiChildren;
+            Assert.AreEqual(2, children.Count(f => f != form && Harness.Find<UltraGrid>(f, "ultraGrid1").Rows.Count == 1));
+            Assert.IsEmpty(Harness.Messages);
+            Harness.Click(form, "Exit");
+            Assert.IsTrue(form.IsDisposed);
+        }
+    }
+}
