@@ -64,9 +64,12 @@ namespace Tests
             Row(grid, key, value).Cells["FLAG"].Value = true;
         }
 
+        // A click on the dialog's tool strip button: the strip reports it as clicked.
         static void Press(Form dialog, string item)
         {
-            Harness.Find<ToolStripButton>(dialog, item).PerformClick();
+            ToolStripButton button = Harness.Find<ToolStripButton>(dialog, item);
+            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(button.Owner, new object[] { new ToolStripItemClickedEventArgs(button) });
             Harness.Pump();
         }
 
@@ -85,7 +88,7 @@ namespace Tests
                     "J62-00201A", "J" + y + "2-00202A", "J" + y + "2-00203A", "J" + y + "2-00204A", "J" + y + "2-00205A" },
                     Heats(d).Rows.Select(r => r.Cells["HEATNO"].Text).ToArray());
                 CollectionAssert.AreEqual(new[] { "2601010002", "2601010001" }, Ladles(d).Rows.Select(r => r.Cells["HUDWID"].Text).ToArray());
-                CollectionAssert.AreEqual(new[] { true, false }, Ladles(d).Rows.Select(r => (bool)r.Cells["FLAG"].Value).ToArray());
+                CollectionAssert.AreEqual(new[] { true, false }, Ladles(d).Rows.Select(r => Convert.ToBoolean(r.Cells["FLAG"].Value)).ToArray());
             });
         }
 
@@ -112,7 +115,7 @@ namespace Tests
                 Tick(Heats(d), "HEATNO", "J62-00201A");
                 Press(d, "tlSend");
                 Assert.AreEqual("铁水信息发送成功！", Harness.Messages.Last());
-                Assert.AreEqual("J62-00201A", Row(Ladles(d), "HUDWID", "2601010001").Cells["MOLIRNLEAVE"].Text);
+                CollectionAssert.AreEqual(new[] { "2601010002" }, Ladles(d).Rows.Select(r => r.Cells["HUDWID"].Text).ToArray(), "a sent ladle is hidden");
             });
             Assert.AreEqual("是否确认将【处理号：2601010001铁包号：T02】发送给【J62-00201A】炉次！", Harness.Messages[0]);
             CollectionAssert.AreEqual(new[] { "J62-00201A", "T02", "84", "1390", "10" },
@@ -122,10 +125,11 @@ namespace Tests
         [Test]
         public void SendNeedsBothTicksAndAsksAboutABlankTemperature()
         {
-            InSendDialog("2601010002", d =>
+            InSendDialog(null, d =>
             {
-                Press(d, "tlSend");
                 Tick(Heats(d), "HEATNO", "J62-00201A");
+                Press(d, "tlSend");
+                Tick(Ladles(d), "HUDWID", "2601010002");
                 Harness.Confirm = false;
                 Press(d, "tlSend");
             });

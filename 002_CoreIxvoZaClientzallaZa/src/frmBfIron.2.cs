@@ -131,8 +131,8 @@ namespace Core.IxvoZa.Client.ZallaZa
                 ultragridInIronEdit.Rows[0].Cells["BFIRONTEMTURE"].Value = ((Object)row.Cells["BFIRONTEMTURE"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["BFIRONTEMTURE"].Text : "0";
                 ultragridInIronEdit.Rows[0].Cells["Temptrue"].Value = ((Object)row.Cells["IRONTEMPERATURE"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["IRONTEMPERATURE"].Text : "0";
 
-                ultragridInIronEdit.Rows[0].Cells["LDKongWeight"].Value = ((Object)row.Cells["TFPOTGROSSWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTGROSSWGT"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["LDMaoWeight"].Value = ((Object)row.Cells["TFPOTTAREWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTTAREWGT"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["LDKongWeight"].Value = ((Object)row.Cells["TFPOTTAREWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTTAREWGT"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["LDMaoWeight"].Value = ((Object)row.Cells["TFPOTGROSSWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTGROSSWGT"].Text : "0";
                 ultragridInIronEdit.Rows[0].Cells["IronWeight"].Value = ((Object)row.Cells["TFPOTWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTWGT"].Text : "0";
                 ultragridInIronEdit.Rows[0].Cells["GuanNo"].Value = ((Object)row.Cells["TFPOTID"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTID"].Text : "0";
                 ultragridInIronEdit.Rows[0].Cells["InIronTime"].Value = row.Cells["ARRIVETIME"].Text;
