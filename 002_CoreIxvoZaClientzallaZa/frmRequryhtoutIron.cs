@@ -68,23 +68,23 @@ namespace Core.IxvoZa.Client.zallaZa
             {
                 picker.FormatString = "yyyy-MM-dd HH:mm";
                 picker.MaskInput = "yyyy-mm-dd hh:mm";
-                picker.Size = new Size(140, 21);
+                picker.Size = new Size(150, 21);
             }
             dateTimePicker1.Location = new Point(113, 13);
-            dateTimePicker2.Location = new Point(278, 13);
+            dateTimePicker2.Location = new Point(290, 13);
             cbbMis.Items.Add("1", "1#混铁炉");
             cbbMis.Items.Add("5", "全部");
-            cbbMis.Location = new Point(496, 14);
+            cbbMis.Location = new Point(530, 14);
             cbbMis.Size = new Size(79, 19);
             cbogroup.Items.Add("1", "甲班");
             cbogroup.Items.Add("2", "乙班");
             cbogroup.Items.Add("3", "丙班");
             cbogroup.Items.Add("4", "丁班");
             cbogroup.Items.Add("5", "全部");
-            cbogroup.Location = new Point(622, 14);
+            cbogroup.Location = new Point(656, 14);
             cbogroup.Size = new Size(79, 19);
-            ultraGroupBox1.Controls.AddRange(new Control[] { rdocheck, dateTimePicker1, Label("到", 256, 28), dateTimePicker2,
-                Label("混铁炉座号", 420, 76), cbbMis, Label("班组", 586, 36), cbogroup });
+            ultraGroupBox1.Controls.AddRange(new Control[] { rdocheck, dateTimePicker1, Label("到", 268, 20), dateTimePicker2,
+                Label("混铁炉座号", 450, 76), cbbMis, Label("班组", 620, 36), cbogroup });
 
             ClientSize = new Size(1000, 543);
             Controls.Add(ultraGrid1);
