@@ -19,6 +19,7 @@ namespace Tests
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         static Form main;
         static readonly Timer watcher = new Timer { Interval = 30 };
+        static readonly HashSet<Form> handed = new HashSet<Form>();
 
         // Texts of the message boxes shown since the last Open.
         public static readonly List<string> Messages = new List<string>();
@@ -53,8 +54,8 @@ namespace Tests
             Confirm = true;
             FileName = null;
             OnDialog = null;
-            if (main != null)
-                main.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                f.Dispose();
             main = null;
         }
 
@@ -122,7 +123,12 @@ namespace Tests
                     ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
                 }
                 else if (OnDialog != null)
-                    OnDialog(f);
+                {
+                    // Handed on after this tick: a message box the dialog shows is then answered too.
+                    Action<Form> d = OnDialog;
+                    if (handed.Add(f))
+                        f.BeginInvoke(new Action(() => { try { d(f); } finally { handed.Remove(f); } }));
+                }
                 else
                     f.Close();
             }

@@ -7,8 +7,8 @@ bash db/start.sh
 export MONO_IOMAP=all LANG=zh_CN.UTF-8
 out=tests/bin/Debug/net48
 set +e
-xvfb-run -a mono ~/.nuget/packages/nunit.consolerunner/3.22.0/tools/nunit3-console.exe "$out/Tests.dll" --workers=1 \
-    --inprocess --noheader --result=tests/TestResult.xml "$@"
+timeout 2400 xvfb-run -a mono ~/.nuget/packages/nunit.consolerunner/3.22.0/tools/nunit3-console.exe "$out/Tests.dll" --workers=1 \
+    --inprocess --noheader --labels=Before --result=tests/TestResult.xml "$@"
 rc=$?
 set -e
 python3 - <<'PY'
