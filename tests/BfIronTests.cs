@@ -234,6 +234,7 @@ namespace Tests
             Set("LdKongWeight", "45");
             IronUi.Type(edit, edit.Rows[0].Cells["LdMaoWeight"], "131");
             Assert.AreEqual("86", Cell("IronWeight"));
+            Assert.AreEqual("131", Cell("LdMaoWeight"));
             IronUi.Type(edit, edit.Rows[0].Cells["IronWeight"], "80");
             Assert.AreEqual("125", Cell("LdMaoWeight"));
         }

@@ -20,6 +20,8 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridRow activeRow;
         private UltraGridCell activeCell;
         private bool syncing, pushing, userMove, columnsDirty = true, refreshQueued, editorReady;
+        private UltraGridCell editCell;
+        private object editValue;
         private int lastDown;
         private Font bold;
         private readonly HashSet<Control> hooked = new HashSet<Control>();
@@ -411,8 +413,8 @@ namespace Infragistics.Win.UltraWinGrid
             picker.Visible = false;
             if (Updating > 0 || cols.Count == 0)
                 return;
-            // A value set by the code replaces what the editor shows.
-            if (!pushing && view.IsCurrentCellInEditMode)
+            // A value set by the code in the edited cell, or other rows, replace what the editor shows.
+            if (!pushing && view.IsCurrentCellInEditMode && (!same || editCell == null || !Equals(editCell.Value, editValue)))
                 view.CancelEdit();
             if (same)
             {
@@ -632,6 +634,8 @@ namespace Infragistics.Win.UltraWinGrid
                     grid.editorReady = false;
                     UltraGridCell cell = e.RowIndex < grid.shown.Count && grid.shown[e.RowIndex] != null ? grid.CellAt(grid.shown[e.RowIndex], e.ColumnIndex) : null;
                     e.Cancel = !grid.CanEdit(cell) || cell.Column.Items != null;
+                    grid.editCell = cell;
+                    grid.editValue = cell?.Value;
                 };
                 CellClick += (s, e) =>
                 {

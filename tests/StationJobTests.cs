@@ -1,4 +1,5 @@
-// frmVdJob (VD作业) on VDS01: live view, time edits, the planned-heat load, additions, the related screens and exit.
+// The refining job screens (frmCasJob, frmLfsJob, frmRhsJob, frmVdJob) on a heat sent on from BOF01: the jobs all of
+// them have (live view, step time, the planned-heat load, additions, the related screens and exit) and their helpers.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -11,25 +12,38 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    [TestFixture]
-    public class VdJobTests
+    public abstract class StationJobTests
     {
-        const string Heat = "I01012410000100";
-        Form form;
+        readonly string screen, station, line, timeCard, timeColumn, timeKeyDown;
+        protected readonly string Heat;
+        protected Form form;
+
+        protected StationJobTests(string screen, string station, char letter, string timeCard, string timeColumn, string timeKeyDown)
+        {
+            this.screen = screen;
+            this.station = station;
+            line = "C1" + letter + "1G1";
+            Heat = letter + "01012410000100";
+            this.timeCard = timeCard;
+            this.timeColumn = timeColumn;
+            this.timeKeyDown = timeKeyDown;
+        }
+
+        protected string Table => "STL_" + station.Substring(0, 3) + "_OPTINFO";
 
         [SetUp]
-        public void HeatOnVd1()
+        public void HeatOnTheStation()
         {
             DbFixture.Reset();
-            Harness.Sql("insert into PPC_STEEL_HEAT (HEATNO, AIM_GRADE_CODE, PLAN_LINES) values ('24100001', 'Q235B', 'C1I1G1'), ('24100002', 'Q345B', 'C1I1G1')");
+            Harness.Sql("insert into PPC_STEEL_HEAT (HEATNO, AIM_GRADE_CODE, PLAN_LINES) values ('24100001', 'Q235B', ?), ('24100002', 'Q345B', ?), ('24100003', 'Q345B', ?)", line, line, line);
             Harness.Sql("insert into BSA_MATERIEL (MATERIELCODE, MATERIELNAME, MATERIELFORSHORT, MATERIELTYPE) values ('FL01', '石灰', '石灰', 'FL')");
-            Harness.Sql("insert into BSA_HOPPER (CRAFTPOSID, MSNUMID, MATERIELCODE, JMWGT) values ('VDS01', '1', 'FL01', 0)");
+            Harness.Sql("insert into BSA_HOPPER (CRAFTPOSID, MSNUMID, MATERIELCODE, JMWGT) values (?, '1', 'FL01', 0)", station);
             CommandClass command = new CommandClass { obComm = new OpeBase() };
             command.setHeatID("");
             command.setChargingCommand("MOLSTL", "BOF01_DEVICE", "24100001");
             command.setHeatID("C01012410000100");
-            command.goNextPosCvtCmmd("BOF01_DEVICE", "VDS01_DEVICE");
-            form = Harness.Open("frmVdJob", "admin", "frmVdJob.VDS01");
+            command.goNextPosCvtCmmd("BOF01_DEVICE", station + "_DEVICE");
+            form = Harness.Open(screen, "admin", screen + "." + station);
             WaitFor(() => Field<string>("_heatProcessNo") == Heat);
         }
 
@@ -39,18 +53,18 @@ namespace Tests
             Harness.Close();
         }
 
-        T Field<T>(string name)
+        protected T Field<T>(string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        void Call(string handler, params object[] args)
+        protected void Call(string handler, params object[] args)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
             Harness.Pump();
         }
 
-        static void WaitFor(Func<bool> done)
+        protected static void WaitFor(Func<bool> done)
         {
             for (int i = 0; i < 100 && !done(); i++)
             {
@@ -60,13 +74,13 @@ namespace Tests
             Assert.IsTrue(done(), "timed out");
         }
 
-        UltraGrid Card(string uc)
+        protected UltraGrid Card(string uc)
         {
             return (UltraGrid)Harness.Find<UserControl>(form, uc).GetType().GetField("ultraGrid1").GetValue(Harness.Find<UserControl>(form, uc));
         }
 
         // Acts on the dialog once, after the harness's answer returns (the message boxes the act shows are answered then).
-        static void OnDialog(Action<Form> act)
+        protected static void OnDialog(Action<Form> act)
         {
             System.Collections.Generic.HashSet<Form> seen = new System.Collections.Generic.HashSet<Form>();
             Harness.OnDialog = f =>
@@ -76,7 +90,7 @@ namespace Tests
             };
         }
 
-        static object Value(string sql)
+        protected static object Value(string sql)
         {
             return Harness.Sql(sql).Rows[0][0];
         }
@@ -91,17 +105,17 @@ namespace Tests
         [Test]
         public void StepTimeIsWrittenOnEnter()
         {
-            UltraGrid grid = Card("ucVdTimeInfo1");
-            grid.ActiveCell = grid.Rows[0].Cells["VACBEGINTIME"];
+            UltraGrid grid = Card(timeCard);
+            grid.ActiveCell = grid.Rows[0].Cells[timeColumn];
             grid.ActiveCell.Value = new DateTime(2026, 12, 15, 8, 30, 0);
-            Call("ucVdsTimeInfo1_KeyDown", grid, new KeyEventArgs(Keys.Return));
-            Assert.AreEqual(new DateTime(2026, 12, 15, 8, 30, 0), Value("select VACBEGINTIME from STL_VDS_OPTINFO where HEATNO = '24100001'"));
+            Call(timeKeyDown, grid, new KeyEventArgs(Keys.Return));
+            Assert.AreEqual(new DateTime(2026, 12, 15, 8, 30, 0), Value("select " + timeColumn + " from " + Table + " where HEATNO = '24100001'"));
         }
 
         [Test]
         public void PlannedHeatIsLoadedIntoAnEmptyPlanCell()
         {
-            Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'VDS01_DEVICE'");
+            Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = ?", station + "_DEVICE");
             UltraGrid plan = Card("ucBofPlan1");
             WaitFor(() => Field<string>("_heatProcessNo") == "" && plan.Rows[0].Cells["HEATNO"].Text == "");
             OnDialog(f =>
@@ -128,7 +142,7 @@ namespace Tests
         [Test]
         public void RelatedScreensOpenAndExitCloses()
         {
-            Harness.Sql("update STL_VDS_OPTINFO set OPTDATE = SYSDATE");
+            Harness.Sql("update " + Table + " set OPTDATE = SYSDATE");
             Harness.Click(form, "Result");
             Harness.Click(form, "SftRcd");
             Form[] children = form.MdiParent.MdiChildren;
@@ -136,6 +150,40 @@ namespace Tests
             Assert.IsEmpty(Harness.Messages);
             Harness.Click(form, "Exit");
             Assert.IsTrue(form.IsDisposed);
+        }
+    }
+
+    [TestFixture]
+    public class RhsJobTests : StationJobTests
+    {
+        public RhsJobTests() : base("frmRhsJob", "RHS01", 'F', "ucRhsTimeInfo1", "VACBEGINTIME", "ucRhsTimeInfo1_KeyDown")
+        {
+        }
+    }
+
+    [TestFixture]
+    public class VdJobTests : StationJobTests
+    {
+        public VdJobTests() : base("frmVdJob", "VDS01", 'I', "ucVdTimeInfo1", "VACBEGINTIME", "ucVdsTimeInfo1_KeyDown")
+        {
+        }
+    }
+
+    [TestFixture]
+    public class LfsJobTests : StationJobTests
+    {
+        public LfsJobTests() : base("frmLfsJob", "LFS01", 'E', "ucLfsTimeInfo1", "REPOSEBEGINTIME", "ucLfsTimeInfo1_KeyDown")
+        {
+        }
+
+        [Test]
+        public void LadleCoverageIsWrittenAfterConfirmation()
+        {
+            UltraGrid grid = Card("ucLfsDevInfo1");
+            grid.ActiveCell = grid.Rows[0].Cells["LADLECOVERAGE"];
+            grid.ActiveCell.Value = "80";
+            Call("ucLfsDevInfo1_KeyDown", grid, new KeyEventArgs(Keys.Return));
+            Assert.AreEqual("80", Value("select LADLECOVERAGE from STL_LFS_OPTINFO where HEATNO = '24100001'"));
         }
     }
 }
