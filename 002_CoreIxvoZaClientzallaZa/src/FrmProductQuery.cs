@@ -1720,7 +1720,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                 steelSchTable.Clear();
                 routeHash.Clear();
 
-                DataSet ds = null;
+                CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery", ServerParams = new object[] { new ArrayList { "FrmProductQuery.HeatPlan" }, new ArrayList { condition } } };
+                FrmMain.ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+                DataSet ds = (DataSet)cp.ReturnObject;
                 if (where != "" && ds.Tables[0].Rows.Count <= 0)
                 {
                     return;
@@ -1969,7 +1971,9 @@ namespace Core.IxvoZa.Client.ZallaZa
         {
             string sql = "";
 
-            DataSet ds = null;
+            CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doSimpleQuery", ServerParams = new object[] { new ArrayList { "FrmProductQuery.PlanCcm", strSmeltID } } };
+            FrmMain.ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+            DataSet ds = (DataSet)cp.ReturnObject;
 
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
@@ -1986,7 +1990,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             try
             {
                 string tips = "";
-                object result = null;
+                object result = new CommonClientToServer { ob = FrmMain.ob }.NoQueryFunctions("Core.IxvoZa.Server.ZallaZa.ClassCcmJob", "InsertAllData", ar, ref tips);
                 // A result below 1, including a null result (converts to 0), is reported as a
                 // failed submit.
                 if (Convert.ToInt32(result) < 1)
@@ -2092,7 +2096,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                 //此处要调用接口数据
                 string where = "";
 
-                DataSet ds = null;
+                CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doQuery", ServerParams = new object[] { new ArrayList { "FrmProductQuery.CutPlan" }, new ArrayList { strWhere } } };
+                FrmMain.ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+                DataSet ds = (DataSet)cp.ReturnObject;
 
                 // When the result has no rows, the cut grid keeps its old content and only the
                 // caption is reset.
@@ -2205,7 +2211,9 @@ namespace Core.IxvoZa.Client.ZallaZa
             string sql = "";
             string strHeatStat = "";
             bool blnState = false;
-            DataSet ds = null;
+            CoreClientParam cp = new CoreClientParam { ServerName = "Core.IxvoZa.Server.Common.ComDBQuery", MethodName = "doSimpleQuery", ServerParams = new object[] { new ArrayList { "FrmProductQuery.HeatState", strHeatNo } } };
+            FrmMain.ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
+            DataSet ds = (DataSet)cp.ReturnObject;
             if (sql == "")
             {
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
@@ -2249,6 +2257,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                 send.strSteel = dr.Cells["AIM_GRADE_CODE"].Value.ToString();
                 send.strStationCode = dr.Cells["CAST_ID"].Value.ToString();
                 send.strOptName = FrmMain.UserInfo.GetUserName();
+                send.ob = FrmMain.ob;
                 send.Location = CStaticMethod.GetChildWindowLocation(send.Size);
                 send.ShowDialog();
             }

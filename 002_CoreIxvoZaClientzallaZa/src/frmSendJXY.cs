@@ -38,6 +38,7 @@ namespace Core.IxvoZa.Client.ZallaZa
         public string strSteel = "";
         public string strFlowNo = "";
         public string strOptName = "";
+        public CoreFS.CA06.OpeBase ob;
         #endregion
 
         #region frmSendJXY
@@ -98,6 +99,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             {
                 try
                 {
+                    new CommonClientToServer { ob = ob }.ExecuteProcedureFunctions("Core.IxvoZa.Server.Common.ComDBProcedure", "ExecProcWithCollParam", "frmSendJXY.Send", parameter, ref sErrInfo);
                     if (sErrInfo != "")
                     {
                         MessageBox.Show("发送金相指示失败！\n" + sErrInfo, "错误！", MessageBoxButtons.OK, MessageBoxIcon.Error);

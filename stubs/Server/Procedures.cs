@@ -38,10 +38,10 @@ namespace Core.IxvoZa.Server.Common
     public class ComDBProcedure
     {
         // p holds the inputs I1 … In. Lists are collection parameters: the procedure runs once per row, taking the row's
-        // item of each list; the text "Empty" stands for a blank value.
+        // item of each list (once when there is none); the text "Empty" stands for a blank value.
         public string ExecProcWithCollParam(string procKey, object[] p)
         {
-            int rows = p.OfType<IList>().Max(l => l.Count);
+            int rows = p.OfType<IList>().Select(l => l.Count).DefaultIfEmpty(1).Max();
             for (int i = 0; i < rows; i++)
                 Procedure.Run(procKey, n => { object v = p[n - 1] is IList l ? l[i] : p[n - 1]; return "Empty".Equals(v) ? "" : v; });
             return "";

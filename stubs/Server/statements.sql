@@ -1052,3 +1052,55 @@ SELECT OBJECTPOS, OBJECTID FROM TRK_POSITION WHERE OBJECTPOS LIKE ? || '%' AND O
 
 -- name: JobExamples.CcmOptInfo.Select
 SELECT * FROM STL_CCM_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
+
+-- ---- Issue 11: the cutting screen (FrmCutBilletDetail, FrmProductQuery, frmSendJXY, FrmSetHeatid) ----
+
+-- {0} the screen's condition: plan time range, caster (CAST_ID), converter (3rd character of the heat)
+-- name: FrmProductQuery.HeatPlan
+SELECT HEATNO, AIM_GRADE_CODE, CAST_ID, CAST_NO, HEAT_NUM, CAST_SEQ, PLAN_LINES PLAN_ROUTE, BILLETQTY, PLAN_IRON_QTY,
+       PLAN_HMP_STR_TIME, PLAN_HMP_END_TIME, PLAN_CVT_STR_TIME PLAN_BOF_STR_TIME, PLAN_CVT_END_TIME PLAN_BOF_END_TIME,
+       AIM_STEEL_QTY, PLAN_AR_STR_TIME, PLAN_AR_END_TIME, PLAN_LF_STR_TIME, PLAN_LF_END_TIME, PLAN_RH_STR_TIME,
+       PLAN_RH_END_TIME PLAN_RH_ENT_TIME, PLAN_CCM_STR_TIME, PLAN_CCM_END_TIME, HEAT_STATE, V_HEAT_ID, STEELCODE
+  FROM PPC_STEEL_HEAT {0} ORDER BY PLAN_MAKING_TIME, HEATNO
+
+-- {0} the screen's condition on FURNACENO (the heat's virtual id)
+-- name: FrmProductQuery.CutPlan
+SELECT * FROM PPC_CUT_PLAN {0} ORDER BY SEQUENCENO
+
+-- name: FrmProductQuery.HeatState
+SELECT HEAT_STATE FROM PPC_STEEL_HEAT WHERE HEATNO = ?
+
+-- name: FrmProductQuery.PlanCcm
+SELECT CAST_ID FROM PPC_STEEL_HEAT WHERE HEATNO = ?
+
+-- One billet of the cut (ClassCcmJob.InsertAllData): billet number, then the screen's values with the billet's sequence
+-- name: FrmProductQuery.Insert
+INSERT INTO STL_CCM_CUTBILLET (BILLETNO, HEATNO, CCMNO, FLOWNO, BILLETSEQ, CAST_NO, CAST_SEQ, HEAT_NUM, LENGTH, WIDTH, THICK,
+    WEIGHT, CUTTIME, OPTMAN, FURNACENO, BILLET_XN, ORDERNO, PRODORDERNO, SURPLUSFLAG, STEELCODE, PRODUCTLINE, STANDARDSCODE,
+    STANDARDREMAK, CUSTOMER_KEY)
+VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, TO_DATE(?, 'yyyy-mm-dd hh24:mi:ss'), ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)
+
+-- heat, station (caster), disposal time, steel code, operator, strand
+-- name: frmSendJXY.Send
+INSERT INTO STL_JXY_SEND (HEATNO, STATIONCODE, DISPOSALTIME, STEELCODE, OPTMAN, FLOWNO, SENDTIME)
+VALUES (:I1, :I2, :I3, :I4, :I5, :I6, SYSDATE)
+
+-- name: FrmCutBilletDetail.Query
+SELECT BILLETNO "坯号", HEATNO "炉号", CCMNO "铸机", FLOWNO "流号", BILLETSEQ "序号", LENGTH "长度", WIDTH "宽度", THICK "厚度",
+       WEIGHT "单重", TO_CHAR(CUTTIME, 'yyyy-mm-dd hh24:mi:ss') "切割时间", BILLET_XN "计划坯号", ORDERNO "订单行号",
+       STEELCODE "牌号编码", OPTMAN "操作人", ISLAST "末块"
+  FROM STL_CCM_CUTBILLET WHERE FURNACENO = ? ORDER BY BILLETSEQ
+
+-- name: FrmCutBilletDetails_Query22
+SELECT PFBALEWGT, MOULDBALEWGT FROM STL_CCM_OPTINFO WHERE HEATNO = ?
+
+-- the last-billet flag of the heat's last billet
+-- name: FrmCutBilletDetails_Query23
+SELECT ISLAST FROM STL_CCM_CUTBILLET WHERE HEATNO = ? AND BILLETSEQ = (SELECT MAX(BILLETSEQ) FROM STL_CCM_CUTBILLET WHERE HEATNO = ?)
+
+-- The caster's cutting heat: the process number (G, caster, treatment 01, heat) on the caster's tracking position
+-- name: FrmCutBilletDetails_UPdate1
+UPDATE TRK_POSITION SET OBJECTID = ?, UPDATETIME = SYSDATE WHERE OBJECTPOS = 'CCM0' || ? || '_DEVICE'
+
+-- name: FrmCutBilletDetails_UPdate2
+UPDATE TRK_POSITION SET OBJECTID = ?, UPDATETIME = SYSDATE WHERE OBJECTPOS = 'CCM0' || ? || '_DEVICE'
