@@ -21,6 +21,8 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridCell activeCell;
         private bool syncing, pushing, userMove, columnsDirty = true, refreshQueued, editorReady;
         private UltraGridCell editCell;
+        // An empty picture cell shows nothing.
+        private static readonly Image NoImage = new Bitmap(1, 1);
         private object editValue;
         private int lastDown;
         private Font bold;
@@ -370,7 +372,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.Columns.Clear();
             foreach (UltraGridColumn c in cols)
             {
-                DataGridViewColumn dc = c.IsCheckBox ? new DataGridViewCheckBoxColumn { ValueType = typeof(bool) } : (DataGridViewColumn)new DataGridViewTextBoxColumn { ValueType = typeof(string) };
+                DataGridViewColumn dc = c.IsCheckBox ? new DataGridViewCheckBoxColumn { ValueType = typeof(bool) }
+                    : typeof(Image).IsAssignableFrom(c.DataType) ? new DataGridViewImageColumn { ValueType = typeof(Image) }
+                    : (DataGridViewColumn)new DataGridViewTextBoxColumn { ValueType = typeof(string) };
                 dc.HeaderText = c.Header.Caption;
                 dc.Width = c.Width > 0 ? c.Width : 100;
                 dc.SortMode = band0.Setting(o => o.HeaderClickAction) == HeaderClickAction.Default ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
@@ -699,6 +703,8 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                 e.Value = ToBool(cell.Value);
+            else if (view.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+                e.Value = cell.Value as Image ?? NoImage;
             else
                 e.Value = cell.Column.GetText(cell.Value);
         }
