@@ -260,19 +260,15 @@ namespace Tests
                 if (done)
                     return;
                 done = true;
-                // Out of the harness's timer tick, so that the message boxes act brings up are answered.
-                f.BeginInvoke((Action)(() =>
+                try
                 {
-                    try
-                    {
-                        act(f);
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ExceptionDispatchInfo.Capture(ex);
-                    }
-                    f.Close();
-                }));
+                    act(f);
+                }
+                catch (Exception ex)
+                {
+                    error = ExceptionDispatchInfo.Capture(ex);
+                }
+                f.Close();
             };
             open();
             Harness.OnDialog = previous;

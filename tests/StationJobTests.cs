@@ -79,14 +79,14 @@ namespace Tests
             return (UltraGrid)Harness.Find<UserControl>(form, uc).GetType().GetField("ultraGrid1").GetValue(Harness.Find<UserControl>(form, uc));
         }
 
-        // Acts on the dialog once, after the harness's answer returns (the message boxes the act shows are answered then).
+        // Acts on the dialog once.
         protected static void OnDialog(Action<Form> act)
         {
             System.Collections.Generic.HashSet<Form> seen = new System.Collections.Generic.HashSet<Form>();
             Harness.OnDialog = f =>
             {
                 if (seen.Add(f))
-                    f.BeginInvoke(act, f);
+                    act(f);
             };
         }
 
