@@ -208,7 +208,7 @@ namespace Tests
             Harness.Sql("insert into RES_PT_IRONTEMP values ('B3012601010007', 1385, sysdate - 1/24)");
             Harness.Click(form, "Add");
             UltraGridCell cell = edit.Rows[0].Cells["Temptrue"];
-            IronUi.InDialog("frmBfIronTemp", () => IronUi.ClickCellButton(edit, cell), IronUi.PickTemperature);
+            IronUi.InDialog("frmBfIronTemp", () => Mouse.ClickButton(edit, cell), IronUi.PickTemperature);
             Assert.AreEqual("1385", cell.Text);
             Assert.AreEqual("B3012601010007", cell.Tag);
             Set("HighNo", "9");
@@ -281,13 +281,6 @@ namespace Tests
         {
             UltraGrid temps = Harness.Find<UltraGrid>(f, "ultragridInIron");
             Ui.DoubleClick(temps, temps.Rows[0].Cells["SAMPLINGVALUE"]);
-        }
-
-        public static void ClickCellButton(UltraGrid grid, UltraGridCell cell)
-        {
-            grid.ActiveCell = cell;
-            ((CellEventHandler)typeof(UltraGrid).GetField("ClickCellButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid))(grid, new CellEventArgs(cell));
-            Harness.Pump();
         }
 
         // Types text into the cell's editor, as the user does, and leaves the cell.

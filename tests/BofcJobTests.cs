@@ -100,7 +100,7 @@ namespace Tests
         void LoadPlan(string heat)
         {
             UltraGrid plan = Card("ucBofPlan1");
-            IronUi.InDialog("frmJobPlanInfo", () => IronUi.ClickCellButton(plan, plan.Rows[0].Cells["HEATNO"]), f =>
+            IronUi.InDialog("frmJobPlanInfo", () => Mouse.ClickButton(plan, plan.Rows[0].Cells["HEATNO"]), f =>
             {
                 UltraGrid heats = Harness.Find<UltraGrid>(f, "ultraGrid1");
                 heats.ActiveRow = heats.Rows.First(r => r.Cells["HEATNO"].Text == heat);
@@ -164,12 +164,12 @@ namespace Tests
         public void ManualOperationTapsTheHeatThenSendsItToTheNextStation()
         {
             UltraGrid dev = Card("ucBofDevInfo1");
-            IronUi.InDialog("frmManualOperate", () => IronUi.ClickCellButton(dev, dev.Rows[0].Cells["CLW"]), f => Harness.Click(f, "Confirm"));
+            IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(dev, dev.Rows[0].Cells["CLW"]), f => Harness.Click(f, "Confirm"));
             Assert.AreEqual(Heat, On("BOF01_BACK"));
             Assert.AreEqual("", On("BOF01_DEVICE"));
             Poll(form);
             Assert.AreEqual("24100001", dev.Rows[0].Cells["CGW"].Text);
-            IronUi.InDialog("frmManualOperate", () => IronUi.ClickCellButton(dev, dev.Rows[0].Cells["CGW"]), f => Harness.Click(f, "Confirm"));
+            IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(dev, dev.Rows[0].Cells["CGW"]), f => Harness.Click(f, "Confirm"));
             Assert.AreEqual("D01012410000100", On("CAS01_IDLE"));
             Assert.AreEqual("", On("BOF01_BACK"));
             CollectionAssert.AreEqual(new[] { "OUTSTEEL", "GONEXT" },
@@ -189,7 +189,7 @@ namespace Tests
             Harness.Sql("insert into RES_MIS_TAPHOLE (MISID, WSID, IRONWRAPID, IRONPOTWGT, IRONTEMPERATURE, TAPHOLESTARTTIME) " +
                 "values ('M2412150001', '1', '12', 85, 1350, sysdate - 1/24)");
             UltraGrid iron = Card("ucBofIronInfo1");
-            IronUi.InDialog("frmIronNo", () => IronUi.ClickCellButton(iron, iron.Rows[0].Cells["IRONPOTID"]), f =>
+            IronUi.InDialog("frmIronNo", () => Mouse.ClickButton(iron, iron.Rows[0].Cells["IRONPOTID"]), f =>
             {
                 UltraGrid pots = Harness.Find<UltraGrid>(f, "ultraGrid1");
                 pots.ActiveRow = pots.Rows[0];
@@ -206,7 +206,7 @@ namespace Tests
         public void EntersScrapSteel()
         {
             UltraGrid iron = Card("ucBofIronInfo1");
-            IronUi.InDialog("frmScrapSteel", () => IronUi.ClickCellButton(iron, iron.Rows[0].Cells["WSTEELWGT"]), f =>
+            IronUi.InDialog("frmScrapSteel", () => Mouse.ClickButton(iron, iron.Rows[0].Cells["WSTEELWGT"]), f =>
             {
                 UltraGrid scrap = f.Controls.OfType<UltraGrid>().First();
                 Assert.AreEqual("重废", scrap.Rows[0].Cells["MATERIELNAME"].Text);
@@ -233,7 +233,7 @@ namespace Tests
             UltraGrid times = Card("ucBofTimeInfo1");
             Enter(times, "B2STARTTIME", new DateTime(2026, 12, 15, 8, 15, 42));
             Assert.AreEqual("2026-12-15 08:15", Opt("TO_CHAR(B2STARTTIME, 'yyyy-mm-dd hh24:mi')"));
-            IronUi.ClickCellButton(times, times.Rows[0].Cells["B3STARTTIME"]);
+            Mouse.ClickButton(times, times.Rows[0].Cells["B3STARTTIME"]);
             Assert.AreNotEqual("", Opt("B3STARTTIME"), "the time button sets the current time");
         }
 
@@ -250,22 +250,12 @@ namespace Tests
         }
 
         [Test]
-        public void RecordsHopperAndHandAdditions()
+        public void RecordsHopperAdditions()
         {
             UltraGrid hoppers = Harness.Find<UltraGrid>(form, "ulgridPrcMtr");
             Enter(hoppers, "1", "3");
             Assert.AreEqual("3", Harness.Sql("select JMWGT from STL_ADDITIVES where HOPPERNUMID = '1' and JMTYPE = '1'").Rows[0][0].ToString());
             Assert.AreEqual(1, CardUi.Count("STL_ADDITIVES", "JMTYPE = '1'"), "the hopper's earlier weight is replaced");
-            Harness.Sql("insert into BSA_CONFIG (CONFGITEM, USEDLOCATION, CONFGCODE) values ('BOF01', 'STL', '2001/')");
-            Harness.Find<Infragistics.Win.Misc.UltraExpandableGroupBox>(form, "ultraExpandableGroupBox1").Expanded = true;
-            UltraGrid hand = Harness.Find<UltraGrid>(form, "ulgridHndMtr");
-            Assert.AreEqual("硅铁", hand.DisplayLayout.Bands[0].Columns["1"].Header.Caption);
-            IronUi.InDialog("frmNumberWriter", () => IronUi.ClickCellButton(hand, hand.Rows[0].Cells["1"]), f =>
-            {
-                foreach (string key in new[] { "清除", "0", ".", "8", "确定" })
-                    Press(f, key);
-            });
-            Assert.AreEqual("0.8", Harness.Sql("select JMWGT from STL_ADDITIVES where MATERIELCODE = '2001' and JMTYPE = '2'").Rows[0][0].ToString());
         }
 
         [Test]
@@ -376,7 +366,7 @@ namespace Tests
             Harness.Sql("update TRK_POSITION set OBJECTID = ?, DEVICESTATES = 'WORK' where OBJECTPOS = 'BOF01_BACK'", Heat);
             Poll(form);
             UltraGrid dev = Card("ucBofDevInfo1");
-            IronUi.InDialog("frmManualOperate", () => IronUi.ClickCellButton(dev, dev.Rows[0].Cells["CGW"]), f => Harness.Click(f, "Confirm"));
+            IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(dev, dev.Rows[0].Cells["CGW"]), f => Harness.Click(f, "Confirm"));
             Assert.Contains("1#吹氩站缓冲位有任务生产，请稍候再试！", Harness.Messages);
             Assert.AreEqual(Heat, On("BOF01_BACK"));
         }

@@ -99,11 +99,11 @@ namespace Tests
         {
             Harness.Sql("insert into RES_HMP_DESLAG (HUDWID, STATIONCODE, STARTTIME) values ('K11-00002', 'HMP01', sysdate)");
             UltraGrid card = Card("ucBaseInfo1");
-            IronUi.ClickCellButton(card, card.Rows[0].Cells["HEATPROCESSNO"]);
+            Mouse.ClickButton(card, card.Rows[0].Cells["HEATPROCESSNO"]);
             Assert.Contains("当前脱硫岗位正在生产不能加载！", Harness.Messages);
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'HMP01_DEVICE'");
             Poll();
-            IronUi.ClickCellButton(card, card.Rows[0].Cells["HEATPROCESSNO"]);
+            Mouse.ClickButton(card, card.Rows[0].Cells["HEATPROCESSNO"]);
             Assert.AreEqual("B0101K11-00002", Harness.Sql("select OBJECTID from TRK_POSITION where OBJECTPOS = 'HMP01_FRONT'").Rows[0][0]);
             Assert.AreNotEqual("", Value("ARRIVETIME", "K11-00002"));
         }
@@ -113,10 +113,10 @@ namespace Tests
         {
             UltraGrid card = Card("ucBaseInfo1");
             Harness.Confirm = false;
-            IronUi.ClickCellButton(card, card.Rows[0].Cells["HUDWID"]);
+            Mouse.ClickButton(card, card.Rows[0].Cells["HUDWID"]);
             Assert.AreEqual(1, Harness.Sql("select count(*) from STL_HMP_OPTINFO where HUDWID = 'K11-00001'").Rows[0][0]);
             Harness.Confirm = true;
-            IronUi.ClickCellButton(card, card.Rows[0].Cells["HUDWID"]);
+            Mouse.ClickButton(card, card.Rows[0].Cells["HUDWID"]);
             Assert.AreEqual(0, Harness.Sql("select count(*) from STL_HMP_OPTINFO where HUDWID = 'K11-00001'").Rows[0][0]);
             Assert.AreEqual("IDLE", Harness.Sql("select DEVICESTATES from TRK_POSITION where OBJECTPOS = 'HMP01_DEVICE'").Rows[0][0]);
         }
@@ -125,7 +125,7 @@ namespace Tests
         public void ChangesTheShift()
         {
             UltraGrid card = Card("ucBaseInfo1");
-            IronUi.InDialog("frmClassSelect", () => IronUi.ClickCellButton(card, card.Rows[0].Cells["SHIFTCODE"]), f =>
+            IronUi.InDialog("frmClassSelect", () => Mouse.ClickButton(card, card.Rows[0].Cells["SHIFTCODE"]), f =>
             {
                 ((ComboBox)f.Controls[3]).SelectedIndex = 1;
                 f.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
@@ -150,13 +150,13 @@ namespace Tests
         public void ChoosesTheDestinationAndSetsATime()
         {
             UltraGrid card = Card("ucHmpOutInfo1");
-            IronUi.InDialog("frmMolirnleave", () => IronUi.ClickCellButton(card, card.Rows[0].Cells["MOLIRNLEAVE"]), f =>
+            IronUi.InDialog("frmMolirnleave", () => Mouse.ClickButton(card, card.Rows[0].Cells["MOLIRNLEAVE"]), f =>
             {
                 ((ListBox)f.Controls[0]).SelectedIndex = 1;
                 f.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
             });
             Assert.AreEqual("BOF02", Value("MOLIRNLEAVE", "K11-00001"));
-            IronUi.InDialog("frmSetTime", () => IronUi.ClickCellButton(card, card.Rows[0].Cells["LEAVETIME"]),
+            IronUi.InDialog("frmSetTime", () => Mouse.ClickButton(card, card.Rows[0].Cells["LEAVETIME"]),
                 f => f.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick());
             Assert.AreNotEqual("", Value("LEAVETIME", "K11-00001"));
         }
@@ -200,7 +200,7 @@ namespace Tests
         public void DeviceCellOpensTheManualTrackingOperation()
         {
             UltraGrid card = Card("ucHmpDevInfo1");
-            IronUi.InDialog("frmManualOperate", () => IronUi.ClickCellButton(card, card.Rows[0].Cells["DEVICE"]), f =>
+            IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(card, card.Rows[0].Cells["DEVICE"]), f =>
             {
                 Assert.AreEqual("HMP", f.GetType().GetField("strStationCode").GetValue(f));
                 Assert.AreEqual("DEVICE", f.GetType().GetField("strOldPos").GetValue(f));
@@ -212,7 +212,7 @@ namespace Tests
         {
             Harness.Sql("insert into RES_MIS_INIRON (MISID, TFPOTID, TFPOTWGT, IRONTEMPERATURE, RSWGT, ARRIVETIME) values ('M2412150001', '07', 95.5, 1350, 2, sysdate - 1/24)");
             UltraGrid card = Card("ucHmpInInfo1");
-            IronUi.InDialog("frmHMPIron", () => IronUi.ClickCellButton(card, card.Rows[0].Cells["IRONSOURCE"]), f =>
+            IronUi.InDialog("frmHMPIron", () => Mouse.ClickButton(card, card.Rows[0].Cells["IRONSOURCE"]), f =>
             {
                 UltraGrid receipts = Harness.Find<UltraGrid>(f, "ultragridInIron");
                 receipts.ActiveRow = receipts.Rows[0];
@@ -222,7 +222,7 @@ namespace Tests
             Assert.AreEqual("95.5", Value("IRONWGT", "K11-00001"));
             Harness.Sql("update STL_HMP_OPTINFO set ARRIVETIME = NULL where HUDWID = 'K11-00001'");
             Poll();
-            IronUi.ClickCellButton(card, card.Rows[0].Cells["IRONSOURCE"]);
+            Mouse.ClickButton(card, card.Rows[0].Cells["IRONSOURCE"]);
             Assert.Contains("进铁时刻不能为空值，请设置进铁时刻！", Harness.Messages);
         }
 

@@ -562,7 +562,7 @@ namespace Infragistics.Win.UltraWinGrid
             lastDown = Environment.TickCount;
             DataGridView.HitTestInfo hit = view.HitTest(e.X, e.Y);
             if (hit.Type == DataGridViewHitTestType.Cell && HasButton(hit.ColumnIndex) && shown[hit.RowIndex] != null
-                && e.X >= hit.ColumnX + view.Columns[hit.ColumnIndex].Width - ButtonWidth)
+                && e.X >= view.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false).Right - ButtonWidth)
             {
                 UltraGridCell cell = CellAt(shown[hit.RowIndex], hit.ColumnIndex);
                 if (view.IsCurrentCellInEditMode)

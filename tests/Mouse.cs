@@ -1,0 +1,68 @@
+// Test helper: the mouse on a grid's view where the user clicks. The button messages go to the view's window
+// procedure at the cell's place on screen, as the windowing system hands on a click, so the view's own hit test,
+// current cell and click handling decide what happens.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using NUnit.Framework;
+
+namespace Tests
+{
+    public static class Mouse
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        const int Down = 0x201, Up = 0x202, DoubleDown = 0x203;
+
+        public static DataGridView View(UltraGrid grid)
+        {
+            return (DataGridView)typeof(UltraGrid).GetField("view", Any).GetValue(grid);
+        }
+
+        // Where the cell is on the view: its rectangle, or the "..." button at its right edge.
+        public static Point At(UltraGrid grid, UltraGridCell cell, bool button = false)
+        {
+            Harness.Pump();
+            int row = ((IList)typeof(UltraGrid).GetField("shown", Any).GetValue(grid)).IndexOf(cell.Row);
+            int col = (int)typeof(UltraGrid).GetMethod("ColumnIndex", Any).Invoke(grid, new object[] { cell.Column });
+            Rectangle r = View(grid).GetCellDisplayRectangle(col, row, false);
+            Assert.IsFalse(r.IsEmpty, "cell " + cell.Column.Key + " of row " + row + " is not on screen");
+            return button ? new Point(r.Right - 6, r.Top + r.Height / 2) : new Point(r.Left + r.Width / 2, r.Top + r.Height / 2);
+        }
+
+        public static void Click(UltraGrid grid, UltraGridCell cell, bool button = false)
+        {
+            Click(View(grid), At(grid, cell, button));
+        }
+
+        public static void ClickButton(UltraGrid grid, UltraGridCell cell)
+        {
+            Click(grid, cell, true);
+        }
+
+        public static void DoubleClick(UltraGrid grid, UltraGridCell cell)
+        {
+            Control view = View(grid);
+            Point p = At(grid, cell);
+            Click(view, p);
+            Send(view, DoubleDown, p);
+            Send(view, Up, p);
+            Harness.Pump();
+        }
+
+        public static void Click(Control control, Point p)
+        {
+            Send(control, Down, p);
+            Send(control, Up, p);
+            Harness.Pump();
+        }
+
+        static void Send(Control control, int msg, Point p)
+        {
+            Message m = Message.Create(control.Handle, msg, (IntPtr)(msg == Up ? 0 : 1), (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
+            typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { m });
+        }
+    }
+}
