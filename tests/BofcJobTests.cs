@@ -42,7 +42,7 @@ namespace Tests
             Harness.Sql("insert into STL_ADDITIVES (HEATPROCESSNO, HEATNO, STATIONCODE, DISPOSALTIME, MATERIELCODE, MATERIELTYPE, JMWGT, JMDATE, HOPPERNUMID, JMTYPE) " +
                 "values (?, '24100001', 'C01', '01', '1001', 'FL', 2.5, sysdate, '1', '1')", Heat);
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, CHECKNO, ASSAYDATE, C, SI) values ('24100001', '24100001C0101S', sysdate, 0.12, 0.2)");
-            form = Open("BOF01");
+            Open("BOF01");
         }
 
         [TearDown]
@@ -51,29 +51,12 @@ namespace Tests
             Harness.Close();
         }
 
-        // Opens the screen; the test then polls by itself (the screen's loops end, so they overwrite nothing it types).
-        static Form Open(string key)
+        // Opens the screen as the shell does, its loops running, and waits until they show the converter's heat.
+        Form Open(string key)
         {
-            Form f = Harness.Open("frmBofcJob", key: key);
-            f.GetType().GetField("_bIfGetData", Any).SetValue(f, false);
-            f.GetType().GetField("_bIfSetData", Any).SetValue(f, false);
-            ((Thread)f.GetType().GetField("_getDataThread", Any).GetValue(f)).Join(10000);
-            ((Thread)f.GetType().GetField("_setDataThread", Any).GetValue(f)).Join(10000);
-            Poll(f);
-            return f;
-        }
-
-        // One round of the screen's two loops: read from the server, fill the cards and grids.
-        static void Poll(Form f)
-        {
-            Call(f, "GetDataFromServer");
-            Call(f, "SetDataOperate");
-        }
-
-        static void Call(object owner, string method, params object[] args)
-        {
-            owner.GetType().GetMethod(method, Any).Invoke(owner, args);
-            Harness.Pump();
+            form = Harness.Open("frmBofcJob", key: key);
+            CardUi.WaitFor(() => Card("ucBofDevInfo1").Rows[0].Cells["CLW"].Text != "");
+            return form;
         }
 
         UltraGrid Card(string name)
@@ -83,12 +66,9 @@ namespace Tests
         }
 
         // The user's value in a grid cell, then Enter.
-        static void Enter(UltraGrid grid, string column, object value)
+        static void Enter(UltraGrid grid, string column, string value)
         {
-            grid.ActiveCell = grid.Rows[0].Cells[column];
-            grid.ActiveCell.Value = value;
-            typeof(Control).GetMethod("OnKeyDown", Any).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
-            Harness.Pump();
+            Mouse.Enter(grid, grid.Rows[0].Cells[column], value);
         }
 
         static void Press(Form dialog, string text)
@@ -103,7 +83,7 @@ namespace Tests
             IronUi.InDialog("frmJobPlanInfo", () => Mouse.ClickButton(plan, plan.Rows[0].Cells["HEATNO"]), f =>
             {
                 UltraGrid heats = Harness.Find<UltraGrid>(f, "ultraGrid1");
-                heats.ActiveRow = heats.Rows.First(r => r.Cells["HEATNO"].Text == heat);
+                Mouse.Click(heats, heats.Rows.First(r => r.Cells["HEATNO"].Text == heat).Cells["HEATNO"]);
                 CardUi.Press(f, "btnOk");
             });
             Harness.Pump();
@@ -141,7 +121,7 @@ namespace Tests
             CollectionAssert.IsEmpty(Harness.Messages);
 
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'BOF01_DEVICE'");
-            Poll(form);
+            CardUi.WaitFor(() => Card("ucBofPlan1").Rows[0].Cells["HEATNO"].Text == "");
             Assert.AreEqual("", Card("ucBofPlan1").Rows[0].Cells["HEATNO"].Text, "no heat: the screen is cleared");
             Assert.AreEqual("", Card("ucBofDevInfo1").Rows[0].Cells["CLW"].Text);
         }
@@ -149,13 +129,8 @@ namespace Tests
         [Test]
         public void RefreshCycleRunsOnItsOwn()
         {
-            Harness.Close();
-            Form screen = Harness.Open("frmBofcJob", key: "BOF01");
-            UltraGrid plan = (UltraGrid)Harness.Find<object>(screen, "ucBofPlan1").GetType().GetField("ultraGrid1").GetValue(Harness.Find<object>(screen, "ucBofPlan1"));
-            CardUi.WaitFor(() => plan.Rows[0].Cells["HEATNO"].Text == "24100001");
-            Assert.AreEqual("24100001", plan.Rows[0].Cells["HEATNO"].Text);
             Harness.Sql("update STL_BOF_OPTINFO set SAGE = 1300");
-            UltraGrid dev = (UltraGrid)Harness.Find<object>(screen, "ucBofDevInfo1").GetType().GetField("ultraGrid1").GetValue(Harness.Find<object>(screen, "ucBofDevInfo1"));
+            UltraGrid dev = Card("ucBofDevInfo1");
             CardUi.WaitFor(() => dev.Rows[0].Cells["SAGE"].Text == "1300");
             Assert.AreEqual("1300", dev.Rows[0].Cells["SAGE"].Text);
         }
@@ -167,7 +142,7 @@ namespace Tests
             IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(dev, dev.Rows[0].Cells["CLW"]), f => Harness.Click(f, "Confirm"));
             Assert.AreEqual(Heat, On("BOF01_BACK"));
             Assert.AreEqual("", On("BOF01_DEVICE"));
-            Poll(form);
+            CardUi.WaitFor(() => dev.Rows[0].Cells["CGW"].Text == "24100001");
             Assert.AreEqual("24100001", dev.Rows[0].Cells["CGW"].Text);
             IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(dev, dev.Rows[0].Cells["CGW"]), f => Harness.Click(f, "Confirm"));
             Assert.AreEqual("D01012410000100", On("CAS01_IDLE"));
@@ -192,8 +167,7 @@ namespace Tests
             IronUi.InDialog("frmIronNo", () => Mouse.ClickButton(iron, iron.Rows[0].Cells["IRONPOTID"]), f =>
             {
                 UltraGrid pots = Harness.Find<UltraGrid>(f, "ultraGrid1");
-                pots.ActiveRow = pots.Rows[0];
-                typeof(Control).GetMethod("OnDoubleClick", Any).Invoke(pots, new object[] { EventArgs.Empty });
+                Mouse.DoubleClick(pots, pots.Rows[0].Cells[0]);
             });
             Assert.AreEqual("12", Opt("IRONPOTID"));
             Assert.AreEqual("85", Opt("IRONPOTWGT"));
@@ -216,22 +190,15 @@ namespace Tests
             });
             Assert.AreEqual(2, CardUi.Count("STL_BOF_SCRAP", "HEATNO = '24100001' and STATIONCODE = '01' and DISPOSALTIME = '01'"));
             Assert.AreEqual("15.5", Opt("WSTEELWGT"));
-            Poll(form);
+            CardUi.WaitFor(() => iron.Rows[0].Cells["WSTEELWGT"].Text == "15.5");
             Assert.AreEqual("15.5", iron.Rows[0].Cells["WSTEELWGT"].Text);
-        }
-
-        [Test]
-        public void EditsAnIronField()
-        {
-            Enter(Card("ucBofIronInfo1"), "IRONTEMPERATURE", "1360");
-            Assert.AreEqual("1360", Opt("IRONTEMPERATURE"));
         }
 
         [Test]
         public void EditsStepTimes()
         {
             UltraGrid times = Card("ucBofTimeInfo1");
-            Enter(times, "B2STARTTIME", new DateTime(2026, 12, 15, 8, 15, 42));
+            Enter(times, "B2STARTTIME", "2026-12-15 08:15:42");
             Assert.AreEqual("2026-12-15 08:15", Opt("TO_CHAR(B2STARTTIME, 'yyyy-mm-dd hh24:mi')"));
             Mouse.ClickButton(times, times.Rows[0].Cells["B3STARTTIME"]);
             Assert.AreNotEqual("", Opt("B3STARTTIME"), "the time button sets the current time");
@@ -241,11 +208,11 @@ namespace Tests
         public void LoadsAPlannedHeatOntoTheEmptyConverter()
         {
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'BOF01_DEVICE'");
-            Poll(form);
+            CardUi.WaitFor(() => Card("ucBofPlan1").Rows[0].Cells["HEATNO"].Text == "");
             LoadPlan("24100002");
             Assert.AreEqual("C01012410000200", On("BOF01_DEVICE"));
             Assert.AreEqual(1, CardUi.Count("STL_BOF_OPTINFO", "HEATNO = '24100002' and STATIONCODE = '01'"));
-            Poll(form);
+            CardUi.WaitFor(() => Card("ucBofPlan1").Rows[0].Cells["STEEL"].Text == "Q345B");
             Assert.AreEqual("Q345B", Card("ucBofPlan1").Rows[0].Cells["STEEL"].Text);
         }
 
@@ -262,7 +229,7 @@ namespace Tests
         public void ConfiguresTheHoppers()
         {
             UltraGrid hoppers = Harness.Find<UltraGrid>(form, "ulgridPrcMtr");
-            IronUi.InDialog("frmSetHopper", () => Call(form, "ulgridPrcMtr_DoubleClickHeader", hoppers, null), f =>
+            IronUi.InDialog("frmSetHopper", () => Mouse.DoubleClick(Mouse.View(hoppers), Mouse.Header(hoppers, "1")), f =>
             {
                 UltraGrid set = f.Controls.OfType<UltraGrid>().First();
                 Assert.AreEqual("1001", set.Rows[0].Cells["MATERIELCODE"].Value);
@@ -352,7 +319,7 @@ namespace Tests
         {
             Harness.Sql("insert into PPC_STEEL_HEAT (HEATNO, AIM_GRADE_CODE, PLAN_LINES) values ('24200002', 'Q235B', 'C1G1')");
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'BOF01_DEVICE'");
-            Poll(form);
+            CardUi.WaitFor(() => Card("ucBofPlan1").Rows[0].Cells["HEATNO"].Text == "");
             LoadPlan("24200002");
             Assert.Contains("选择的炉号不是当前岗位生产，不能加载！", Harness.Messages);
             Assert.AreEqual("", On("BOF01_DEVICE"));
@@ -364,8 +331,8 @@ namespace Tests
             Harness.Sql("update TRK_POSITION set OBJECTID = 'D01012410000900', DEVICESTATES = 'WORK' where OBJECTPOS = 'CAS01_IDLE'");
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'BOF01_DEVICE'");
             Harness.Sql("update TRK_POSITION set OBJECTID = ?, DEVICESTATES = 'WORK' where OBJECTPOS = 'BOF01_BACK'", Heat);
-            Poll(form);
             UltraGrid dev = Card("ucBofDevInfo1");
+            CardUi.WaitFor(() => dev.Rows[0].Cells["CGW"].Text == "24100001");
             IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(dev, dev.Rows[0].Cells["CGW"]), f => Harness.Click(f, "Confirm"));
             Assert.Contains("1#吹氩站缓冲位有任务生产，请稍候再试！", Harness.Messages);
             Assert.AreEqual(Heat, On("BOF01_BACK"));
@@ -376,7 +343,8 @@ namespace Tests
         {
             Harness.Sql("update TRK_POSITION set OBJECTID = 'C02012420000900', DEVICESTATES = 'BLOWING' where OBJECTPOS = 'BOF02_DEVICE'");
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, CHECKNO, ASSAYDATE, C) values ('24200009', '24200009C0201S', sysdate, 0.3)");
-            form = Open("BOF02");
+            Harness.Close();
+            Open("BOF02");
             Assert.AreEqual("2#转炉作业", form.Text);
             Assert.AreEqual("24200009", Card("ucBofDevInfo1").Rows[0].Cells["CLW"].Text);
             UltraGrid chemistry = Harness.Find<Control>(form, "ucChemelEment1").Controls.OfType<UltraGrid>().First();

@@ -42,10 +42,22 @@ namespace Tests
             Click(grid, cell, true);
         }
 
+        // The middle of a column's header.
+        public static Point Header(UltraGrid grid, string key)
+        {
+            Harness.Pump();
+            int col = (int)typeof(UltraGrid).GetMethod("ColumnIndex", Any).Invoke(grid, new object[] { grid.DisplayLayout.Bands[0].Columns[key] });
+            Rectangle r = View(grid).GetCellDisplayRectangle(col, -1, false);
+            return new Point(r.Left + r.Width / 2, r.Top + r.Height / 2);
+        }
+
         public static void DoubleClick(UltraGrid grid, UltraGridCell cell)
         {
-            Control view = View(grid);
-            Point p = At(grid, cell);
+            DoubleClick(View(grid), At(grid, cell));
+        }
+
+        public static void DoubleClick(Control view, Point p)
+        {
             Click(view, p);
             Send(view, DoubleDown, p);
             Send(view, Up, p);
@@ -56,6 +68,28 @@ namespace Tests
         {
             Send(control, Down, p);
             Send(control, Up, p);
+            Harness.Pump();
+        }
+
+        // The user types text into the cell (clicked, F2 where a click does not open its editor) and presses Enter.
+        public static void Enter(UltraGrid grid, UltraGridCell cell, string text)
+        {
+            Click(grid, cell);
+            if (View(grid).EditingControl == null)
+                Key(grid, Keys.F2);
+            if (View(grid).EditingControl != null)
+                View(grid).EditingControl.Text = text;
+            Key(grid, Keys.Enter);
+        }
+
+        // A key pressed in the grid: the message loop hands it to the focused control's PreProcessMessage, then to
+        // its window procedure.
+        public static void Key(UltraGrid grid, Keys key)
+        {
+            Control target = View(grid).EditingControl ?? View(grid);
+            Message m = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!target.PreProcessMessage(ref m))
+                typeof(Control).GetMethod("WndProc", Any).Invoke(target, new object[] { m });
             Harness.Pump();
         }
 
