@@ -1,4 +1,5 @@
-// FrmTBCheckInfo (铁包检查情况): query by date, add, edit, delete, cancel and export through the host toolbar.
+// FrmTBCheckInfo (铁包检查情况): query by date, add (a bad value refused), edit, delete, cancel and export through the
+// host toolbar.
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -75,6 +76,17 @@ namespace Tests
             Assert.AreEqual(1, Count("LADLEID = '21' and LS = 3 and ZXZ = '渣线侵蚀' and OPTMAN = 'admin' and UUID_ is not null and OPTDATE is not null"));
             Assert.AreEqual(2, grid.Rows.Count);
             Assert.IsEmpty(Harness.Messages);
+        }
+
+        [Test]
+        public void SaveRefusesAFurnaceCountThatIsNoNumber()
+        {
+            Harness.Click(form, "Add");
+            grid.ActiveRow.Cells["LADLEID"].Value = "21";
+            grid.ActiveRow.Cells["LS"].Value = "abc";
+            Harness.Click(form, "Save");
+            CollectionAssert.AreEqual(new[] { "保存失败！输入信息已经存在或数据无效。" }, Harness.Messages);
+            Assert.AreEqual(0, Count("LADLEID = '21'"));
         }
 
         [Test]

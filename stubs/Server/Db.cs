@@ -1,6 +1,7 @@
 // Stand-in for the application server's data access: statement ids from statements.sql and given SQL run on MariaDB.
 // Connection from the environment: MES_DB_HOST (127.0.0.1), MES_DB_PORT (3307), MES_DB_USER (root),
-// MES_DB_PASSWORD (empty), MES_DB_NAME (mes); every connection runs with sql_mode=ORACLE.
+// MES_DB_PASSWORD (empty), MES_DB_NAME (mes); every connection runs with sql_mode=ORACLE,STRICT_ALL_TABLES, so a
+// value its column cannot hold fails, as on Oracle.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -65,7 +66,7 @@ namespace Core.IxvoZa.Server
             using (var connection = new MySqlConnection(connectionString))
             {
                 connection.Open();
-                new MySqlCommand("SET sql_mode = ORACLE", connection).ExecuteNonQuery();
+                new MySqlCommand("SET sql_mode = 'ORACLE,STRICT_ALL_TABLES'", connection).ExecuteNonQuery();
                 var command = new MySqlCommand(Adapt(sql), connection);
                 foreach (object value in values ?? new object[0])
                     command.Parameters.Add(new MySqlParameter { Value = value == null || "".Equals(value) ? DBNull.Value : value });

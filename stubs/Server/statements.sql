@@ -1,6 +1,6 @@
 -- Statements of the server stand-in, by id. Each "-- name: <id>" line starts one statement; ? are the caller's
 -- values in order ('' arrives as NULL, as on Oracle), {0}, {1}… the SQL fragments of doQuery. Oracle dialect as
--- on the plant server (runs with sql_mode=ORACLE through the same adapter as given SQL).
+-- on the plant server (runs with sql_mode=ORACLE,STRICT_ALL_TABLES through the same adapter as given SQL).
 
 -- name: LoadGetSteel.Query
 SELECT DISTINCT STEELNAME STEEL FROM BSA_ISTEELCODE ORDER BY STEELNAME
