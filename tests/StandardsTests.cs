@@ -34,7 +34,7 @@ namespace Tests
         [Test]
         public void AlloyHitStandardsAreQueriedAddedModifiedDeletedAndExported()
         {
-            Harness.Sql("insert into SCM_ALLOY_HIT (ELEMENT, ACTUAL_STEEL, LOWER_LIMIT_E, ISLOWLIMIT) values ('Mn', 'Q235B', 0.3, '是'), ('Si', 'Q235B', 0.2, '否')");
+            Harness.Sql("insert into SCM_ALLOY_HIT (ELEMENT, ACTUAL_STEEL, LOWER_LIMIT_E, ISLOWLIMIT) values ('Mn', 'S1', 0.3, '是'), ('Si', 'S1', 0.2, '否')");
             Form form = Harness.Open("frmAlloyHitStandard");
             UltraGrid grid = Harness.Find<UltraGrid>(form, "urGridLTemp");
             Assert.AreEqual(2, ((ValueList)grid.DisplayLayout.Bands[0].Columns["ACTUAL_STEEL"].ValueList).ValueListItems.Count);
@@ -47,12 +47,12 @@ namespace Tests
             grid.ActiveRow.Cells["ACTUAL_STEEL"].Value = "S2";
             grid.ActiveRow.Cells["LOWER_LIMIT_E"].Value = "0.1";
             Harness.Click(form, "Save");
-            Assert.AreEqual(0.1, Value("select LOWER_LIMIT_E from SCM_ALLOY_HIT where ELEMENT = 'Cr' and ACTUAL_STEEL = 'Q345B'"));
-            grid.ActiveRow = grid.Rows[0];
+            Assert.AreEqual(0.1, Value("select LOWER_LIMIT_E from SCM_ALLOY_HIT where ELEMENT = 'Cr' and ACTUAL_STEEL = 'S2'"));
+            Mouse.Click(grid, grid.Rows[0].Cells["ELEMENT"]);
             Harness.Click(form, "Update");
             grid.ActiveRow.Cells["LOWER_LIMIT_E"].Value = "0.35";
             Harness.Click(form, "Save");
-            Assert.AreEqual(0.35, Value("select LOWER_LIMIT_E from SCM_ALLOY_HIT where ELEMENT = 'Mn'"));
+            Assert.AreEqual(0.35, Value("select LOWER_LIMIT_E from SCM_ALLOY_HIT where ELEMENT = 'Mn' and ACTUAL_STEEL = 'S1'"));
             Harness.Click(form, "Delete");
             Assert.AreEqual("Cr,Si", Value("select group_concat(ELEMENT order by ELEMENT) from SCM_ALLOY_HIT"));
             Harness.FileName = Path.Combine(Path.GetTempPath(), "合金命中标准.xls");

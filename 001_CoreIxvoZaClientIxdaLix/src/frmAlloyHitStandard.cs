@@ -542,7 +542,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                     ArrayList arrParam = new ArrayList();
                     //保存的是修改后的值
                     string element = this.urGridLTemp.ActiveRow.Cells["ELEMENT"].Text;
-                    string actualSteel = this.urGridLTemp.ActiveRow.Cells["ACTUAL_STEEL"].Text;
+                    string actualSteel = Convert.ToString(this.urGridLTemp.ActiveRow.Cells["ACTUAL_STEEL"].Value);
                     string lowerLimitE = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_E"].Text;
                     string lowerLimitF = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_F"].Text;
                     string lowerLimitEF = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_EF"].Text;
