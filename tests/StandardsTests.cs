@@ -1,6 +1,7 @@
 // frmAlloyHitStandard (合金命中标准) and frmLiquidusTemp (液相线温度标准): query, add, modify, delete, rollback and
-// export of standards; only stdadmin01 saves or deletes liquidus temperatures.
+// export of standards; only stdadmin01 saves or deletes liquidus temperatures; the Excel import saves the rows it reads.
 using System;
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Infragistics.Win;
@@ -90,6 +91,24 @@ namespace Tests
             Assert.AreEqual(1512, Value("select LIQUIDUSTEMP from SCM_LIQUIDUS_TEMP where STEELNAME = 'Q345B'"));
             Harness.Click(form, "Delete");
             Assert.AreEqual("2001010001", Value("select group_concat(ID_) from SCM_LIQUIDUS_TEMP"));
+        }
+
+        [Test]
+        public void ExcelImportReplacesTheLiquidusTemperaturesWithTheRowsRead()
+        {
+            Harness.Sql("insert into SCM_LIQUIDUS_TEMP (ID_, STEELNAME, LIQUIDUSTEMP, BEYONDTEMPT) values ('2001010001', 'Q235B', 1520, 15)");
+            var form = (Core.IxvoZa.Client.IxdaLix.frmLiquidusTemp)Harness.Open("frmLiquidusTemp", "stdadmin01");
+            var read = new DataTable();
+            read.Columns.Add("钢种");
+            read.Columns.Add("液相线温度");
+            read.Rows.Add("Q345B", "1510");
+            read.Rows.Add("Q235B", "1525");
+            // what the import does with the rows LoadDataFromExcel reads (OLE DB, which Mono lacks)
+            form.EcxelImport(read);
+            Assert.IsEmpty(Harness.Messages);
+            string month = DateTime.Today.ToString("yyyyMM");
+            Assert.AreEqual(month + "0001 Q345B 1510," + month + "0002 Q235B 1525",
+                Value("select group_concat(ID_ || ' ' || STEELNAME || ' ' || LIQUIDUSTEMP order by ID_) from SCM_LIQUIDUS_TEMP"));
         }
 
         [Test]

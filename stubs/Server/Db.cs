@@ -43,14 +43,18 @@ namespace Core.IxvoZa.Server
             return sql;
         }
 
-        /// <summary>Runs statement idAndValues[0] with the values after it as its ? binds in order and
-        /// fragments as its {0}, {1}…; returns its rows (an empty DataSet for a change).</summary>
+        /// <summary>Runs statement idAndValues[0] with the values after it as its ? binds in order (or :In binds the
+        /// n-th value, NULL when the caller sends fewer) and fragments as its {0}, {1}…; returns its rows (an empty
+        /// DataSet for a change).</summary>
         public static DataSet Query(IList idAndValues, IList fragments = null)
         {
-            string sql = Statement(Convert.ToString(idAndValues[0]));
+            var values = new ArrayList(idAndValues).GetRange(1, idAndValues.Count - 1);
+            var named = new ArrayList();
+            string sql = Regex.Replace(Statement(Convert.ToString(idAndValues[0])), @":I(\d+)",
+                m => { int n = int.Parse(m.Groups[1].Value); named.Add(n <= values.Count ? values[n - 1] : null); return "?"; });
             if (fragments != null)
                 sql = string.Format(sql, new ArrayList(fragments).ToArray());
-            return Run(sql, new ArrayList(idAndValues).GetRange(1, idAndValues.Count - 1));
+            return Run(sql, named.Count > 0 ? named : values);
         }
 
         public static DataSet Query(string id, params object[] values)

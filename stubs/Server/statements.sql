@@ -1,6 +1,7 @@
 -- Statements of the server stand-in, by id. Each "-- name: <id>" line starts one statement; ? are the caller's
--- values in order ('' arrives as NULL, as on Oracle), {0}, {1}… the SQL fragments of doQuery. Oracle dialect as
--- on the plant server (runs with sql_mode=ORACLE,STRICT_ALL_TABLES through the same adapter as given SQL).
+-- values in order ('' arrives as NULL, as on Oracle), or :In its n-th value (NULL when it sends fewer), {0}, {1}…
+-- the SQL fragments of doQuery. Oracle dialect as on the plant server (runs with sql_mode=ORACLE,STRICT_ALL_TABLES
+-- through the same adapter as given SQL).
 
 -- name: LoadGetSteel.Query
 SELECT DISTINCT STEELNAME STEEL FROM BSA_ISTEELCODE ORDER BY STEELNAME
@@ -204,8 +205,9 @@ SELECT t.ID_, t.STEELNAME, t.LIQUIDUSTEMP, t.BEYONDTEMPT FROM SCM_LIQUIDUS_TEMP 
 -- name: LTemp_MaxID.select
 SELECT NVL(MAX(ID_), TO_CHAR(SYSDATE, 'yyyymm') || '0000') MAXID FROM SCM_LIQUIDUS_TEMP
 
+-- Save sends ID, grade, liquidus and superheat; the Excel import ID, grade and liquidus (its superheat stays NULL)
 -- name: frmLTemp_Save.select
-INSERT INTO SCM_LIQUIDUS_TEMP (ID_, STEELNAME, LIQUIDUSTEMP, BEYONDTEMPT) VALUES (?, ?, ?, ?)
+INSERT INTO SCM_LIQUIDUS_TEMP (ID_, STEELNAME, LIQUIDUSTEMP, BEYONDTEMPT) VALUES (:I1, :I2, :I3, :I4)
 
 -- name: frmLTemp_Update.select
 UPDATE SCM_LIQUIDUS_TEMP SET LIQUIDUSTEMP = ?, BEYONDTEMPT = ? WHERE ID_ = ?
