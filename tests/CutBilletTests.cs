@@ -47,10 +47,9 @@ namespace Tests
 
         void Pick(int heat, int cut = -1)
         {
-            Heats.ActiveRow = Heats.Rows[heat];
+            Mouse.Click(Heats, Heats.Rows[heat].Cells["HEATNO"]);
             if (cut >= 0)
-                Cuts.ActiveRow = Cuts.Rows[cut];
-            Harness.Pump();
+                Mouse.Click(Cuts, Cuts.Rows[cut].Cells["HEATNO"]);
         }
 
         void Press(string button)
@@ -201,6 +200,7 @@ namespace Tests
         public void ResetsCastersCuttingHeat()
         {
             HeatCast();
+            Harness.Sql("update TRK_POSITION set OBJECTID = 'G0101241100009' where OBJECTPOS = 'CCM01_DEVICE'");
             Harness.OnDialog = d =>
             {
                 Harness.Find<Button>(d, "btn_enter").PerformClick();
@@ -208,7 +208,8 @@ namespace Tests
             };
             Harness.Click(form, "SetHeatid");
             CollectionAssert.AreEqual(new[] { "炉号设置成功!" }, Harness.Messages);
-            Assert.AreEqual("G0101241100001", Harness.Sql("select OBJECTID from TRK_POSITION where OBJECTPOS = 'CCM01_DEVICE'").Rows[0][0]);
+            Assert.AreEqual("G0101241100001", Harness.Sql("select HEATID from STL_CCM_CUTHEAT where CCMNO = 1").Rows[0][0]);
+            Assert.AreEqual("G0101241100009", Harness.Sql("select OBJECTID from TRK_POSITION where OBJECTPOS = 'CCM01_DEVICE'").Rows[0][0]);
         }
 
         [Test]
@@ -238,7 +239,7 @@ namespace Tests
             CollectionAssert.AreEqual(new[] { "请选择做金相试样的炉号！", "请选择要发送金相指示的流号！", "请将此炉的末块置为'否'后再更改炉号!!",
                 "炉号输入错误!", "连铸机号错误!" }, Harness.Messages);
             Assert.AreEqual(0, Harness.Sql("select * from STL_JXY_SEND").Rows.Count);
-            Assert.IsNull(Harness.Sql("select OBJECTID from TRK_POSITION where OBJECTPOS = 'CCM01_DEVICE'").Rows[0][0] as string);
+            Assert.AreEqual(0, Harness.Sql("select 1 from STL_CCM_CUTHEAT where HEATID is not null").Rows.Count);
         }
     }
 }

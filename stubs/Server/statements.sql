@@ -1100,9 +1100,9 @@ SELECT PFBALEWGT, MOULDBALEWGT FROM STL_CCM_OPTINFO WHERE HEATNO = ?
 -- name: FrmCutBilletDetails_Query23
 SELECT ISLAST FROM STL_CCM_CUTBILLET WHERE HEATNO = ? AND BILLETSEQ = (SELECT MAX(BILLETSEQ) FROM STL_CCM_CUTBILLET WHERE HEATNO = ?)
 
--- The caster's cutting heat: the process number (G, caster, treatment 01, heat) on the caster's tracking position
+-- The caster's cutting heat: the process number (G, caster, treatment 01, heat) the caster cuts
 -- name: FrmCutBilletDetails_UPdate1
-UPDATE TRK_POSITION SET OBJECTID = ?, UPDATETIME = SYSDATE WHERE OBJECTPOS = 'CCM0' || ? || '_DEVICE'
+UPDATE STL_CCM_CUTHEAT SET HEATID = ? WHERE CCMNO = ?
 
 -- name: FrmCutBilletDetails_UPdate2
-UPDATE TRK_POSITION SET OBJECTID = ?, UPDATETIME = SYSDATE WHERE OBJECTPOS = 'CCM0' || ? || '_DEVICE'
+UPDATE STL_CCM_CUTHEAT SET HEATID = ? WHERE CCMNO = ?
