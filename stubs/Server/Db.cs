@@ -50,8 +50,15 @@ namespace Core.IxvoZa.Server
         {
             var values = new ArrayList(idAndValues).GetRange(1, idAndValues.Count - 1);
             var named = new ArrayList();
-            string sql = Regex.Replace(Statement(Convert.ToString(idAndValues[0])), @":I(\d+)",
-                m => { int n = int.Parse(m.Groups[1].Value); named.Add(n <= values.Count ? values[n - 1] : null); return "?"; });
+            // :In outside comments (a statement's text ends with the comment lines of the next one)
+            string sql = Regex.Replace(Statement(Convert.ToString(idAndValues[0])), @"--.*|:I(\d+)", m =>
+            {
+                if (!m.Groups[1].Success)
+                    return m.Value;
+                int n = int.Parse(m.Groups[1].Value);
+                named.Add(n <= values.Count ? values[n - 1] : null);
+                return "?";
+            });
             if (fragments != null)
                 sql = string.Format(sql, new ArrayList(fragments).ToArray());
             return Run(sql, named.Count > 0 ? named : values);
