@@ -1,6 +1,7 @@
 // Stand-in for the application server's data access: statement ids from statements.sql and given SQL run on MariaDB.
 // Connection from the environment: MES_DB_HOST (127.0.0.1), MES_DB_PORT (3307), MES_DB_USER (root),
-// MES_DB_PASSWORD (empty), MES_DB_NAME (mes); every connection runs with sql_mode=ORACLE.
+// MES_DB_PASSWORD (empty), MES_DB_NAME (mes); every connection runs with sql_mode=ORACLE,STRICT_ALL_TABLES, so a
+// value its column cannot hold fails, as on Oracle.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -42,14 +43,25 @@ namespace Core.IxvoZa.Server
             return sql;
         }
 
-        /// <summary>Runs statement idAndValues[0] with the values after it as its ? binds in order and
-        /// fragments as its {0}, {1}…; returns its rows (an empty DataSet for a change).</summary>
+        /// <summary>Runs statement idAndValues[0] with the values after it as its ? binds in order (or :In binds the
+        /// n-th value, NULL when the caller sends fewer) and fragments as its {0}, {1}…; returns its rows (an empty
+        /// DataSet for a change).</summary>
         public static DataSet Query(IList idAndValues, IList fragments = null)
         {
-            string sql = Statement(Convert.ToString(idAndValues[0]));
+            var values = new ArrayList(idAndValues).GetRange(1, idAndValues.Count - 1);
+            var named = new ArrayList();
+            // :In outside comments (a statement's text ends with the comment lines of the next one)
+            string sql = Regex.Replace(Statement(Convert.ToString(idAndValues[0])), @"--.*|:I(\d+)", m =>
+            {
+                if (!m.Groups[1].Success)
+                    return m.Value;
+                int n = int.Parse(m.Groups[1].Value);
+                named.Add(n <= values.Count ? values[n - 1] : null);
+                return "?";
+            });
             if (fragments != null)
                 sql = string.Format(sql, new ArrayList(fragments).ToArray());
-            return Run(sql, new ArrayList(idAndValues).GetRange(1, idAndValues.Count - 1));
+            return Run(sql, named.Count > 0 ? named : values);
         }
 
         public static DataSet Query(string id, params object[] values)
@@ -65,7 +77,7 @@ namespace Core.IxvoZa.Server
             using (var connection = new MySqlConnection(connectionString))
             {
                 connection.Open();
-                new MySqlCommand("SET sql_mode = ORACLE", connection).ExecuteNonQuery();
+                new MySqlCommand("SET sql_mode = 'ORACLE,STRICT_ALL_TABLES'", connection).ExecuteNonQuery();
                 var command = new MySqlCommand(Adapt(sql), connection);
                 foreach (object value in values ?? new object[0])
                     command.Parameters.Add(new MySqlParameter { Value = value == null || "".Equals(value) ? DBNull.Value : value });
