@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
@@ -26,6 +27,11 @@ namespace Core.IxvoZa.Client.ZallaZa
             foreach (string key in buttons)
                 ultraGrid1.DisplayLayout.Bands[0].Columns[key].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
             Controls.Add(ultraGrid1);
+            // 设计尺寸最小 36：无边框，表头 17、行 18
+            DataGridView view = ultraGrid1.Controls.OfType<DataGridView>().First();
+            view.BorderStyle = BorderStyle.None;
+            view.ColumnHeadersHeight = 17;
+            view.RowTemplate.Height = 18;
         }
 
         /// <summary>显示作业信息：与列同名的键的值，没有的列清空</summary>

@@ -25,12 +25,7 @@ namespace Tests
                 "values ('K11-00000', '01', sysdate, '12', '24100000', sysdate - 1/24, sysdate - 1/48)");
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, CHECKNO, S) values ('K11-00001', 'K11-00001B0102I', 0.03), ('K11-00000', 'K11-00000B0103I', 0.004)");
             form = Harness.Open("frmHmpJob", key: "HMP01");
-            // The test polls by itself: the screen's loops stop, so they overwrite no cell the test types in.
-            Set("_bIfGetData", false);
-            Set("_bIfSetData", false);
-            System.Threading.Thread.Sleep(100);
-            Harness.Pump();
-            Poll();
+            Until(() => Card("ucBaseInfo1").Rows[0].Cells["HUDWID"].Text == "K11-00001");
         }
 
         [TearDown]
@@ -39,16 +34,26 @@ namespace Tests
             Harness.Close();
         }
 
-        // One round of the screen's two loops: read from the server, fill the cards.
-        void Poll()
+        // Pumps while the screen's own loops run until what they show holds (or the time is up).
+        static void Until(System.Func<bool> shown, int ms = 10000)
         {
-            Call("GetDataFromServer");
-            Call("SetDataOperate");
+            for (var w = System.Diagnostics.Stopwatch.StartNew(); !shown() && w.ElapsedMilliseconds < ms; System.Threading.Thread.Sleep(20))
+                Harness.Pump();
         }
 
-        void Set(string field, object value)
+        // The user clicks the "..." of a card's cell, with the card's header and row on screen.
+        void Press(string card, string column)
         {
-            form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+            UltraGrid grid = Card(card);
+            DataGridView view = Mouse.View(grid);
+            Assert.LessOrEqual(view.ColumnHeadersHeight + view.Rows[0].Height, view.ClientSize.Height, card + " hides its row");
+            Mouse.ClickButton(grid, grid.Rows[0].Cells[column]);
+        }
+
+        void Click(string button)
+        {
+            Control b = Harness.Find<Control>(form, button);
+            Mouse.Click(b, new System.Drawing.Point(b.Width / 2, b.Height / 2));
         }
 
         void Call(string method, params object[] args)
@@ -83,13 +88,14 @@ namespace Tests
             UltraGrid finished = Harness.Find<UltraGrid>(form, "ultraGrid1");
             Assert.AreEqual(1, finished.Rows.Count);
             Assert.AreEqual("K11-00000", finished.Rows[0].Cells["HUDWID"].Text);
+            Assert.AreEqual("30:00", finished.Rows[0].Cells["DFRTIME"].Text);
             UltraGrid chemistry = Harness.Find<UltraGrid>(form, "ulgridElement");
             Assert.AreEqual("脱硫前", chemistry.Rows[0].Cells["ITEMNAME"].Text);
             UltraTextEditor cvt1 = Harness.Find<UltraTextEditor>(form, "txtCVT1");
             Assert.AreEqual("24100001", cvt1.Text);
             Assert.AreEqual(System.Drawing.Color.LightGray, cvt1.Appearance.BackColor);
             Harness.Sql("update STL_HMP_OPTINFO set HEATNO = '24100001' where HUDWID = 'K11-00000'");
-            Poll();
+            Until(() => cvt1.Appearance.BackColor == System.Drawing.Color.LightBlue);
             Assert.AreEqual(System.Drawing.Color.LightBlue, cvt1.Appearance.BackColor);
             CollectionAssert.IsEmpty(Harness.Messages);
         }
@@ -98,12 +104,11 @@ namespace Tests
         public void LoadsAJobOnlyWhenTheStationIsIdle()
         {
             Harness.Sql("insert into RES_HMP_DESLAG (HUDWID, STATIONCODE, STARTTIME) values ('K11-00002', 'HMP01', sysdate)");
-            UltraGrid card = Card("ucBaseInfo1");
-            Mouse.ClickButton(card, card.Rows[0].Cells["HEATPROCESSNO"]);
+            Press("ucBaseInfo1", "HEATPROCESSNO");
             Assert.Contains("当前脱硫岗位正在生产不能加载！", Harness.Messages);
             Harness.Sql("update TRK_POSITION set OBJECTID = NULL, DEVICESTATES = 'IDLE' where OBJECTPOS = 'HMP01_DEVICE'");
-            Poll();
-            Mouse.ClickButton(card, card.Rows[0].Cells["HEATPROCESSNO"]);
+            Until(() => Card("ucBaseInfo1").Rows[0].Cells["HUDWID"].Text == "");
+            Press("ucBaseInfo1", "HEATPROCESSNO");
             Assert.AreEqual("B0101K11-00002", Harness.Sql("select OBJECTID from TRK_POSITION where OBJECTPOS = 'HMP01_FRONT'").Rows[0][0]);
             Assert.AreNotEqual("", Value("ARRIVETIME", "K11-00002"));
         }
@@ -111,12 +116,11 @@ namespace Tests
         [Test]
         public void CancelsAWronglyLoadedJobAfterConfirmation()
         {
-            UltraGrid card = Card("ucBaseInfo1");
             Harness.Confirm = false;
-            Mouse.ClickButton(card, card.Rows[0].Cells["HUDWID"]);
+            Press("ucBaseInfo1", "HUDWID");
             Assert.AreEqual(1, Harness.Sql("select count(*) from STL_HMP_OPTINFO where HUDWID = 'K11-00001'").Rows[0][0]);
             Harness.Confirm = true;
-            Mouse.ClickButton(card, card.Rows[0].Cells["HUDWID"]);
+            Press("ucBaseInfo1", "HUDWID");
             Assert.AreEqual(0, Harness.Sql("select count(*) from STL_HMP_OPTINFO where HUDWID = 'K11-00001'").Rows[0][0]);
             Assert.AreEqual("IDLE", Harness.Sql("select DEVICESTATES from TRK_POSITION where OBJECTPOS = 'HMP01_DEVICE'").Rows[0][0]);
         }
@@ -124,8 +128,7 @@ namespace Tests
         [Test]
         public void ChangesTheShift()
         {
-            UltraGrid card = Card("ucBaseInfo1");
-            IronUi.InDialog("frmClassSelect", () => Mouse.ClickButton(card, card.Rows[0].Cells["SHIFTCODE"]), f =>
+            IronUi.InDialog("frmClassSelect", () => Press("ucBaseInfo1", "SHIFTCODE"), f =>
             {
                 ((ComboBox)f.Controls[3]).SelectedIndex = 1;
                 f.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
@@ -149,29 +152,30 @@ namespace Tests
         [Test]
         public void ChoosesTheDestinationAndSetsATime()
         {
-            UltraGrid card = Card("ucHmpOutInfo1");
-            IronUi.InDialog("frmMolirnleave", () => Mouse.ClickButton(card, card.Rows[0].Cells["MOLIRNLEAVE"]), f =>
+            IronUi.InDialog("frmMolirnleave", () => Press("ucHmpOutInfo1", "MOLIRNLEAVE"), f =>
             {
                 ((ListBox)f.Controls[0]).SelectedIndex = 1;
                 f.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
             });
             Assert.AreEqual("BOF02", Value("MOLIRNLEAVE", "K11-00001"));
-            IronUi.InDialog("frmSetTime", () => Mouse.ClickButton(card, card.Rows[0].Cells["LEAVETIME"]),
+            IronUi.InDialog("frmSetTime", () => Press("ucHmpOutInfo1", "LEAVETIME"),
                 f => f.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick());
             Assert.AreNotEqual("", Value("LEAVETIME", "K11-00001"));
         }
 
         [Test]
-        public void SendsTheChosenFinishedJobsIronToAConverter()
+        public void SendsTheChosenFinishedJobsIronWithItsSampleToAConverter()
         {
-            Call("btnSEND1_Click", null, System.EventArgs.Empty);
+            Click("btnSEND1");
             Assert.Contains("选择要发送的已脱硫信息！", Harness.Messages);
             UltraGrid finished = Harness.Find<UltraGrid>(form, "ultraGrid1");
-            Ui.ClickRow(finished, 0);
+            Mouse.Click(finished, finished.Rows[0].Cells["HUDWID"]);
             Assert.AreEqual("K11-00000", Harness.Find<Control>(form, "ultSelectIron").Text);
-            Assert.AreEqual("脱硫后[3]", Harness.Find<UltraGrid>(form, "ulgridElement").Rows[0].Cells["ITEMNAME"].Text);
-            Ui.ClickRow(Harness.Find<UltraGrid>(form, "ulgridElement"), 0);
-            Call("btnSEND1_Click", null, System.EventArgs.Empty);
+            Until(() => false, 3000); // the loops poll while the user picks the sample
+            UltraGrid samples = Harness.Find<UltraGrid>(form, "ulgridElement");
+            Assert.AreEqual("脱硫后[3]", samples.Rows[0].Cells["ITEMNAME"].Text);
+            Mouse.Click(samples, samples.Rows[0].Cells["S"]);
+            Click("btnSEND1");
             Assert.Contains("脱硫发送铁水到转炉成功！", Harness.Messages);
             Assert.AreEqual("24100001", Value("HEATNO", "K11-00000"));
             Assert.AreEqual("BOF01", Value("MOLIRNLEAVE", "K11-00000"));
@@ -179,15 +183,12 @@ namespace Tests
         }
 
         [Test]
-        public void OpensTheResultAndRecordScreensAndTheSendDialog()
+        public void OpensTheResultAndRecordScreens()
         {
             Harness.Click(form, "Result");
             Assert.IsTrue(form.MdiParent.MdiChildren.Any(f => f.Text == "1#铁水预处理实绩" && f.GetType().Name == "frmHmpResults"));
             Harness.Click(form, "SftRcd");
             Assert.IsTrue(form.MdiParent.MdiChildren.Any(f => f.Text == "脱硫站操作记录" && f.GetType().Name == "reportHMPData"));
-            UltraGrid finished = Harness.Find<UltraGrid>(form, "ultraGrid1");
-            finished.ActiveRow = finished.Rows[0];
-            IronUi.InDialog("frmSendIron", () => Call("ultraGrid1_DoubleClickRow", finished, null), f => { });
             Harness.Click(form, "ChemicElem");
             Assert.IsTrue(form.MdiParent.MdiChildren.Any(f => f.Text == "化学成分查询"));
             Harness.Click(form, "JobPlan");
@@ -197,10 +198,29 @@ namespace Tests
         }
 
         [Test]
+        public void DoubleClickedFinishedJobIsSentAndTakenBackInTheSendDialog()
+        {
+            Harness.Sql("insert into PPC_STEEL_HEAT (HEATNO, STATIONCODE, AIM_GRADE_CODE) values ('J61-00101A', '1', 'Q235B')");
+            UltraGrid finished = Harness.Find<UltraGrid>(form, "ultraGrid1");
+            IronUi.InDialog("frmSendIron", () => Mouse.DoubleClick(finished, finished.Rows[0].Cells["HUDWID"]), d =>
+            {
+                UltraGrid iron = Harness.Find<UltraGrid>(d, "ultragridInIron"), heats = Harness.Find<UltraGrid>(d, "ultragridHeatNo");
+                UltraGridRow job = iron.Rows.Single(r => r.Cells["HUDWID"].Text == "K11-00000");
+                CollectionAssert.AreEqual(new[] { "True", "30:00" }, new[] { job.Cells["FLAG"].Text, job.Cells["DFRTIME"].Text });
+                heats.Rows.Single(r => r.Cells["HEATNO"].Text == "J61-00101A").Cells["FLAG"].Value = true;
+                SendIronTests.Press(d, "tlSend");
+                Assert.AreEqual("J61-00101A", Value("HEATNO", "K11-00000"));
+                SendIronTests.Press(d, "SendOver");
+                iron.Rows.Single(r => r.Cells["HUDWID"].Text == "K11-00000").Cells["FLAG"].Value = true;
+                SendIronTests.Press(d, "blCancel");
+            });
+            Assert.AreEqual("", Value("HEATNO", "K11-00000"));
+        }
+
+        [Test]
         public void DeviceCellOpensTheManualTrackingOperation()
         {
-            UltraGrid card = Card("ucHmpDevInfo1");
-            IronUi.InDialog("frmManualOperate", () => Mouse.ClickButton(card, card.Rows[0].Cells["DEVICE"]), f =>
+            IronUi.InDialog("frmManualOperate", () => Press("ucHmpDevInfo1", "DEVICE"), f =>
             {
                 Assert.AreEqual("HMP", f.GetType().GetField("strStationCode").GetValue(f));
                 Assert.AreEqual("DEVICE", f.GetType().GetField("strOldPos").GetValue(f));
@@ -211,18 +231,16 @@ namespace Tests
         public void IronSourceNeedsTheArrivalTimeAndTakesTheChosenReceipt()
         {
             Harness.Sql("insert into RES_MIS_INIRON (MISID, TFPOTID, TFPOTWGT, IRONTEMPERATURE, RSWGT, ARRIVETIME) values ('M2412150001', '07', 95.5, 1350, 2, sysdate - 1/24)");
-            UltraGrid card = Card("ucHmpInInfo1");
-            IronUi.InDialog("frmHMPIron", () => Mouse.ClickButton(card, card.Rows[0].Cells["IRONSOURCE"]), f =>
+            IronUi.InDialog("frmHMPIron", () => Press("ucHmpInInfo1", "IRONSOURCE"), f =>
             {
                 UltraGrid receipts = Harness.Find<UltraGrid>(f, "ultragridInIron");
-                receipts.ActiveRow = receipts.Rows[0];
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(receipts, new object[] { System.EventArgs.Empty });
+                Mouse.DoubleClick(receipts, receipts.Rows[0].Cells["MISID"]);
             });
             Assert.AreEqual("M2412150001", Value("IRONSOURCE", "K11-00001"));
             Assert.AreEqual("95.5", Value("IRONWGT", "K11-00001"));
             Harness.Sql("update STL_HMP_OPTINFO set ARRIVETIME = NULL where HUDWID = 'K11-00001'");
-            Poll();
-            Mouse.ClickButton(card, card.Rows[0].Cells["IRONSOURCE"]);
+            Until(() => Card("ucHmpInInfo1").Rows[0].Cells["ARRIVETIME"].Text == "");
+            Press("ucHmpInInfo1", "IRONSOURCE");
             Assert.Contains("进铁时刻不能为空值，请设置进铁时刻！", Harness.Messages);
         }
 
@@ -250,9 +268,7 @@ namespace Tests
             Harness.Sql("update TRK_POSITION set OBJECTID = 'B0201K21-00001', DEVICESTATES = 'WORK' where OBJECTPOS = 'HMP02_DEVICE'");
             Harness.Sql("insert into STL_HMP_OPTINFO (HUDWID, STATIONCODE, OPTDATE) values ('K21-00001', '02', sysdate)");
             form = Harness.Open("frmHmpJob", key: "HMP02");
-            Set("_bIfGetData", false);
-            Set("_bIfSetData", false);
-            Poll();
+            Until(() => Card("ucBaseInfo1").Rows[0].Cells["HUDWID"].Text == "K21-00001");
             Assert.AreEqual("2#脱硫站", form.Text);
             Assert.AreEqual("K21-00001", Card("ucBaseInfo1").Rows[0].Cells["HUDWID"].Text);
             Assert.AreEqual(0, Harness.Find<UltraGrid>(form, "ultraGrid1").Rows.Count);

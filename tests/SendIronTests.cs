@@ -65,7 +65,7 @@ namespace Tests
         }
 
         // A click on the dialog's tool strip button: the strip reports it as clicked.
-        static void Press(Form dialog, string item)
+        internal static void Press(Form dialog, string item)
         {
             ToolStripButton button = Harness.Find<ToolStripButton>(dialog, item);
             typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)

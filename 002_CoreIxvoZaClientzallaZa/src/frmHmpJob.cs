@@ -2501,8 +2501,9 @@ namespace Core.IxvoZa.Client.ZallaZa
             string strCheckNos = "";
             try
             {
-                // Runs only after GetOptInfo has supplied a HUDWID.
-                if (_htOptInfo["HUDWID"] == null) return;
+                // Runs only after GetOptInfo has supplied a HUDWID, and not while a finished job chosen for
+                // sending shows its samples.
+                if (_htOptInfo["HUDWID"] == null || ArrayIronRow4[0] != "") return;
                 if (_htOptInfo["HUDWID"].ToString().Length == 0) return;
                 strCheckNos = _htOptInfo["HUDWID"].ToString();
 
@@ -2558,7 +2559,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 
         /// <summary>
         /// Same view as getelement but for a job picked in the finished list. It fills the same
-        /// grid, so the next poll's getelement replaces it with the current job's samples.
+        /// grid, which getelement leaves alone while that job is chosen for sending.
         /// </summary>
         private void Getoverelement(string strHudwId)
         {
