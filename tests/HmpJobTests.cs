@@ -1,7 +1,6 @@
 // frmHmpJob (脱硫站作业, HMP01): live view, loading and cancelling a job, shift, desulphurisation number, destination,
 // times, sending desulphurised iron to a converter, and the screens it opens.
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -41,25 +40,25 @@ namespace Tests
                 Harness.Pump();
         }
 
-        // The user clicks the "..." of a card's cell, with the card's header and row on screen.
-        void Press(string card, string column)
+        // A card whose header and row are on screen, where the user clicks.
+        UltraGrid Shown(string card)
         {
-            UltraGrid grid = Card(card);
-            DataGridView view = Mouse.View(grid);
+            DataGridView view = Mouse.View(Card(card));
             Assert.LessOrEqual(view.ColumnHeadersHeight + view.Rows[0].Height, view.ClientSize.Height, card + " hides its row");
-            Mouse.ClickButton(grid, grid.Rows[0].Cells[column]);
+            return Card(card);
         }
 
+        // The user clicks the "..." of a card's cell.
+        void Press(string card, string column)
+        {
+            Mouse.ClickButton(Shown(card), Card(card).Rows[0].Cells[column]);
+        }
+
+        // The user clicks a button of the screen.
         void Click(string button)
         {
             Control b = Harness.Find<Control>(form, button);
             Mouse.Click(b, new System.Drawing.Point(b.Width / 2, b.Height / 2));
-        }
-
-        void Call(string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-            Harness.Pump();
         }
 
         UltraGrid Card(string name)
@@ -67,11 +66,15 @@ namespace Tests
             return ((UserControl)Harness.Find<object>(form, name)).Controls.OfType<UltraGrid>().First();
         }
 
-        // The user's edit of a card cell, left in the cell as the active one.
-        static void Enter(UltraGrid card, string column, string text)
+        // The user clicks a card's cell, types the text and presses Enter (handed to the editor as the message loop does).
+        void Enter(string card, string column, string text)
         {
-            card.ActiveCell = card.Rows[0].Cells[column];
-            card.ActiveCell.Value = text;
+            Mouse.Click(Shown(card), Card(card).Rows[0].Cells[column]);
+            Control editor = Mouse.View(Card(card)).EditingControl;
+            editor.Text = text;
+            Message enter = Message.Create(editor.Handle, 0x100, (System.IntPtr)Keys.Enter, System.IntPtr.Zero);
+            editor.PreProcessMessage(ref enter);
+            Harness.Pump();
         }
 
         string Value(string column, string hudwid)
@@ -139,13 +142,10 @@ namespace Tests
         [Test]
         public void DesulphurisationNumberMustHaveNineCharacters()
         {
-            UltraGrid card = Card("ucBaseInfo1");
-            Enter(card, "HUDWID", "K11-0009");
-            Call("ucBaseInfo1_KeyDown", card, new KeyEventArgs(Keys.Enter));
+            Enter("ucBaseInfo1", "HUDWID", "K11-0009");
             Assert.Contains("脱硫处理号格式不正确（例：K11-00001）！", Harness.Messages);
             Assert.AreEqual(1, Harness.Sql("select count(*) from STL_HMP_OPTINFO where HUDWID = 'K11-00001'").Rows[0][0]);
-            Enter(card, "HUDWID", "K11-00009");
-            Call("ucBaseInfo1_KeyDown", card, new KeyEventArgs(Keys.Enter));
+            Enter("ucBaseInfo1", "HUDWID", "K11-00009");
             Assert.AreEqual(1, Harness.Sql("select count(*) from STL_HMP_OPTINFO where HUDWID = 'K11-00009'").Rows[0][0]);
         }
 
@@ -207,11 +207,11 @@ namespace Tests
                 UltraGrid iron = Harness.Find<UltraGrid>(d, "ultragridInIron"), heats = Harness.Find<UltraGrid>(d, "ultragridHeatNo");
                 UltraGridRow job = iron.Rows.Single(r => r.Cells["HUDWID"].Text == "K11-00000");
                 CollectionAssert.AreEqual(new[] { "True", "30:00" }, new[] { job.Cells["FLAG"].Text, job.Cells["DFRTIME"].Text });
-                heats.Rows.Single(r => r.Cells["HEATNO"].Text == "J61-00101A").Cells["FLAG"].Value = true;
+                Mouse.Click(heats, heats.Rows.Single(r => r.Cells["HEATNO"].Text == "J61-00101A").Cells["FLAG"]);
                 SendIronTests.Press(d, "tlSend");
                 Assert.AreEqual("J61-00101A", Value("HEATNO", "K11-00000"));
                 SendIronTests.Press(d, "SendOver");
-                iron.Rows.Single(r => r.Cells["HUDWID"].Text == "K11-00000").Cells["FLAG"].Value = true;
+                Mouse.Click(iron, iron.Rows.Single(r => r.Cells["HUDWID"].Text == "K11-00000").Cells["FLAG"]);
                 SendIronTests.Press(d, "blCancel");
             });
             Assert.AreEqual("", Value("HEATNO", "K11-00000"));
@@ -247,18 +247,11 @@ namespace Tests
         [Test]
         public void EnterSavesTimesAndValuesButNotTheArrivalWeight()
         {
-            UltraGrid times = Card("ucHmpTimeInfo1");
-            times.ActiveCell = times.Rows[0].Cells["DFRSTARTTIME"];
-            times.ActiveCell.Value = new System.DateTime(2026, 12, 15, 8, 15, 42);
-            Call("ucHmpTimeInfo1_KeyDown", times, new KeyEventArgs(Keys.Enter));
+            Enter("ucHmpTimeInfo1", "DFRSTARTTIME", "2026-12-15 08:15:42");
             Assert.AreEqual("2026-12-15 08:15", Harness.Sql("select TO_CHAR(DFRSTARTTIME, 'yyyy-mm-dd hh24:mi:ss') from STL_HMP_OPTINFO where HUDWID = 'K11-00001'").Rows[0][0].ToString().Substring(0, 16));
-            UltraGrid dev = Card("ucHmpDevInfo1");
-            Enter(dev, "DFRWGT", "1.5");
-            Call("ucHmpDevInfo1_KeyDown", dev, new KeyEventArgs(Keys.Enter));
+            Enter("ucHmpDevInfo1", "DFRWGT", "1.5");
             Assert.AreEqual("1.5", Value("DFRWGT", "K11-00001"));
-            UltraGrid arrival = Card("ucHmpInInfo1");
-            Enter(arrival, "ARRIVEWGT", "99");
-            Call("ucHmpInInfo1_KeyDown", arrival, new KeyEventArgs(Keys.Enter));
+            Enter("ucHmpInInfo1", "ARRIVEWGT", "99");
             Assert.AreEqual("", Value("ARRIVEWGT", "K11-00001"));
         }
 
