@@ -1,7 +1,9 @@
 // Test helper for the mixer and direct-charge screens: their cards (a one-row grid in a user control), tabs, own
-// buttons and handlers, as the user works them.
+// buttons and handlers, as the user works them; and what the message loop throws (it would end the program).
 using System;
+using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -12,6 +14,21 @@ namespace Tests
     public static class CardUi
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        // An exception the screen's message loop hands on ends the program in the shell, which has no handler for it.
+        static readonly List<Exception> crashes = new List<Exception>();
+        static readonly ThreadExceptionEventHandler crashed = (s, e) => crashes.Add(e.Exception);
+
+        public static void WatchCrashes()
+        {
+            crashes.Clear();
+            Application.ThreadException += crashed;
+        }
+
+        public static void NoCrash()
+        {
+            Application.ThreadException -= crashed;
+            CollectionAssert.IsEmpty(crashes, "the program would end");
+        }
 
         public static UltraGrid Card(Form form, string name)
         {

@@ -23,6 +23,7 @@ namespace Tests
         [SetUp]
         public void OpenWithIronRecords()
         {
+            WatchCrashes();
             DbFixture.Reset();
             Harness.Sql("insert into BSA_SHIFT_DUTY values ('21', sysdate - 1/24, sysdate + 1/24)");
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, CHECKNO, ASSAYTYPECODE, ASSAYDATE, STATIONCODE, C, SI, MN, P, S, ASN) values "
@@ -42,6 +43,7 @@ namespace Tests
         public void CloseScreen()
         {
             Harness.Close();
+            NoCrash();
         }
 
         UltraGrid Grid(string name) { return Harness.Find<UltraGrid>(form, name); }

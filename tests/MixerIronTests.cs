@@ -23,6 +23,7 @@ namespace Tests
         [SetUp]
         public void OpenWithIronRecords()
         {
+            WatchCrashes();
             DbFixture.Reset();
             Harness.Sql("insert into BSA_SHIFT_DUTY values ('21', sysdate - 1/24, sysdate + 1/24)");
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, CHECKNO, ASSAYTYPECODE, ASSAYDATE, STATIONCODE, C, SI, MN, P, S, ASN) values "
@@ -45,6 +46,7 @@ namespace Tests
         public void CloseScreen()
         {
             Harness.Close();
+            NoCrash();
         }
 
         UltraGrid Grid(string name) { return Harness.Find<UltraGrid>(form, name); }
@@ -102,6 +104,15 @@ namespace Tests
             Set(receipt, "Temptrue", "1400");
             Press(form, "ulbtnSave");
             Assert.AreEqual(1, Count("RES_MIS_INIRON", "TFPOTID = 'T09' and STOVEID = '9' and TFPOTWGT = 85 and SHIFTCODE = '21' and OPTPERSONNEL = 'admin' and ARRIVETIME is not null"));
+        }
+
+        [Test]
+        public void ASelectedAssayOutlivesTheAssaysRefresh()
+        {
+            UltraGrid assays = Grid("ultraGrid1");
+            Mouse.Click(assays, assays.Rows[0].Cells["C"]);
+            Ui.Wait(5500);
+            Assert.AreEqual("T09", assays.Rows[0].Cells["tfpotid"].Text);
         }
 
         [Test]

@@ -367,6 +367,8 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridBand band0 = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
             CellClickAction click = band0 == null ? CellClickAction.Default : ClickAction(band0);
             syncing = true;
+            // The current cell can't be cleared while it is edited; the edit goes with the columns.
+            view.CancelEdit();
             view.CurrentCell = null;
             view.RowCount = 0;
             view.Columns.Clear();
