@@ -2,6 +2,7 @@
 // buttons and handlers, as the user works them; and what the message loop throws (it would end the program).
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -36,12 +37,12 @@ namespace Tests
             return (UltraGrid)card.GetType().GetField("ultraGrid1").GetValue(card);
         }
 
-        // Shows a tab as the user does (its card gets its row when first shown).
+        // Clicks a tab's header.
         public static void Tab(Form form, string control, int index)
         {
             UltraTabControl tabs = Harness.Find<UltraTabControl>(form, control);
-            tabs.SelectedTab = tabs.Tabs[index];
-            Harness.Pump();
+            Rectangle r = (Rectangle)typeof(UltraTabControl).GetMethod("TabRect", Any).Invoke(tabs, new object[] { index });
+            Mouse.Click(tabs, new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
 
         // Presses one of the form's own buttons (also on a tab page not shown).
@@ -57,6 +58,17 @@ namespace Tests
         public static void Raise(object owner, string handler, object e)
         {
             owner.GetType().GetMethod(handler, Any).Invoke(owner, new[] { null, e });
+            Harness.Pump();
+        }
+
+        // Types into a cell as the user does: a click opens its editor, the text goes in, Enter ends the edit.
+        public static void Type(UltraGrid grid, UltraGridCell cell, string text)
+        {
+            Mouse.Click(grid, cell);
+            Control editor = Mouse.View(grid).EditingControl;
+            editor.Text = text;
+            Message m = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+            editor.PreProcessMessage(ref m);
             Harness.Pump();
         }
 

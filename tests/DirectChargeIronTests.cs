@@ -50,13 +50,15 @@ namespace Tests
 
         string Text(string box) { return Harness.Find<UltraTextEditor>(form, box).Text; }
 
-        // The tapping tab, listed after one of the station's tappings comes in (Refresh).
+        // The screen opened with one of the station's tappings listed, on its tapping tab.
         void TappingTab()
         {
             Harness.Sql("insert into RES_ZD_TAPHOLE (MISID, WSID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTWGT, IRONTEMPERATURE, TAPHOLESTARTTIME, SHIFTCODE, IRONEXPORTTYPE, IRONWRAPAGE, C, MOLIRNSOURCE, STOVEID) "
                 + "values ('Z2601010001', '1', '1#转炉', '5', 40, 120, 80, 1380, sysdate - 1/24, '21', '直兑出铁', 7, 4.3, 'D2601010000', '9')");
+            form = Harness.Open("frmZhiduiIron");
+            tapping = Card(form, "ucZDOutIron1");
+            WaitFor(() => Text("txtCVT1") != "");
             Tab(form, "ultraTabControl1", 1);
-            Press(form, "ulbtnRef3");
         }
 
         [Test]
@@ -74,7 +76,7 @@ namespace Tests
         public void DoubleClickingAnAssayStartsAnIntake()
         {
             Assert.AreEqual("T09", Grid("ultraGrid1").Rows[0].Cells["tfpotid"].Text);
-            Ui.DoubleClick(Grid("ultraGrid1"), Grid("ultraGrid1").Rows[0].Cells["C"]);
+            Mouse.DoubleClick(Grid("ultraGrid1"), Grid("ultraGrid1").Rows[0].Cells["C"]);
             CollectionAssert.AreEqual(new[] { "自动", "9", "4.5", "T09", "中", "甲" },
                 new[] { "InIronNo", "HighNo", "C", "GuanNo", "Group", "Shift" }.Select(k => intake.Rows[0].Cells[k].Text));
         }
@@ -94,7 +96,7 @@ namespace Tests
         [Test]
         public void EditUpdatesAndCancelReloadsTheIntake()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit");
             Set(intake, "C", "9");
             Press(form, "ulbtnCancel");
@@ -108,7 +110,7 @@ namespace Tests
         [Test]
         public void DeleteAsksThenRemovesTheIntake()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Harness.Confirm = false;
             Press(form, "ulbtnDelete");
             Assert.AreEqual(2, Count("RES_ZD_INIRON", "1 = 1"));
@@ -154,19 +156,17 @@ namespace Tests
         [Test]
         public void TappingTakesIronFromTheChosenIntakeLadles()
         {
-            Tab(form, "ultraTabControl1", 1);
+            TappingTab();
             Harness.OnDialog = f =>
             {
                 UltraGrid list = (UltraGrid)f.GetType().GetField("ultraGrid1", Any).GetValue(f);
                 foreach (UltraGridRow row in list.Rows)
-                    row.Cells["Check"].Value = true;
-                list.ActiveRow = list.Rows[0];
-                list.Rows[0].Cells["OutWeight"].Value = "20";
-                Raise(f, "ultraGrid1_CellChange", new CellEventArgs(list.Rows[0].Cells["OutWeight"]));
+                    Mouse.Click(list, row.Cells["Check"]);
+                Type(list, list.Rows[0].Cells["OutWeight"], "20");
                 Press(f, "ulbtnOK");
             };
             Press(form, "ulbtnAdd3");
-            Raise(form, "ucZDOutIron1_ClickCellButton", new CellEventArgs(tapping.Rows[0].Cells["HtHeatNo"]));
+            Mouse.ClickButton(tapping, tapping.Rows[0].Cells["HtHeatNo"]);
             CollectionAssert.AreEqual(new[] { "D2601010002 D2601010001 ", "80", "4.125" }, new[] { "HtHeatNo", "IronWeight", "C" }.Select(k => tapping.Rows[0].Cells[k].Text));
             Set(tapping, "Temptrue", "1370", "ZhuanluLdNo", "6");
             Press(form, "ulbtnSave3");
@@ -180,18 +180,18 @@ namespace Tests
         {
             TappingTab();
             Harness.Sql("insert into DEV_IRONWRAP values ('6', 3, '备用')");
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit3");
             Set(tapping, "Temptrue", "1");
             Press(form, "ulbtnCancel3");
             Assert.AreEqual("1380", tapping.Rows[0].Cells["Temptrue"].Text);
             Press(form, "ulbtnEdit3");
-            Set(tapping, "Temptrue", "1360", "ZhuanluLdNo", "6");
-            Raise(form, "ucZDOutIron1_CellChange", new CellEventArgs(tapping.Rows[0].Cells["ZhuanluLdNo"]));
+            Set(tapping, "Temptrue", "1360");
+            Type(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "6");
             Press(form, "ulbtnSave3");
             Assert.AreEqual(1, Count("RES_ZD_TAPHOLE", "MISID = 'Z2601010001' and IRONTEMPERATURE = 1360 and IRONWRAPID = '6' and IRONWRAPAGE = 4"));
             Press(form, "ulbtnCancel3");
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnDelete3");
             Assert.AreEqual(0, Count("RES_ZD_TAPHOLE", "1 = 1"));
         }
@@ -201,10 +201,10 @@ namespace Tests
         {
             TappingTab();
             Assert.AreEqual("24100001", Text("txtCVT1"));
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnCVT1");
             Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'Z2601010001' and HEATNO = '24100001' and IRONPWRAPNO = '5' and LEAVEWGT = 80"));
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnCVT2");
             CollectionAssert.AreEqual(new[] { "成功发送铁水！", "2#转炉没有生产！" }, Harness.Messages);
         }

@@ -53,13 +53,14 @@ namespace Tests
 
         string Text(string box) { return Harness.Find<UltraTextEditor>(form, box).Text; }
 
-        // The mixer's intake tab, listed after one of its records comes in (Refresh).
+        // The screen opened with one of the mixer's intake records listed, on its intake tab.
         void IntakeTab()
         {
             Harness.Sql("insert into RES_MIS_INIRON (MISID, WSID, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, C, ARRIVETIME, SHIFTCODE, MOLIRNSOURCE) "
                 + "values ('2601010002', '1', '10', 'T02', 44, 128, 84, 4.4, sysdate - 2/24, '12', 'D2601010001')");
+            form = Harness.Open("frmMixmIron");
+            intake = Card(form, "ucHtInIron1");
             Tab(form, "Tabcontrol", 1);
-            Press(form, "ulbtnRef2");
         }
 
         // The mixer's live data as the screen's next refresh (every 10 s) reads it.
@@ -97,7 +98,7 @@ namespace Tests
         [Test]
         public void DoubleClickingAnAssayStartsAReceiptThatSaves()
         {
-            Ui.DoubleClick(Grid("ultraGrid1"), Grid("ultraGrid1").Rows[0].Cells["C"]);
+            Mouse.DoubleClick(Grid("ultraGrid1"), Grid("ultraGrid1").Rows[0].Cells["C"]);
             Assert.AreEqual("自动", receipt.Rows[0].Cells["InIronNo"].Text);
             CollectionAssert.AreEqual(new[] { "9", "4.5", "T09", "85", "中", "甲" },
                 new[] { "HighNo", "C", "GuanNo", "IronWeight", "Group", "Shift" }.Select(k => receipt.Rows[0].Cells[k].Text));
@@ -135,7 +136,7 @@ namespace Tests
         [Test]
         public void EditUpdatesTheSelectedReceipt()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Assert.AreEqual("2601010001", receipt.Rows[0].Cells["InIronNo"].Text);
             Press(form, "ulbtnEdit");
             Set(receipt, "C", "4.8");
@@ -146,7 +147,7 @@ namespace Tests
         [Test]
         public void DeleteAsksThenRemovesTheReceipt()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Harness.Confirm = false;
             Press(form, "ulbtnDelete");
             Assert.AreEqual(1, Count("RES_MIS_INIRON", "MISID = '2601010001'"));
@@ -159,7 +160,7 @@ namespace Tests
         [Test]
         public void DeleteRefusesANewRecord()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Set(receipt, "InIronNo", "自动");
             Press(form, "ulbtnDelete");
             Assert.IsEmpty(Harness.Messages);
@@ -169,7 +170,7 @@ namespace Tests
         [Test]
         public void CancelReloadsTheSelectedReceipt()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit");
             Set(receipt, "C", "9");
             Press(form, "ulbtnCancel");
@@ -231,13 +232,13 @@ namespace Tests
         public void MixerIntakeEditsAndDeletes()
         {
             IntakeTab();
-            Ui.ClickRow(Grid("ultHtInIronGrid"), 0);
+            Mouse.Click(Grid("ultHtInIronGrid"), Grid("ultHtInIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit2");
             Set(intake, "C", "4.9");
             Press(form, "ulbtnSave2");
             Assert.AreEqual(1, Count("RES_MIS_INIRON", "MISID = '2601010002' and C = 4.9 and WSID = '1'"));
             Press(form, "ulbtnCancel2");
-            Ui.ClickRow(Grid("ultHtInIronGrid"), 0);
+            Mouse.Click(Grid("ultHtInIronGrid"), Grid("ultHtInIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnDelete2");
             Assert.AreEqual(0, Count("RES_MIS_INIRON", "MISID = '2601010002'"));
         }
@@ -245,17 +246,17 @@ namespace Tests
         [Test]
         public void IronSourceIsPickedFromTheDirectChargeLadles()
         {
-            Tab(form, "Tabcontrol", 1);
             Harness.Sql("insert into RES_ZD_INIRON (MISID, WSID, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, FOLDPOTWGT, C, IRONTEMPERATURE, ARRIVETIME) "
                 + "values ('D2601010001', '2', '9', 'T41', 44, 128, 84, 30, 4.6, 1410, sysdate - 1/24)");
+            IntakeTab();
             Harness.OnDialog = f =>
             {
                 UltraGrid list = (UltraGrid)f.GetType().GetField("ultraGrid1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                list.ActiveRow = list.Rows[0];
+                Mouse.Click(list, list.Rows[0].Cells["MISID"]);
                 Press(f, "ulbtnOK");
             };
             Press(form, "ulbtnAdd2");
-            Raise(form, "ucHtInIron1_ClickCellButton", new CellEventArgs(intake.Rows[0].Cells["IronLaiyuan"]));
+            Mouse.ClickButton(intake, intake.Rows[0].Cells["IronLaiyuan"]);
             CollectionAssert.AreEqual(new[] { "D2601010001", "T41", "44", "30", "74", "4.6" },
                 new[] { "IronLaiyuan", "GuanNo", "LdKongWeight", "IronWeight", "LdMaoWeight", "C" }.Select(k => intake.Rows[0].Cells[k].Text));
         }
@@ -288,7 +289,7 @@ namespace Tests
         public void TappingCancelsEditsAndDeletes()
         {
             Tab(form, "Tabcontrol", 2);
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit3");
             Set(tapping, "Temptrue", "1");
             Press(form, "ulbtnCancel3");
@@ -298,7 +299,7 @@ namespace Tests
             Press(form, "ulbtnSave3");
             Assert.AreEqual(1, Count("RES_MIS_TAPHOLE", "MISID = 'C2601010001' and IRONTEMPERATURE = 1360 and IRONWRAPID = '5'"));
             Press(form, "ulbtnCancel3");
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnDelete3");
             Assert.AreEqual(0, Count("RES_MIS_TAPHOLE", "1 = 1"));
         }
@@ -318,11 +319,11 @@ namespace Tests
         public void SendIronToAConverterAndADesulphurisationStation()
         {
             Tab(form, "Tabcontrol", 2);
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnCVT1");
             Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = '24100001' and IRONPWRAPNO = '5' and LEAVEWGT = 80 and IRONTEMPERATURE = 1380"));
             Harness.Sql("delete from RES_IRON_SEND");
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnHMP1");
             Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = 'H1240000001'"));
             CollectionAssert.AreEqual(new[] { "成功发送铁水！", "成功发送铁水！" }, Harness.Messages);
@@ -332,7 +333,7 @@ namespace Tests
         public void SendRefusesAConverterWithoutHeat()
         {
             Tab(form, "Tabcontrol", 2);
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnCVT2");
             CollectionAssert.AreEqual(new[] { "2#转炉没有生产！" }, Harness.Messages);
             Assert.AreEqual(0, Count("RES_IRON_SEND", "1 = 1"));

@@ -667,6 +667,16 @@ namespace Infragistics.Win.UltraWinGrid
 
             protected override void OnMouseDown(MouseEventArgs e) { grid.ViewMouseDown(e, () => base.OnMouseDown(e)); }
 
+            // The view makes its first cell current as its window is made; as the real grid, the grid activates that row
+            // once the controls shown with it are made (a card beside it on a tab page shown the first time has its row).
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                grid.syncing = true;
+                base.OnHandleCreated(e);
+                grid.syncing = false;
+                grid.BeginInvoke((Action)grid.OnCurrentCellChanged);
+            }
+
             protected override void OnMouseDoubleClick(MouseEventArgs e)
             {
                 base.OnMouseDoubleClick(e);
