@@ -64,11 +64,10 @@ namespace Tests
         [Test]
         public void LiveDataShowsTheStationsFigures()
         {
-            Harness.Close();
+            // Read by the screen's next refresh (every 10 s).
             Harness.Sql("insert into RES_ZD_REALDATA (WSID, IRONWGT, SKIPIRONTOTAL, UPDATETIME) values ('1', 95, 640, sysdate)");
-            form = Harness.Open("frmZhiduiIron");
             UltraGrid totals = Grid("ultraGrid4");
-            WaitFor(() => totals.Rows[0].Cells["Weight"].Text == "95");
+            WaitFor(() => totals.Rows.Count > 0 && totals.Rows[0].Cells["Weight"].Text == "95");
             Assert.AreEqual("640", totals.Rows[0].Cells["ZhiDuiAll"].Text);
         }
 

@@ -152,9 +152,6 @@ namespace Core.IxvoZa.Client.zallaZa
                 {
                     GetRealData();
                     GetCVTHeatno();
-                    // GetCVTHeatno has its own endless loop and returns only after an exception.
-                    // So this 10 s sleep, and the next GetRealData call, run only after such a
-                    // failure.
                     Thread.Sleep(10000);
                 }
                 catch
@@ -170,8 +167,6 @@ namespace Core.IxvoZa.Client.zallaZa
         {
             try
             {
-                while (true)
-                {
                     // All five boxes are cleared to empty grey on each pass. A unit missing from
                     // this pass's data therefore shows blank, and the checks further down reset
                     // its flag.
@@ -200,7 +195,7 @@ namespace Core.IxvoZa.Client.zallaZa
                                 // The first character of objectid selects the line ("C" converter,
                                 // "H" mixer). Characters 3–4 of objectpos give the unit number, so
                                 // "abc01" gives "01". Short values throw, and that ends this
-                                // method's loop.
+                                // pass.
                                 string strLine = dsTemp.Tables[0].Rows[i]["objectid"].ToString().Substring(0, 1);
                                 string strMachine = dsTemp.Tables[0].Rows[i]["objectpos"].ToString().Substring(3, 2);
                                 if (strLine == "C")//转炉
@@ -271,14 +266,11 @@ namespace Core.IxvoZa.Client.zallaZa
                         if (txtHMP1.Text.Trim().Length == 0) _strSendSucceededForHmp1 = "N";
                         if (txtHMP2.Text.Trim().Length == 0) _strSendSucceededForHmp2 = "N";
                     }
-                    // The boxes are refreshed every 5 s inside this loop.
-                    Thread.Sleep(5000);
-                }
             }
             catch (Exception)
             {
-                // Any exception leaves the polling loop quietly. GetDataThread then sleeps 10 s
-                // and calls GetRealData and this method again.
+                // Any exception ends this pass quietly. GetDataThread then sleeps 10 s and calls
+                // GetRealData and this method again.
                 return;
             }
         }
