@@ -15,9 +15,14 @@ namespace Tests
     public static class CardUi
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        // An exception the screen's message loop hands on ends the program in the shell, which has no handler for it.
+        // An exception the screen's message loop hands on ends the program in the shell, which has no handler for it (the
+        // abort of a screen's own thread as it closes is handed on too, and ends nothing).
         static readonly List<Exception> crashes = new List<Exception>();
-        static readonly ThreadExceptionEventHandler crashed = (s, e) => crashes.Add(e.Exception);
+        static readonly ThreadExceptionEventHandler crashed = (s, e) =>
+        {
+            if (!(e.Exception is ThreadAbortException))
+                crashes.Add(e.Exception);
+        };
 
         public static void WatchCrashes()
         {
