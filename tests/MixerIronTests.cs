@@ -323,9 +323,12 @@ namespace Tests
             Press(form, "ulbtnCVT1");
             Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = '24100001' and IRONPWRAPNO = '5' and LEAVEWGT = 80 and IRONTEMPERATURE = 1380"));
             Harness.Sql("delete from RES_IRON_SEND");
+            // 3#脱硫站's job shows in the box of 2#, which has none.
+            Harness.Sql("update TRK_POSITION set OBJECTID = 'B0301240000003' where OBJECTPOS = 'HMP03_DEVICE'");
+            WaitFor(() => Text("txtHMP2") != "");
             Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
-            Press(form, "ulbtnHMP1");
-            Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = 'H1240000001'"));
+            Press(form, "ulbtnHMP2");
+            Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = 'H2240000003'"));
             CollectionAssert.AreEqual(new[] { "成功发送铁水！", "成功发送铁水！" }, Harness.Messages);
         }
 

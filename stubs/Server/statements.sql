@@ -744,12 +744,17 @@ SELECT MISID, TFPOTID, STOVEID, IRONTEMPERATURE, TFPOTGROSSWGT, TFPOTTAREWGT, TF
 -- name: GetIronwrapAge.Select
 SELECT IRONWRAPAGE, STATUS FROM DEV_IRONWRAP WHERE IRONWRAPID = ?
 
--- The heats on the converters and the jobs on the desulphurisation stations; a job shows as H, the station's number
--- and its number (HUDWID).
+-- The heats on the converters and the jobs on the desulphurisation stations; a job shows as H, the number N of its box
+-- on the mixer and direct-charge screens (1#, 2#预处理) and its number (HUDWID). N is the station's number; 3#脱硫站's
+-- job takes the box of 1# or 2# while that station has no job.
 -- name: GetCVTHMPCurrentHeatNo.Select
-SELECT DECODE(SUBSTR(OBJECTPOS, 1, 3), 'HMP', 'H' || SUBSTR(OBJECTPOS, 5, 1) || SUBSTR(OBJECTID, 6), OBJECTID) OBJECTID, OBJECTPOS
-  FROM TRK_POSITION
- WHERE OBJECTPOS IN ('BOF01_DEVICE', 'BOF02_DEVICE', 'BOF03_DEVICE', 'HMP01_DEVICE', 'HMP02_DEVICE') AND OBJECTID IS NOT NULL
+SELECT DECODE(K, 'HMP', 'H' || N || SUBSTR(OBJECTID, 6), OBJECTID) OBJECTID, DECODE(K, 'HMP', 'HMP0' || N || '_DEVICE', OBJECTPOS) OBJECTPOS
+  FROM (SELECT OBJECTID, OBJECTPOS, SUBSTR(OBJECTPOS, 1, 3) K, DECODE(OBJECTPOS, 'HMP03_DEVICE', (SELECT MIN(SUBSTR(f.OBJECTPOS, 5, 1))
+          FROM TRK_POSITION f WHERE f.OBJECTPOS IN ('HMP01_DEVICE', 'HMP02_DEVICE') AND f.OBJECTID IS NULL), SUBSTR(OBJECTPOS, 5, 1)) N
+          FROM TRK_POSITION
+         WHERE OBJECTPOS IN ('BOF01_DEVICE', 'BOF02_DEVICE', 'BOF03_DEVICE', 'HMP01_DEVICE', 'HMP02_DEVICE', 'HMP03_DEVICE')
+           AND OBJECTID IS NOT NULL) t
+ WHERE N IS NOT NULL
 
 -- A tapping (ArrayIronRow4: 1 number, 2 temperature, 3 ladle, 4 net weight) sent to a heat or desulphurisation job (5).
 -- name: SendIronToCvt.Send
