@@ -221,6 +221,7 @@ namespace Tests
         {
             IntakeTab();
             Assert.AreEqual(1, Grid("ultHtInIronGrid").Rows.Count);
+            Assert.AreEqual("2601010002", intake.Rows[0].Cells["InIronNo"].Text);
             Press(form, "ulbtnAdd2");
             Set(intake, "GuanNo", "T31", "Temptrue", "1390", "LdKongWeight", "40", "LdMaoWeight", "110", "IronWeight", "70", "IronLaiyuan", "2601010001", "Memo", "补铁");
             Press(form, "ulbtnSave2");

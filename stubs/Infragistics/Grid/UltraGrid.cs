@@ -674,7 +674,8 @@ namespace Infragistics.Win.UltraWinGrid
                 grid.syncing = true;
                 base.OnHandleCreated(e);
                 grid.syncing = false;
-                grid.BeginInvoke((Action)grid.OnCurrentCellChanged);
+                if (CurrentCellAddress.Y >= 0)
+                    grid.BeginInvoke((Action)(() => grid.ActiveRow = grid.ActiveRow ?? grid.GetRow(ChildRow.First)));
             }
 
             protected override void OnMouseDoubleClick(MouseEventArgs e)
