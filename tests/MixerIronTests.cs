@@ -82,9 +82,7 @@ namespace Tests
         {
             UltraGrid totals = Grid("ultraGrid4");
             LiveData();
-            totals.ActiveCell = totals.Rows[0].Cells["AllInrion"];
-            totals.ActiveCell.Value = "1500";
-            Raise(form, "ultraGrid4_KeyDown", new KeyEventArgs(Keys.Return));
+            Type(totals, totals.Rows[0].Cells["AllInrion"], "1500");
             Assert.AreEqual(1, Count("RES_MIX_REALDATA", "WSID = '1' and IMPORTIRONTOTAL = 1500"));
         }
 
@@ -278,8 +276,7 @@ namespace Tests
             Tab(form, "Tabcontrol", 2);
             Harness.Sql("insert into DEV_IRONWRAP values ('7', 12, '备用')");
             Press(form, "ulbtnAdd3");
-            Set(tapping, "ZhuanluLdNo", "7");
-            Raise(form, "ucHtOutIron1_CellChange", new CellEventArgs(tapping.Rows[0].Cells["ZhuanluLdNo"]));
+            Type(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "7");
             Assert.AreEqual("13", tapping.Rows[0].Cells["LDLing"].Text);
             Set(tapping, "Temptrue", "1370", "LdKongWeight", "40", "LdMaoWeight", "115", "IronWeight", "75");
             Press(form, "ulbtnSave3");
