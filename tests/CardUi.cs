@@ -1,7 +1,10 @@
 // Test helper for the mixer and direct-charge screens: their cards (a one-row grid in a user control), tabs, own
-// buttons and handlers, as the user works them.
+// buttons and handlers, as the user works them; and what the message loop throws (it would end the program).
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -12,6 +15,26 @@ namespace Tests
     public static class CardUi
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        // An exception the screen's message loop hands on ends the program in the shell, which has no handler for it (the
+        // abort of a screen's own thread as it closes is handed on too, and ends nothing).
+        static readonly List<Exception> crashes = new List<Exception>();
+        static readonly ThreadExceptionEventHandler crashed = (s, e) =>
+        {
+            if (!(e.Exception is ThreadAbortException))
+                crashes.Add(e.Exception);
+        };
+
+        public static void WatchCrashes()
+        {
+            crashes.Clear();
+            Application.ThreadException += crashed;
+        }
+
+        public static void NoCrash()
+        {
+            Application.ThreadException -= crashed;
+            CollectionAssert.IsEmpty(crashes, "the program would end");
+        }
 
         public static UltraGrid Card(Form form, string name)
         {
@@ -19,12 +42,12 @@ namespace Tests
             return (UltraGrid)card.GetType().GetField("ultraGrid1").GetValue(card);
         }
 
-        // Shows a tab as the user does (its card gets its row when first shown).
+        // Clicks a tab's header.
         public static void Tab(Form form, string control, int index)
         {
             UltraTabControl tabs = Harness.Find<UltraTabControl>(form, control);
-            tabs.SelectedTab = tabs.Tabs[index];
-            Harness.Pump();
+            Rectangle r = (Rectangle)typeof(UltraTabControl).GetMethod("TabRect", Any).Invoke(tabs, new object[] { index });
+            Mouse.Click(tabs, new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
 
         // Presses one of the form's own buttons (also on a tab page not shown).
@@ -40,6 +63,17 @@ namespace Tests
         public static void Raise(object owner, string handler, object e)
         {
             owner.GetType().GetMethod(handler, Any).Invoke(owner, new[] { null, e });
+            Harness.Pump();
+        }
+
+        // Types into a cell as the user does: a click opens its editor, the text goes in, Enter ends the edit.
+        public static void Type(UltraGrid grid, UltraGridCell cell, string text)
+        {
+            Mouse.Click(grid, cell);
+            Control editor = Mouse.View(grid).EditingControl;
+            editor.Text = text;
+            Message m = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+            editor.PreProcessMessage(ref m);
             Harness.Pump();
         }
 

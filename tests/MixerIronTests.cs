@@ -23,6 +23,7 @@ namespace Tests
         [SetUp]
         public void OpenWithIronRecords()
         {
+            WatchCrashes();
             DbFixture.Reset();
             Harness.Sql("insert into BSA_SHIFT_DUTY values ('21', sysdate - 1/24, sysdate + 1/24)");
             Harness.Sql("insert into JOB_CHEMELEMENT (HEATNO, CHECKNO, ASSAYTYPECODE, ASSAYDATE, STATIONCODE, C, SI, MN, P, S, ASN) values "
@@ -45,19 +46,21 @@ namespace Tests
         public void CloseScreen()
         {
             Harness.Close();
+            NoCrash();
         }
 
         UltraGrid Grid(string name) { return Harness.Find<UltraGrid>(form, name); }
 
         string Text(string box) { return Harness.Find<UltraTextEditor>(form, box).Text; }
 
-        // The mixer's intake tab, listed after one of its records comes in (Refresh).
+        // The screen opened with one of the mixer's intake records listed, on its intake tab.
         void IntakeTab()
         {
             Harness.Sql("insert into RES_MIS_INIRON (MISID, WSID, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, C, ARRIVETIME, SHIFTCODE, MOLIRNSOURCE) "
                 + "values ('2601010002', '1', '10', 'T02', 44, 128, 84, 4.4, sysdate - 2/24, '12', 'D2601010001')");
+            form = Harness.Open("frmMixmIron");
+            intake = Card(form, "ucHtInIron1");
             Tab(form, "Tabcontrol", 1);
-            Press(form, "ulbtnRef2");
         }
 
         // The mixer's live data as the screen's next refresh (every 10 s) reads it.
@@ -79,9 +82,7 @@ namespace Tests
         {
             UltraGrid totals = Grid("ultraGrid4");
             LiveData();
-            totals.ActiveCell = totals.Rows[0].Cells["AllInrion"];
-            totals.ActiveCell.Value = "1500";
-            Raise(form, "ultraGrid4_KeyDown", new KeyEventArgs(Keys.Return));
+            Type(totals, totals.Rows[0].Cells["AllInrion"], "1500");
             Assert.AreEqual(1, Count("RES_MIX_REALDATA", "WSID = '1' and IMPORTIRONTOTAL = 1500"));
         }
 
@@ -95,13 +96,22 @@ namespace Tests
         [Test]
         public void DoubleClickingAnAssayStartsAReceiptThatSaves()
         {
-            Ui.DoubleClick(Grid("ultraGrid1"), Grid("ultraGrid1").Rows[0].Cells["C"]);
+            Mouse.DoubleClick(Grid("ultraGrid1"), Grid("ultraGrid1").Rows[0].Cells["C"]);
             Assert.AreEqual("自动", receipt.Rows[0].Cells["InIronNo"].Text);
             CollectionAssert.AreEqual(new[] { "9", "4.5", "T09", "85", "中", "甲" },
                 new[] { "HighNo", "C", "GuanNo", "IronWeight", "Group", "Shift" }.Select(k => receipt.Rows[0].Cells[k].Text));
             Set(receipt, "Temptrue", "1400");
             Press(form, "ulbtnSave");
             Assert.AreEqual(1, Count("RES_MIS_INIRON", "TFPOTID = 'T09' and STOVEID = '9' and TFPOTWGT = 85 and SHIFTCODE = '21' and OPTPERSONNEL = 'admin' and ARRIVETIME is not null"));
+        }
+
+        [Test]
+        public void ASelectedAssayOutlivesTheAssaysRefresh()
+        {
+            UltraGrid assays = Grid("ultraGrid1");
+            Mouse.Click(assays, assays.Rows[0].Cells["C"]);
+            Ui.Wait(5500);
+            Assert.AreEqual("T09", assays.Rows[0].Cells["tfpotid"].Text);
         }
 
         [Test]
@@ -124,7 +134,7 @@ namespace Tests
         [Test]
         public void EditUpdatesTheSelectedReceipt()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Assert.AreEqual("2601010001", receipt.Rows[0].Cells["InIronNo"].Text);
             Press(form, "ulbtnEdit");
             Set(receipt, "C", "4.8");
@@ -135,7 +145,7 @@ namespace Tests
         [Test]
         public void DeleteAsksThenRemovesTheReceipt()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Harness.Confirm = false;
             Press(form, "ulbtnDelete");
             Assert.AreEqual(1, Count("RES_MIS_INIRON", "MISID = '2601010001'"));
@@ -148,7 +158,7 @@ namespace Tests
         [Test]
         public void DeleteRefusesANewRecord()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Set(receipt, "InIronNo", "自动");
             Press(form, "ulbtnDelete");
             Assert.IsEmpty(Harness.Messages);
@@ -158,7 +168,7 @@ namespace Tests
         [Test]
         public void CancelReloadsTheSelectedReceipt()
         {
-            Ui.ClickRow(Grid("ultraGrid2"), 0);
+            Mouse.Click(Grid("ultraGrid2"), Grid("ultraGrid2").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit");
             Set(receipt, "C", "9");
             Press(form, "ulbtnCancel");
@@ -209,6 +219,7 @@ namespace Tests
         {
             IntakeTab();
             Assert.AreEqual(1, Grid("ultHtInIronGrid").Rows.Count);
+            Assert.AreEqual("2601010002", intake.Rows[0].Cells["InIronNo"].Text);
             Press(form, "ulbtnAdd2");
             Set(intake, "GuanNo", "T31", "Temptrue", "1390", "LdKongWeight", "40", "LdMaoWeight", "110", "IronWeight", "70", "IronLaiyuan", "2601010001", "Memo", "补铁");
             Press(form, "ulbtnSave2");
@@ -220,13 +231,13 @@ namespace Tests
         public void MixerIntakeEditsAndDeletes()
         {
             IntakeTab();
-            Ui.ClickRow(Grid("ultHtInIronGrid"), 0);
+            Mouse.Click(Grid("ultHtInIronGrid"), Grid("ultHtInIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit2");
             Set(intake, "C", "4.9");
             Press(form, "ulbtnSave2");
             Assert.AreEqual(1, Count("RES_MIS_INIRON", "MISID = '2601010002' and C = 4.9 and WSID = '1'"));
             Press(form, "ulbtnCancel2");
-            Ui.ClickRow(Grid("ultHtInIronGrid"), 0);
+            Mouse.Click(Grid("ultHtInIronGrid"), Grid("ultHtInIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnDelete2");
             Assert.AreEqual(0, Count("RES_MIS_INIRON", "MISID = '2601010002'"));
         }
@@ -234,17 +245,17 @@ namespace Tests
         [Test]
         public void IronSourceIsPickedFromTheDirectChargeLadles()
         {
-            Tab(form, "Tabcontrol", 1);
             Harness.Sql("insert into RES_ZD_INIRON (MISID, WSID, STOVEID, TFPOTID, TFPOTGROSSWGT, TFPOTTAREWGT, TFPOTWGT, FOLDPOTWGT, C, IRONTEMPERATURE, ARRIVETIME) "
                 + "values ('D2601010001', '2', '9', 'T41', 44, 128, 84, 30, 4.6, 1410, sysdate - 1/24)");
+            IntakeTab();
             Harness.OnDialog = f =>
             {
                 UltraGrid list = (UltraGrid)f.GetType().GetField("ultraGrid1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                list.ActiveRow = list.Rows[0];
+                Mouse.Click(list, list.Rows[0].Cells["MISID"]);
                 Press(f, "ulbtnOK");
             };
             Press(form, "ulbtnAdd2");
-            Raise(form, "ucHtInIron1_ClickCellButton", new CellEventArgs(intake.Rows[0].Cells["IronLaiyuan"]));
+            Mouse.ClickButton(intake, intake.Rows[0].Cells["IronLaiyuan"]);
             CollectionAssert.AreEqual(new[] { "D2601010001", "T41", "44", "30", "74", "4.6" },
                 new[] { "IronLaiyuan", "GuanNo", "LdKongWeight", "IronWeight", "LdMaoWeight", "C" }.Select(k => intake.Rows[0].Cells[k].Text));
         }
@@ -265,8 +276,7 @@ namespace Tests
             Tab(form, "Tabcontrol", 2);
             Harness.Sql("insert into DEV_IRONWRAP values ('7', 12, '备用')");
             Press(form, "ulbtnAdd3");
-            Set(tapping, "ZhuanluLdNo", "7");
-            Raise(form, "ucHtOutIron1_CellChange", new CellEventArgs(tapping.Rows[0].Cells["ZhuanluLdNo"]));
+            Type(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "7");
             Assert.AreEqual("13", tapping.Rows[0].Cells["LDLing"].Text);
             Set(tapping, "Temptrue", "1370", "LdKongWeight", "40", "LdMaoWeight", "115", "IronWeight", "75");
             Press(form, "ulbtnSave3");
@@ -277,7 +287,7 @@ namespace Tests
         public void TappingCancelsEditsAndDeletes()
         {
             Tab(form, "Tabcontrol", 2);
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnEdit3");
             Set(tapping, "Temptrue", "1");
             Press(form, "ulbtnCancel3");
@@ -287,7 +297,7 @@ namespace Tests
             Press(form, "ulbtnSave3");
             Assert.AreEqual(1, Count("RES_MIS_TAPHOLE", "MISID = 'C2601010001' and IRONTEMPERATURE = 1360 and IRONWRAPID = '5'"));
             Press(form, "ulbtnCancel3");
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnDelete3");
             Assert.AreEqual(0, Count("RES_MIS_TAPHOLE", "1 = 1"));
         }
@@ -307,13 +317,16 @@ namespace Tests
         public void SendIronToAConverterAndADesulphurisationStation()
         {
             Tab(form, "Tabcontrol", 2);
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnCVT1");
             Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = '24100001' and IRONPWRAPNO = '5' and LEAVEWGT = 80 and IRONTEMPERATURE = 1380"));
             Harness.Sql("delete from RES_IRON_SEND");
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
-            Press(form, "ulbtnHMP1");
-            Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = 'H1240000001'"));
+            // 3#脱硫站's job shows in the box of 2#, which has none.
+            Harness.Sql("update TRK_POSITION set OBJECTID = 'B0301240000003' where OBJECTPOS = 'HMP03_DEVICE'");
+            WaitFor(() => Text("txtHMP2") != "");
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
+            Press(form, "ulbtnHMP2");
+            Assert.AreEqual(1, Count("RES_IRON_SEND", "HUDWID = 'C2601010001' and HEATNO = 'H2240000003'"));
             CollectionAssert.AreEqual(new[] { "成功发送铁水！", "成功发送铁水！" }, Harness.Messages);
         }
 
@@ -321,7 +334,7 @@ namespace Tests
         public void SendRefusesAConverterWithoutHeat()
         {
             Tab(form, "Tabcontrol", 2);
-            Ui.ClickRow(Grid("ultHtOutIronGrid"), 0);
+            Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnCVT2");
             CollectionAssert.AreEqual(new[] { "2#转炉没有生产！" }, Harness.Messages);
             Assert.AreEqual(0, Count("RES_IRON_SEND", "1 = 1"));

@@ -367,6 +367,8 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridBand band0 = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
             CellClickAction click = band0 == null ? CellClickAction.Default : ClickAction(band0);
             syncing = true;
+            // The current cell can't be cleared while it is edited; the edit goes with the columns.
+            view.CancelEdit();
             view.CurrentCell = null;
             view.RowCount = 0;
             view.Columns.Clear();
@@ -664,6 +666,17 @@ namespace Infragistics.Win.UltraWinGrid
             }
 
             protected override void OnMouseDown(MouseEventArgs e) { grid.ViewMouseDown(e, () => base.OnMouseDown(e)); }
+
+            // The view makes its first cell current as its window is made; as the real grid, the grid activates that row
+            // once the controls shown with it are made (a card beside it on a tab page shown the first time has its row).
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                grid.syncing = true;
+                base.OnHandleCreated(e);
+                grid.syncing = false;
+                if (CurrentCellAddress.Y >= 0)
+                    grid.BeginInvoke((Action)(() => grid.ActiveRow = grid.ActiveRow ?? grid.GetRow(ChildRow.First)));
+            }
 
             protected override void OnMouseDoubleClick(MouseEventArgs e)
             {
