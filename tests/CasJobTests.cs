@@ -34,6 +34,13 @@ namespace Tests
         }
 
         [Test]
+        public void DeslaggingFlagIsChosenFromItsList()
+        {
+            Choose(Card("ucCasDevInfo1"), "DESLAGGFLAG", 1);
+            Assert.AreEqual("1", Value("select DESLAGGFLAG from STL_CAS_OPTINFO where HEATNO = '24100001'"));
+        }
+
+        [Test]
         public void LadleIsSentToTheConverterHeat()
         {
             Harness.Sql("insert into STL_STEEL_LADLE (LADLEID, LVL, INSTANCE, AGE) values ('G05', 1, '正常', 3)");

@@ -1,6 +1,7 @@
 // The refining job screens (frmCasJob, frmLfsJob, frmRhsJob, frmVdJob) on a heat sent on from BOF01: the jobs all of
 // them have (live view, step time, the planned-heat load, additions, the related screens and exit) and their helpers.
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -88,6 +89,18 @@ namespace Tests
                 if (seen.Add(f))
                     act(f);
             };
+        }
+
+        // Clicks the card's cell, lets the screen refresh while the user looks, then clicks the list's item.
+        protected void Choose(UltraGrid card, string column, int item)
+        {
+            Mouse.Click(card, card.Rows[0].Cells[column]);
+            Ui.Wait(2500);
+            ComboBox list = Mouse.View(card).Controls.OfType<ComboBox>().SingleOrDefault(c => c.Visible);
+            Assert.IsNotNull(list, "the cell's list is not open");
+            Mouse.Click(list, new Point(list.Width - 8, list.Height / 2));
+            Control drop = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+            Mouse.Click(drop, new Point(drop.Width / 2, list.ItemHeight * item + list.ItemHeight / 2));
         }
 
         protected static object Value(string sql)
@@ -184,6 +197,13 @@ namespace Tests
             grid.ActiveCell.Value = "80";
             Call("ucLfsDevInfo1_KeyDown", grid, new KeyEventArgs(Keys.Return));
             Assert.AreEqual("80", Value("select LADLECOVERAGE from STL_LFS_OPTINFO where HEATNO = '24100001'"));
+        }
+
+        [Test]
+        public void DeslaggingFlagIsChosenFromItsList()
+        {
+            Choose(Card("ucLfsDevInfo1"), "DESLAGGFLAG", 1);
+            Assert.AreEqual("1", Value("select DESLAGGFLAG from STL_LFS_OPTINFO where HEATNO = '24100001'"));
         }
     }
 }

@@ -414,7 +414,8 @@ namespace Infragistics.Win.UltraWinGrid
                 list.Add(null);
             bool same = list.SequenceEqual(shown) && view.RowCount == list.Count;
             shown = list;
-            picker.Visible = false;
+            // A refresh of the same rows leaves an open value list open.
+            picker.Visible &= same;
             if (Updating > 0 || cols.Count == 0)
                 return;
             // A value set by the code in the edited cell, or other rows, replace what the editor shows.
