@@ -164,6 +164,14 @@ namespace Tests
             Harness.Click(form, "Exit");
             Assert.IsTrue(form.IsDisposed);
         }
+
+        [Test]
+        public void ResultsFromTheMenuShowTheStationsHeats()
+        {
+            Harness.Sql("update " + Table + " set OPTDATE = SYSDATE");
+            Form results = Harness.Open(screen.Replace("Job", "Results"));
+            Assert.AreEqual(1, Harness.Find<UltraGrid>(results, "ultraGrid1").Rows.Count);
+        }
     }
 
     [TestFixture]
