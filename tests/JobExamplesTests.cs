@@ -1,6 +1,7 @@
 // The library dialogs and caster cards of ZallaZa through the shell's examples screen (Shell.JobExamples, CCM01): the
 // caster operations move the heat and record their times, the other dialogs hand their choice back, the cards compute.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Core.IxvoZa.Client.Comm;
 using Core.IxvoZa.Client.ZallaZa;
@@ -59,6 +60,14 @@ namespace Tests
             Assert.AreEqual("10", time["WAITMOULDTIME"].ToString());
             Assert.AreEqual("32", time["MOULDTIME"].ToString());
             Assert.AreEqual("18", time["JJTIME"].ToString());
+        }
+
+        [Test]
+        public void PictureColumnShowsAPictureNotItsTypeName()
+        {
+            DataGridView view = Mouse.View(Harness.Find<ucCcmDevInfo>(form, "devInfo").ultraGrid1);
+            DataGridViewColumn tp = view.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "TP");
+            Assert.IsInstanceOf<System.Drawing.Image>(view[tp.Index, 0].FormattedValue);
         }
 
         [Test]
