@@ -137,6 +137,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Row = row;
             Column = column;
+            Appearance.Changed += (s, e) => Row.Grid?.Repaint();
         }
 
         public UltraGridRow Row { get; }
