@@ -1,4 +1,4 @@
-// Test helper for the issue-4 screens: a user's click and double-click on a grid, the dates a user picks, the number pad, waiting.
+// Test helper for the issue-4 screens: a user's click and double-click on a grid (the mouse on its view), the dates a user picks, the number pad, waiting.
 using System;
 using System.Diagnostics;
 using System.Linq;
@@ -11,17 +11,15 @@ namespace Tests
 {
     public static class Ui
     {
+        // A click on the row's first shown cell.
         public static void ClickRow(UltraGrid grid, int row)
         {
-            grid.ActiveRow = grid.Rows[row];
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
-            Harness.Pump();
+            Mouse.Click(grid, grid.Rows[row].Cells.Where(c => !c.Column.Hidden).OrderBy(c => c.Column.Header.VisiblePosition).First());
         }
 
         public static void DoubleClick(UltraGrid grid, UltraGridCell cell)
         {
-            typeof(UltraGrid).GetMethod("DoubleClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { cell });
-            Harness.Pump();
+            Mouse.DoubleClick(grid, cell);
         }
 
         // Sets the screen's date range (uldtBeginTime, uldtEndTime) to the days this many days before today.

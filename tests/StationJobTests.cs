@@ -134,10 +134,10 @@ namespace Tests
             OnDialog(f =>
             {
                 UltraGrid list = Harness.Find<UltraGrid>(f, "ultraGrid1");
-                list.ActiveRow = list.Rows.First(r => r.Cells["HEATNO"].Text == "24100002");
+                Mouse.Click(list, list.Rows.First(r => r.Cells["HEATNO"].Text == "24100002").Cells["HEATNO"]);
                 Harness.Find<Button>(f, "btnOk").PerformClick();
             });
-            Call("ucBofPlan1_ClickCellButton", plan, new CellEventArgs(plan.Rows[0].Cells["HEATNO"]));
+            Mouse.ClickButton(plan, plan.Rows[0].Cells["HEATNO"]);
             Assert.AreEqual("24100002", plan.Rows[0].Cells["HEATNO"].Text);
         }
 
