@@ -2480,11 +2480,12 @@ namespace Core.IxvoZa.Client.ZallaZa
             this.ultraExpandableGroupBox1.Appearance = appearance18;
             this.ultraExpandableGroupBox1.Controls.Add(this.ultraExpandableGroupBoxPanel1);
             this.ultraExpandableGroupBox1.Dock = DockStyle.Bottom;
+            this.ultraExpandableGroupBox1.Expanded = false;
             this.ultraExpandableGroupBox1.ExpandedSize = new Size(0x281, 0xaf);
             this.ultraExpandableGroupBox1.Font = new Font("宋体", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.ultraExpandableGroupBox1.Location = new Point(0, 0);
             this.ultraExpandableGroupBox1.Name = "ultraExpandableGroupBox1";
-            this.ultraExpandableGroupBox1.Size = new Size(0x281, 0xaf);
+            this.ultraExpandableGroupBox1.Size = new Size(0x281, 0x18);
             this.ultraExpandableGroupBox1.TabIndex = 0;
             this.ultraExpandableGroupBox1.Text = "手投料信息(单位: kg)";
             this.ultraExpandableGroupBox1.ViewStyle = GroupBoxViewStyle.Office2003;
