@@ -1,6 +1,9 @@
 // frmSetSampling (设置样点) opened by the shell's caller over the sampling points of the database: tick all, invert,
 // OK and Cancel.
+using System;
 using System.Data;
+using System.Drawing;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -40,6 +43,16 @@ namespace Tests
             Harness.Click(form, "Set");
         }
 
+        // The mouse moves onto the item and clicks it.
+        static void Press(ToolStrip strip, ToolStripItem item)
+        {
+            Assert.IsTrue(item.Visible, item.Text + " is not on screen");
+            Point at = new Point(item.Bounds.X + item.Width / 2, item.Bounds.Y + item.Height / 2);
+            Message move = Message.Create(strip.Handle, 0x200, IntPtr.Zero, (IntPtr)((at.Y << 16) | at.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { move });
+            Mouse.Click(strip, at);
+        }
+
         string Chosen()
         {
             return Harness.AllControls(form).OfType<Label>().Single().Text;
@@ -70,7 +83,15 @@ namespace Tests
         public void CancelKeepsTheTicksOfTheLastOk()
         {
             SetSampling("All", "OK");
-            SetSampling("AllCancel", "Cancel");
+            IronUi.InDialog("frmSetSampling", () => Harness.Click(form, "Set"), dialog =>
+            {
+                Harness.Click(dialog, "AllCancel");
+                // 关闭 does not fit on the dialog's toolbar: the user reaches it through the overflow button.
+                ToolStrip strip = Harness.AllControls(dialog).OfType<ToolStrip>().First();
+                Press(strip, strip.OverflowButton);
+                Press(strip.OverflowButton.DropDown, strip.Items.Cast<ToolStripItem>().First(i => i.Text == "关闭(&C)"));
+                Assert.IsFalse(dialog.Visible, "关闭 did not close the dialog");
+            });
             CollectionAssert.AreEqual(new[] { true, true, true }, Ticks());
             Assert.AreEqual("已选样点：G1、L1、T1", Chosen());
         }
