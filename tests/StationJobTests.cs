@@ -1,6 +1,7 @@
 // The refining job screens (frmCasJob, frmLfsJob, frmRhsJob, frmVdJob) on a heat sent on from BOF01: the jobs all of
 // them have (live view, step time, the planned-heat load, additions, the related screens and exit) and their helpers.
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -90,6 +91,30 @@ namespace Tests
             };
         }
 
+        // Clicks the card's cell, lets the screen refresh while the user looks, then clicks the list's item.
+        protected void Choose(UltraGrid card, string column, int item)
+        {
+            Mouse.Click(card, card.Rows[0].Cells[column]);
+            Ui.Wait(2500);
+            ComboBox list = Mouse.View(card).Controls.OfType<ComboBox>().SingleOrDefault(c => c.Visible);
+            Assert.IsNotNull(list, "the cell's list is not open");
+            Mouse.Click(list, new Point(list.Width - 8, list.Height / 2));
+            Control drop = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+            Mouse.Click(drop, new Point(drop.Width / 2, list.ItemHeight * item + list.ItemHeight / 2));
+        }
+
+        // Clicks the cell, types the text and presses Enter, as the user does.
+        protected static void Type(UltraGrid grid, UltraGridCell cell, string text)
+        {
+            Mouse.Click(grid, cell);
+            Assert.AreEqual(cell, grid.ActiveCell, "the click did not reach the cell");
+            Control editor = Mouse.View(grid).EditingControl;
+            editor.Text = text;
+            Message enter = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+            editor.PreProcessControlMessage(ref enter);
+            Harness.Pump();
+        }
+
         protected static object Value(string sql)
         {
             return Harness.Sql(sql).Rows[0][0];
@@ -106,9 +131,7 @@ namespace Tests
         public void StepTimeIsWrittenOnEnter()
         {
             UltraGrid grid = Card(timeCard);
-            grid.ActiveCell = grid.Rows[0].Cells[timeColumn];
-            grid.ActiveCell.Value = new DateTime(2026, 12, 15, 8, 30, 0);
-            Call(timeKeyDown, grid, new KeyEventArgs(Keys.Return));
+            Type(grid, grid.Rows[0].Cells[timeColumn], "2026-12-15 08:30:00");
             Assert.AreEqual(new DateTime(2026, 12, 15, 8, 30, 0), Value("select " + timeColumn + " from " + Table + " where HEATNO = '24100001'"));
         }
 
@@ -121,10 +144,10 @@ namespace Tests
             OnDialog(f =>
             {
                 UltraGrid list = Harness.Find<UltraGrid>(f, "ultraGrid1");
-                list.ActiveRow = list.Rows.First(r => r.Cells["HEATNO"].Text == "24100002");
+                Mouse.Click(list, list.Rows.First(r => r.Cells["HEATNO"].Text == "24100002").Cells["HEATNO"]);
                 Harness.Find<Button>(f, "btnOk").PerformClick();
             });
-            Call("ucBofPlan1_ClickCellButton", plan, new CellEventArgs(plan.Rows[0].Cells["HEATNO"]));
+            Mouse.ClickButton(plan, plan.Rows[0].Cells["HEATNO"]);
             Assert.AreEqual("24100002", plan.Rows[0].Cells["HEATNO"].Text);
         }
 
@@ -133,10 +156,8 @@ namespace Tests
         {
             UltraGrid grid = Harness.Find<UltraGrid>(form, "ulgridPrcMtr");
             Assert.AreEqual("石灰", grid.DisplayLayout.Bands[0].Columns["1"].Header.Caption);
-            grid.ActiveCell = grid.Rows[0].Cells["1"];
-            grid.ActiveCell.Value = "300";
-            Call("ulgridPrcMtr_KeyDown", grid, new KeyEventArgs(Keys.Return));
-            Assert.AreEqual(300, Convert.ToInt32(Value("select JMWGT from STL_ADDITIVES where HEATPROCESSNO = '" + Heat + "' and MATERIELCODE = 'FL01'")));
+            Type(grid, grid.Rows[0].Cells["1"], "0.4");
+            Assert.AreEqual(0.4, Convert.ToDouble(Value("select JMWGT from STL_ADDITIVES where HEATPROCESSNO = '" + Heat + "' and MATERIELCODE = 'FL01'")));
         }
 
         [Test]
@@ -150,6 +171,14 @@ namespace Tests
             Assert.IsEmpty(Harness.Messages);
             Harness.Click(form, "Exit");
             Assert.IsTrue(form.IsDisposed);
+        }
+
+        [Test]
+        public void ResultsFromTheMenuShowTheStationsHeats()
+        {
+            Harness.Sql("update " + Table + " set OPTDATE = SYSDATE");
+            Form results = Harness.Open(screen.Replace("Job", "Results"));
+            Assert.AreEqual(1, Harness.Find<UltraGrid>(results, "ultraGrid1").Rows.Count);
         }
     }
 
@@ -184,6 +213,13 @@ namespace Tests
             grid.ActiveCell.Value = "80";
             Call("ucLfsDevInfo1_KeyDown", grid, new KeyEventArgs(Keys.Return));
             Assert.AreEqual("80", Value("select LADLECOVERAGE from STL_LFS_OPTINFO where HEATNO = '24100001'"));
+        }
+
+        [Test]
+        public void DeslaggingFlagIsChosenFromItsList()
+        {
+            Choose(Card("ucLfsDevInfo1"), "DESLAGGFLAG", 1);
+            Assert.AreEqual("1", Value("select DESLAGGFLAG from STL_LFS_OPTINFO where HEATNO = '24100001'"));
         }
     }
 }
