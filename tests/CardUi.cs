@@ -66,17 +66,6 @@ namespace Tests
             Harness.Pump();
         }
 
-        // Types into a cell as the user does: a click opens its editor, the text goes in, Enter ends the edit.
-        public static void Type(UltraGrid grid, UltraGridCell cell, string text)
-        {
-            Mouse.Click(grid, cell);
-            Control editor = Mouse.View(grid).EditingControl;
-            editor.Text = text;
-            Message m = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
-            editor.PreProcessMessage(ref m);
-            Harness.Pump();
-        }
-
         public static void Set(UltraGrid card, params string[] keysAndValues)
         {
             for (int i = 0; i < keysAndValues.Length; i += 2)

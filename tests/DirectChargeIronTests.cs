@@ -161,7 +161,7 @@ namespace Tests
                 UltraGrid list = (UltraGrid)f.GetType().GetField("ultraGrid1", Any).GetValue(f);
                 foreach (UltraGridRow row in list.Rows)
                     Mouse.Click(list, row.Cells["Check"]);
-                Type(list, list.Rows[0].Cells["OutWeight"], "20");
+                Mouse.Enter(list, list.Rows[0].Cells["OutWeight"], "20");
                 Press(f, "ulbtnOK");
             };
             Press(form, "ulbtnAdd3");
@@ -186,7 +186,7 @@ namespace Tests
             Assert.AreEqual("1380", tapping.Rows[0].Cells["Temptrue"].Text);
             Press(form, "ulbtnEdit3");
             Set(tapping, "Temptrue", "1360");
-            Type(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "6");
+            Mouse.Enter(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "6");
             Press(form, "ulbtnSave3");
             Assert.AreEqual(1, Count("RES_ZD_TAPHOLE", "MISID = 'Z2601010001' and IRONTEMPERATURE = 1360 and IRONWRAPID = '6' and IRONWRAPAGE = 4"));
             Press(form, "ulbtnCancel3");

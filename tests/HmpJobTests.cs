@@ -69,12 +69,7 @@ namespace Tests
         // The user clicks a card's cell, types the text and presses Enter (handed to the editor as the message loop does).
         void Enter(string card, string column, string text)
         {
-            Mouse.Click(Shown(card), Card(card).Rows[0].Cells[column]);
-            Control editor = Mouse.View(Card(card)).EditingControl;
-            editor.Text = text;
-            Message enter = Message.Create(editor.Handle, 0x100, (System.IntPtr)Keys.Enter, System.IntPtr.Zero);
-            editor.PreProcessMessage(ref enter);
-            Harness.Pump();
+            Mouse.Enter(Shown(card), Card(card).Rows[0].Cells[column], text);
         }
 
         string Value(string column, string hudwid)

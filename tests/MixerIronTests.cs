@@ -82,7 +82,7 @@ namespace Tests
         {
             UltraGrid totals = Grid("ultraGrid4");
             LiveData();
-            Type(totals, totals.Rows[0].Cells["AllInrion"], "1500");
+            Mouse.Enter(totals, totals.Rows[0].Cells["AllInrion"], "1500");
             Assert.AreEqual(1, Count("RES_MIX_REALDATA", "WSID = '1' and IMPORTIRONTOTAL = 1500"));
         }
 
@@ -276,7 +276,7 @@ namespace Tests
             Tab(form, "Tabcontrol", 2);
             Harness.Sql("insert into DEV_IRONWRAP values ('7', 12, '备用')");
             Press(form, "ulbtnAdd3");
-            Type(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "7");
+            Mouse.Enter(tapping, tapping.Rows[0].Cells["ZhuanluLdNo"], "7");
             Assert.AreEqual("13", tapping.Rows[0].Cells["LDLing"].Text);
             Set(tapping, "Temptrue", "1370", "LdKongWeight", "40", "LdMaoWeight", "115", "IronWeight", "75");
             Press(form, "ulbtnSave3");

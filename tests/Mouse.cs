@@ -14,7 +14,7 @@ namespace Tests
     public static class Mouse
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        const int Down = 0x201, Up = 0x202, DoubleDown = 0x203;
+        const int Move = 0x200, Down = 0x201, Up = 0x202, DoubleDown = 0x203;
 
         public static DataGridView View(UltraGrid grid)
         {
@@ -75,6 +75,7 @@ namespace Tests
         public static void Enter(UltraGrid grid, UltraGridCell cell, string text)
         {
             Click(grid, cell);
+            Assert.AreEqual(cell, grid.ActiveCell, "the click did not reach the cell");
             if (View(grid).EditingControl == null)
                 Key(grid, Keys.F2);
             if (View(grid).EditingControl != null)
@@ -93,9 +94,18 @@ namespace Tests
             Harness.Pump();
         }
 
+        // A tool strip item: the mouse moves onto it (the strip knows the item under the mouse from its moves) and clicks.
+        public static void Click(ToolStripItem item)
+        {
+            Assert.IsTrue(item.Visible, item.Text + " is not on screen");
+            Point at = new Point(item.Bounds.X + item.Width / 2, item.Bounds.Y + item.Height / 2);
+            Send(item.GetCurrentParent(), Move, at);
+            Click(item.GetCurrentParent(), at);
+        }
+
         static void Send(Control control, int msg, Point p)
         {
-            Message m = Message.Create(control.Handle, msg, (IntPtr)(msg == Up ? 0 : 1), (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
+            Message m = Message.Create(control.Handle, msg, (IntPtr)(msg == Down || msg == DoubleDown ? 1 : 0), (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
             typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { m });
         }
     }

@@ -64,13 +64,10 @@ namespace Tests
             Row(grid, key, value).Cells["FLAG"].Value = true;
         }
 
-        // A click on the dialog's tool strip button: the strip reports it as clicked.
+        // A click on the dialog's tool strip button.
         internal static void Press(Form dialog, string item)
         {
-            ToolStripButton button = Harness.Find<ToolStripButton>(dialog, item);
-            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(button.Owner, new object[] { new ToolStripItemClickedEventArgs(button) });
-            Harness.Pump();
+            Mouse.Click(Harness.Find<ToolStripButton>(dialog, item));
         }
 
         static string Sent(string column)
@@ -97,10 +94,20 @@ namespace Tests
         {
             InSendDialog(null, d =>
             {
+                // What the view paints in the first heat's cell (J61-00101A) once the sent ladles show.
+                DataGridView view = Mouse.View(Heats(d));
+                int heatNo = view.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == Heats(d).DisplayLayout.Bands[0].Columns["HEATNO"].Header.Caption).Index;
+                Ui.Wait(500);
+                Color painted = Color.Empty;
+                view.CellPainting += (s, e) =>
+                {
+                    if (e.RowIndex == 0 && e.ColumnIndex == heatNo)
+                        painted = e.CellStyle.BackColor;
+                };
                 Press(d, "SendOver");
                 Assert.AreEqual(3, Ladles(d).Rows.Count);
                 Assert.AreEqual("J61-00101A", Row(Ladles(d), "HUDWID", "2601010003").Cells["MOLIRNLEAVE"].Text);
-                Assert.AreEqual(Color.LawnGreen, Row(Heats(d), "HEATNO", "J61-00101A").Cells["HEATNO"].Appearance.BackColor);
+                Assert.AreEqual(Color.LawnGreen, painted, "the heat's cell was not painted again");
                 Press(d, "HideSendOver");
                 Assert.AreEqual(2, Ladles(d).Rows.Count);
             });

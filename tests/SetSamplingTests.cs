@@ -43,16 +43,6 @@ namespace Tests
             Harness.Click(form, "Set");
         }
 
-        // The mouse moves onto the item and clicks it.
-        static void Press(ToolStrip strip, ToolStripItem item)
-        {
-            Assert.IsTrue(item.Visible, item.Text + " is not on screen");
-            Point at = new Point(item.Bounds.X + item.Width / 2, item.Bounds.Y + item.Height / 2);
-            Message move = Message.Create(strip.Handle, 0x200, IntPtr.Zero, (IntPtr)((at.Y << 16) | at.X));
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { move });
-            Mouse.Click(strip, at);
-        }
-
         string Chosen()
         {
             return Harness.AllControls(form).OfType<Label>().Single().Text;
@@ -88,8 +78,8 @@ namespace Tests
                 Harness.Click(dialog, "AllCancel");
                 // 关闭 does not fit on the dialog's toolbar: the user reaches it through the overflow button.
                 ToolStrip strip = Harness.AllControls(dialog).OfType<ToolStrip>().First();
-                Press(strip, strip.OverflowButton);
-                Press(strip.OverflowButton.DropDown, strip.Items.Cast<ToolStripItem>().First(i => i.Text == "关闭(&C)"));
+                Mouse.Click(strip.OverflowButton);
+                Mouse.Click(strip.Items.Cast<ToolStripItem>().First(i => i.Text == "关闭(&C)"));
                 Assert.IsFalse(dialog.Visible, "关闭 did not close the dialog");
             });
             CollectionAssert.AreEqual(new[] { true, true, true }, Ticks());

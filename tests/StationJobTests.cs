@@ -103,18 +103,6 @@ namespace Tests
             Mouse.Click(drop, new Point(drop.Width / 2, list.ItemHeight * item + list.ItemHeight / 2));
         }
 
-        // Clicks the cell, types the text and presses Enter, as the user does.
-        protected static void Type(UltraGrid grid, UltraGridCell cell, string text)
-        {
-            Mouse.Click(grid, cell);
-            Assert.AreEqual(cell, grid.ActiveCell, "the click did not reach the cell");
-            Control editor = Mouse.View(grid).EditingControl;
-            editor.Text = text;
-            Message enter = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
-            editor.PreProcessControlMessage(ref enter);
-            Harness.Pump();
-        }
-
         protected static object Value(string sql)
         {
             return Harness.Sql(sql).Rows[0][0];
@@ -131,7 +119,7 @@ namespace Tests
         public void StepTimeIsWrittenOnEnter()
         {
             UltraGrid grid = Card(timeCard);
-            Type(grid, grid.Rows[0].Cells[timeColumn], "2026-12-15 08:30:00");
+            Mouse.Enter(grid, grid.Rows[0].Cells[timeColumn], "2026-12-15 08:30:00");
             Assert.AreEqual(new DateTime(2026, 12, 15, 8, 30, 0), Value("select " + timeColumn + " from " + Table + " where HEATNO = '24100001'"));
         }
 
@@ -156,7 +144,7 @@ namespace Tests
         {
             UltraGrid grid = Harness.Find<UltraGrid>(form, "ulgridPrcMtr");
             Assert.AreEqual("石灰", grid.DisplayLayout.Bands[0].Columns["1"].Header.Caption);
-            Type(grid, grid.Rows[0].Cells["1"], "0.4");
+            Mouse.Enter(grid, grid.Rows[0].Cells["1"], "0.4");
             Assert.AreEqual(0.4, Convert.ToDouble(Value("select JMWGT from STL_ADDITIVES where HEATPROCESSNO = '" + Heat + "' and MATERIELCODE = 'FL01'")));
         }
 
