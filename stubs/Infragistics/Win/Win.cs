@@ -154,7 +154,9 @@ namespace Infragistics.Win
     public class ValueList : IValueList
     {
         public ValueList() { }
-        public ValueList(int key) { Key = key.ToString(); }
+        // A designer's list has an id that its columns name; its key may be renamed later.
+        public ValueList(int id) { Id = id; Key = id.ToString(); }
+        internal int Id { get; }
         public string Key { get; set; }
         public int SelectedIndex { get; set; } = -1;
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
