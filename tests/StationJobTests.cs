@@ -91,9 +91,13 @@ namespace Tests
             };
         }
 
-        // Clicks the card's cell, lets the screen refresh while the user looks, then clicks the list's item.
+        // Tabs from the card's first cell to the cell (the card has no scroll bar), clicks it, lets the screen refresh while
+        // the user looks, then clicks the list's item.
         protected void Choose(UltraGrid card, string column, int item)
         {
+            Mouse.Click(card, card.Rows[0].Cells[0]);
+            for (int i = 0; i < 30 && card.ActiveCell?.Column.Key != column; i++)
+                Mouse.Key(card, Keys.Tab);
             Mouse.Click(card, card.Rows[0].Cells[column]);
             Ui.Wait(2500);
             ComboBox list = Mouse.View(card).Controls.OfType<ComboBox>().SingleOrDefault(c => c.Visible);
