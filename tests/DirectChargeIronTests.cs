@@ -2,6 +2,7 @@
 // delete, cancel, history; the intake ladles a tapping takes (weighted chemistry, what stays in them); the heats on the
 // converters and sending iron to them; the checks before a save.
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -193,6 +194,22 @@ namespace Tests
             Mouse.Click(Grid("ultHtOutIronGrid"), Grid("ultHtOutIronGrid").Rows[0].Cells["InIronNo"]);
             Press(form, "ulbtnDelete3");
             Assert.AreEqual(0, Count("RES_ZD_TAPHOLE", "1 = 1"));
+        }
+
+        [Test]
+        public void IronSentElsewhereToConverter2sHeatTurnsItsBoxBlue()
+        {
+            Harness.Sql("insert into RES_IRON_SEND (HUDWID, HEATNO) values ('C2601010000', '24100001')");
+            Harness.Sql("update TRK_POSITION set OBJECTID = 'C01022420000200' where OBJECTPOS = 'BOF02_DEVICE'");
+            form = Harness.Open("frmZhiduiIron");
+            UltraTextEditor cvt2 = Harness.Find<UltraTextEditor>(form, "txtCVT2");
+            WaitFor(() => Text("txtCVT2") == "24200002");
+            Assert.AreEqual(Color.LightGray, cvt2.Appearance.BackColor);
+            // 1#混铁炉's send, while this screen is open.
+            Harness.Sql("insert into RES_IRON_SEND (HUDWID, HEATNO) values ('C2601010001', '24200002')");
+            WaitFor(() => cvt2.Appearance.BackColor == Color.LightBlue);
+            Assert.AreEqual(Color.LightBlue, cvt2.Appearance.BackColor);
+            Assert.AreEqual(Color.LightBlue, Harness.Find<UltraTextEditor>(form, "txtCVT1").Appearance.BackColor);
         }
 
         [Test]

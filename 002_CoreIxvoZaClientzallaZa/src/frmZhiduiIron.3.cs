@@ -215,14 +215,14 @@ namespace Core.IxvoZa.Client.zallaZa
                                     }
                                     if (strMachine == "02")
                                     {
-                                        if (_strSendSucceededForBof2 == "" || _strSendSucceededForBof1 == "N") HeatNo_HudwId_Exist(strTemp);
+                                        if (_strSendSucceededForBof2 == "" || _strSendSucceededForBof2 == "N") HeatNo_HudwId_Exist(strTemp);
                                         if (_strSendSucceededForBof2 == "Y") txtCVT2.Appearance.BackColor = Color.LightBlue;
                                         //获取当前转炉炉库号
                                         txtCVT2.Text = strTemp;
                                     }
                                     if (strMachine == "03")
                                     {
-                                        if (_strSendSucceededForBof3 == "" || _strSendSucceededForBof1 == "N") HeatNo_HudwId_Exist(strTemp);
+                                        if (_strSendSucceededForBof3 == "" || _strSendSucceededForBof3 == "N") HeatNo_HudwId_Exist(strTemp);
                                         if (_strSendSucceededForBof3 == "Y") txtCVT3.Appearance.BackColor = Color.LightBlue;
                                         //获取当前转炉炉库号
                                         txtCVT3.Text = strTemp;
