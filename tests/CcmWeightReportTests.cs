@@ -1,6 +1,7 @@
 // FrmCcmWeightReport (连铸钢水与铸坯重量): query by casting date, save the active row's entries, export.
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -57,6 +58,9 @@ namespace Tests
             Assert.AreEqual("5#", grid.Rows[1].Cells["STATIONCODE"].Text);
             Assert.AreEqual("晚", grid.Rows[1].Cells["SHIFTGROUP"].Text);
             Assert.AreEqual("乙", grid.Rows[1].Cells["SHIFTCLASS"].Text);
+            // The footer under the ungrouped grid totals the leave weights: 245 + 248.
+            Assert.AreEqual(" 493.0", typeof(UltraGrid).GetMethod("SummaryText", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { grid.DisplayLayout.Bands[0].Columns["JGWGT"] }));
         }
 
         [Test]

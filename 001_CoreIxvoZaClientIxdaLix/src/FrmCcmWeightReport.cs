@@ -105,7 +105,7 @@ namespace Core.IxvoZa.Client.ixdaLix
         #region 公共函数
         /// <summary>
         /// Loads the heats for the chosen dates into dataTable1 and adds the footer totals. Errors
-        /// are swallowed by the empty catch, and the grid keeps whatever was loaded.
+        /// are shown in a message box, and the grid keeps whatever was loaded.
         /// </summary>
         public void proc_Query()
         {
@@ -212,8 +212,8 @@ namespace Core.IxvoZa.Client.ixdaLix
                         for (int col = 0; col < dtQuery.Columns.Count; col++)
                         {
                             // Columns are copied by name, so every alias the SQL returns must
-                            // exist in dataTable1. Otherwise the assignment throws and the empty
-                            // catch ends the query, keeping only the rows added so far. FACT_ROUTE
+                            // exist in dataTable1. Otherwise the assignment throws and the catch
+                            // reports it and ends the query, keeping only the rows added so far. FACT_ROUTE
                             // goes through CStaticMethod.analysPlan_Lines as text, and a null
                             // arrives as an empty string.
                             if (dtQuery.Columns[col].ColumnName == "FACT_ROUTE")
@@ -248,7 +248,10 @@ namespace Core.IxvoZa.Client.ixdaLix
                 // The format shows one decimal, e.g. 1234.56 as " 1234.6".
                 this.proc_Statics(ref this.ultraGrid1, fieldAt, true, " {0:############0.0}"); 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
             finally
             {
                 this.Cursor = currCursor;
@@ -393,8 +396,9 @@ namespace Core.IxvoZa.Client.ixdaLix
             }
             catch (Exception e)
             {
-                // Errors here are only written to the console; no message is shown.
+                // Errors here are written to the console and shown in a message.
                 Console.WriteLine(e.ToString());
+                System.Windows.Forms.MessageBox.Show(e.Message);
             }
         }
         private void proc_setCellReadOnly(UltraGridRow row, Boolean bReadOnly)
@@ -457,7 +461,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                 // gives to OPTDATE. Its format has no {0}, so it shows only the label and not the
                 // count.
                 summary = band.Summaries.Add(SummaryType.Count, firstUgc);
-                summary.SummaryDisplayArea = SummaryDisplayAreas.InGroupByRows;
+                summary.SummaryDisplayArea = SummaryDisplayAreas.Bottom | SummaryDisplayAreas.InGroupByRows;
                 summary.SummaryPosition = SummaryPosition.Right;
                 summary.DisplayFormat = "合计：";
                 summary.Appearance.TextHAlign = HAlign.Center;
@@ -477,7 +481,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                     try
                     {
                         summary = band.Summaries.Add(SummaryType.Sum, band.Columns[alistColumns[iStatic].ToString()]);
-                        summary.SummaryDisplayArea = SummaryDisplayAreas.InGroupByRows;
+                        summary.SummaryDisplayArea = SummaryDisplayAreas.Bottom | SummaryDisplayAreas.InGroupByRows;
                         summary.SummaryPosition = SummaryPosition.Right;
                         summary.DisplayFormat = strFormat;
                         summary.Appearance.TextHAlign = HAlign.Right;

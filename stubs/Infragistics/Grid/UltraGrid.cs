@@ -412,7 +412,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             List<UltraGridRow> list = new List<UltraGridRow>();
             Flatten(Rows, r => { list.Add(r); return true; }, false);
-            if (DisplayLayout.Bands.Count > 0 && DisplayLayout.Bands[0].Summaries.Count > 0)
+            if (DisplayLayout.Bands.Count > 0 && DisplayLayout.Bands[0].Summaries.Any(x => x.InFooter))
                 list.Add(null);
             bool same = list.SequenceEqual(shown) && view.RowCount == list.Count;
             shown = list;
@@ -451,7 +451,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             UltraGridBand band = DisplayLayout.Bands[0];
             List<string> parts = new List<string>();
-            foreach (SummarySettings s in band.Summaries.Where(x => x.Column != null && string.Equals(x.Column.Key, col.Key, StringComparison.OrdinalIgnoreCase)))
+            foreach (SummarySettings s in band.Summaries.Where(x => x.InFooter && x.Column != null && string.Equals(x.Column.Key, col.Key, StringComparison.OrdinalIgnoreCase)))
             {
                 List<object> values = ShownRows.Select(r => r.Cells.Get(s.Column).Value).ToList();
                 List<decimal> nums = values.Where(v => !(v is DBNull) && decimal.TryParse(Convert.ToString(v), out _)).Select(Convert.ToDecimal).ToList();
