@@ -46,6 +46,9 @@ namespace Tests
             Harness.Click(form, "Query");
             Assert.AreEqual(2, grid.Rows.Count);
             Assert.AreEqual("231000002A", grid.Rows[1].Cells["HEATNO"].Text);
+            Range(2, 1);
+            Harness.Click(form, "Query");
+            Assert.AreEqual(0, grid.Rows.Count);
         }
 
         [Test]
@@ -78,7 +81,9 @@ namespace Tests
             Harness.Click(form, "Add");
             heat.Text = "231000009A";
             Harness.Click(form, "Add");
-            CollectionAssert.AreEqual(new[] { "输入炉号为空，不可下发", "请输入系统中存在的炉号!" }, Harness.Messages);
+            heat.Text = "2310";
+            Harness.Click(form, "Add");
+            CollectionAssert.AreEqual(new[] { "输入炉号为空，不可下发", "请输入系统中存在的炉号!", "请输入系统中存在的炉号!" }, Harness.Messages);
             Assert.AreEqual(2, Harness.Sql("select 1 from QCM_ENTRUST_INFO").Rows.Count);
         }
 

@@ -118,9 +118,9 @@ namespace Core.IxvoZa.Client.ixdaLix
                 cp.ServerParams = new object[] { query };
                 cp.SourceDataTable = tb;
                 this.ExecuteQueryToDataTable(cp, CoreInvokeType.UIThread);
+                dataTable1.Rows.Clear();
                 if (tb != null && tb.Rows.Count>0)
                 {
-                    dataTable1.Rows.Clear();
                     for (int i = 0; i < tb.Rows.Count; i++)
                     {
                         DataRow dr = dataTable1.NewRow();
@@ -164,6 +164,11 @@ namespace Core.IxvoZa.Client.ixdaLix
             // The heat number must be at least nine characters. Only its first nine plus "A" are
             // looked up, so "123456789B" and "123456789C" both match heat "123456789A", while the
             // full typed number is what gets inserted.
+            if (V_HEATNO.Length < 9)
+            {
+                MessageBox.Show("请输入系统中存在的炉号!");
+                return;
+            }
             sql_stl = string.Format(sql_stl, proc_EscapeSql(V_HEATNO.Substring(0, 9) + "A"));
             try
             {
