@@ -44,8 +44,12 @@ namespace Tests
         [Test]
         public void QueryGivesTheTimesPerHeatAndStrand()
         {
+            // H4: a one-character shift code and times for the second strand only.
+            Harness.Sql("insert into STL_CCM_OPTINFO (HEATNO, STATIONCODE, SHIFTCODE, PLANSTEEL, BILLETSECTION) values ('H4', '01', '2', 'Q235B', '150X150')");
+            Harness.Sql("insert into STL_CCM_FIXEDSPEED values ('H4', sysdate, 'S2', 1.2, 6)");
             Harness.Click(form, "Query");
-            Assert.AreEqual(4, grid.Rows.Count);
+            Assert.AreEqual(5, grid.Rows.Count);
+            Assert.AreEqual("6", Row("H4", "S2").Cells["1.2"].Text);
             UltraGridRow r = Row("H1", "S1");
             Assert.AreEqual("10", r.Cells["1.2"].Text);
             Assert.AreEqual("5", r.Cells["1.5"].Text);

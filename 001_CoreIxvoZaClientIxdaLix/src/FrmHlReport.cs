@@ -452,10 +452,10 @@ namespace Core.IxvoZa.Client.IxdaLix
             if (ds.Tables[0].Rows.Count > 0)
             {
                 DataRow dr = ds.Tables[0].Rows[0];
-                // SHIFTCODE must have at least two characters: the first is the shift, the second
-                // the crew. A shorter value throws out of this method.
-                string vshiftcode = dr["SHIFTCODE"].ToString().Substring(0, 1);
-                string vshiftclass = dr["SHIFTCODE"].ToString().Substring(1, 1);
+                // The first character of SHIFTCODE is the shift, the second the crew. A missing
+                // character is read as empty.
+                string vshiftcode = dr["SHIFTCODE"].ToString().Length > 0 ? dr["SHIFTCODE"].ToString().Substring(0, 1) : "";
+                string vshiftclass = dr["SHIFTCODE"].ToString().Length > 1 ? dr["SHIFTCODE"].ToString().Substring(1, 1) : "";
                 string vlmltempt = dr["LMLTEMPT"].ToString();
                 string vmwrapttempt = dr["MWRAPTEMPT05"].ToString();
                 string vfrontline = dr["FRONTLINE"].ToString();
@@ -582,14 +582,20 @@ namespace Core.IxvoZa.Client.IxdaLix
                         dataview_2 = dataview_3.ToTable();
                         total = 0;
 
-                        // Rows[0] throws when this heat has no data for the current strand. The
-                        // outer catch then skips the rest of the heat, so strand rows after the
-                        // first missing one are never added.
+                        // A strand with no data for this heat is skipped; the other strands of
+                        // the heat are still added.
+                        if (dataview_2.Rows.Count == 0)
+                        {
+                            continue;
+                        }
                         dr = dt.NewRow();
                         // strArr comes from getPlsteelAndFaceSecetion. If the heat has no quality
-                        // record, ht is empty, strArr is null, and the outer catch abandons every
-                        // remaining strand row for this heat.
+                        // record, ht is empty, strArr is null, and the strand row is skipped.
                         strArr = ht[dataview_2.Rows[0]["HEATNO"].ToString()] as String[];
+                        if (strArr == null)
+                        {
+                            continue;
+                        }
                         dr["OPTDATE"] = dataview_2.Rows[0]["OPTDATE"];
                         dr["HEATNO"] = dataview_2.Rows[0]["HEATNO"];
 
@@ -860,8 +866,9 @@ namespace Core.IxvoZa.Client.IxdaLix
 
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         #endregion
