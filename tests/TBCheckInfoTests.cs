@@ -99,6 +99,15 @@ namespace Tests
             Assert.AreEqual(1, Count("UUID_ = 'U1' and REMARK = '已修补' and LADLEID = '12' and LS = 120 and OPTMAN = 'admin'"));
             Assert.AreEqual(1, Count("UUID_ = 'U2' and OPTMAN = 'x'"));
             Assert.AreEqual("已修补", grid.Rows[0].Cells["REMARK"].Text);
+            // A click on another row before saving still saves the edited row.
+            Range(5, 0);
+            Harness.Click(form, "Query");
+            Harness.Click(form, "Edit");
+            Mouse.Enter(grid, grid.Rows[0].Cells["REMARK"], "已更换");
+            Mouse.Click(grid, grid.Rows[1].Cells["LADLEID"]);
+            Harness.Click(form, "Save");
+            Assert.AreEqual(1, Count("UUID_ = 'U1' and REMARK = '已更换'"));
+            Assert.AreEqual(1, Count("UUID_ = 'U2' and OPTMAN = 'x'"));
         }
 
         [Test]

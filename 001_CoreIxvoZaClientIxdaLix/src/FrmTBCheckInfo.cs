@@ -97,7 +97,8 @@ namespace Core.IxvoZa.Client.ixdaLix
 
                     // Reloading from the server replaces the grid rows with what was actually
                     // stored.
-                    proc_Query();    //保存后刷新下当页面数据
+                    if (!bAddNow && !bEditNow)
+                        proc_Query();    //保存后刷新下当页面数据
                     break;
 
                 case "Delete":  //删除
@@ -277,7 +278,10 @@ namespace Core.IxvoZa.Client.ixdaLix
                 // failed save.
                 proc_SetUltraGridReadOnly(this.ultraGrid1); 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             finally
             {
                 this.Cursor = cursor;
@@ -305,6 +309,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                         // positional and must keep this order: 13 grid fields, then the operator.
                         // UUID_ and OPTDATE are not sent here.
                         par.Add(@"frmTBCHECKInfo.Insert");
+                        ultraGrid1.ActiveRow = currRow;
                         string ls_LADLEID = ultraGrid1.ActiveRow.Cells["LADLEID"].Text.ToString();
                         string ls_FACTORY = ultraGrid1.ActiveRow.Cells["FACTORY"].Text.ToString();
                         string ls_CHECK_DATE = ultraGrid1.ActiveRow.Cells["CHECK_DATE"].Text.ToString();
@@ -350,6 +355,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                         // This uses the same order as the insert, with UUID_ appended last as the
                         // row key.
                         par.Add(@"frmTBCHECKInfo.Update");
+                        ultraGrid1.ActiveRow = currRow;
                         string ls_LADLEID = ultraGrid1.ActiveRow.Cells["LADLEID"].Text.ToString();
                         string ls_FACTORY = ultraGrid1.ActiveRow.Cells["FACTORY"].Text.ToString();
                         string ls_CHECK_DATE = ultraGrid1.ActiveRow.Cells["CHECK_DATE"].Text.ToString();
@@ -410,7 +416,7 @@ namespace Core.IxvoZa.Client.ixdaLix
             }
             catch (Exception e)
             {
-                Console.WriteLine(e.ToString());
+                MessageBox.Show(e.Message);
             }
         }
 
