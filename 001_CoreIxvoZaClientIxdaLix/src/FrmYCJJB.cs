@@ -961,6 +961,7 @@ namespace Core.IxvoZa.Client.IxdaLix
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
 					DataRow dr = (DataRow)dt.Rows[i];
+					if (dr.RowState == DataRowState.Deleted) continue;
 					if (dr["Itemtype"].ToString() == "设备运行")
 					{
 						// Equipment-status items must be exactly "正常" or "不正常".
@@ -991,6 +992,7 @@ namespace Core.IxvoZa.Client.IxdaLix
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
 					DataRow dr = (DataRow)dt.Rows[i];
+					if (dr.RowState == DataRowState.Deleted) continue;
 					//只有设备运行状态需要转换。其他项目一律不变。
 					if (dr["Itemtype"].ToString() == "设备运行")
 					{
@@ -1021,11 +1023,19 @@ namespace Core.IxvoZa.Client.IxdaLix
 					CommonClientToServer cls = new CommonClientToServer();
 					cls.ob = this.ob;
 					DataSet ds = cls.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arryparams, ref strmsg);
+					if (strmsg != "")
+					{
+						System.Windows.Forms.MessageBox.Show("[ " + dr["ItemName"].ToString() + " ] " + strmsg,
+							"提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+						return;
+					}
 				}
 			}
 			catch (Exception error)
 			{
 				WriteLog("Core.IxvoZa.Client.IxdaLix.FrmYCJJB" + error.Message);
+				System.Windows.Forms.MessageBox.Show(error.Message,
+					"提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 			finally
 			{
