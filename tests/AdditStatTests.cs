@@ -49,6 +49,11 @@ namespace Tests
             Harness.Click(form, "Query");
             Assert.AreEqual("Q345B 30", alloys.Rows[0].Cells["STEEL"].Text + " " + alloys.Rows[0].Cells["M1"].Text);
             Harness.Find<CheckBox>(form, "chk_HeaNo").Checked = false;
+            Harness.Find<CheckBox>(form, "chkSteel").Checked = true;
+            Harness.Find<TextBox>(form, "txtSteel").Text = "q235b,Q345B";
+            Harness.Click(form, "Query");
+            Assert.AreEqual(2, alloys.Rows.Count);
+            Harness.Find<CheckBox>(form, "chkSteel").Checked = false;
             Harness.Find<UltraTabControl>(form, "ultraTabControl1").SelectedTab = Harness.Find<UltraTabControl>(form, "ultraTabControl1").Tabs[1];
             Harness.Click(form, "Query");
             Assert.AreEqual("231000001 900", fluxes.Rows[0].Cells["heatno"].Text + " " + fluxes.Rows[0].Cells["M2"].Text);

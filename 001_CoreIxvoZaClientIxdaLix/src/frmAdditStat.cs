@@ -1035,6 +1035,8 @@ namespace Core.IxvoZa.Client.IxdaLix
             string GWID = Convert.ToString(GetGW(cboGW.SelectedIndex));
             string StationCode = Convert.ToString(cboGWID.SelectedIndex);
             GetGridInfo();
+            if ((uldtEndTime.DateTime.Date.Subtract(this.uldtBeginTime.DateTime.Date)).Days > 180 || uldtBeginTime.DateTime > uldtEndTime.DateTime)
+                return;
             if (ultraTabControl1.Tabs[0].Selected)
                 strWhere = BuildSql(Convert.ToString(Convert.ToString(cboGWID.SelectedIndex)), "HJ");
             else
@@ -1098,6 +1100,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 else
                 {
                     ultraGrid1.DataSource = null;
+                    ultraGrid2.DataSource = null;
                     dtHJ.Clear();
                     dtLL.Clear();
                 }
@@ -1253,10 +1256,10 @@ namespace Core.IxvoZa.Client.IxdaLix
                 for (int i = 0; i < opers.Length; i++)
                 {
                     if (!string.IsNullOrEmpty(opers[i]))
-                        str1 += "'" + opers[i].Replace("'", "''") + "',";
+                        str1 += "UPPER('" + opers[i].Replace("'", "''") + "'),";
                 }
                 str2 = str1.Substring(0, str1.Length - 1);
-                sql += string.Format(" and UPPER(a.plansteel) in (UPPER({0}))", str2);
+                sql += string.Format(" and UPPER(a.plansteel) in ({0})", str2);
             }
             sql = sql + " and b.MATERIELTYPE='" + WlType + "'";
             return sql;
