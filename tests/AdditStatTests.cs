@@ -64,13 +64,13 @@ namespace Tests
         {
             Harness.Sql("insert into JOB_BOF_OPTINFO (HEATNO, STATIONCODE, DISPOSALTIME, OPTDATE, SHIFTCODE, PLANSTEEL, IRONPOTWGT, WSTEELWGT) values ('221000001', '01', '01', sysdate, '21', 'Q235B', 100, 20)");
             Harness.Sql("insert into JOB_ADDITIVES (HEATPROCESSNO, HEATNO, STATIONCODE, DISPOSALTIME, MATERIELCODE, MATERIELTYPE, HOPPERNUMID, JMWGT, JMDATE, UPDATETIME) values ('C0101221000001', '221000001', 'C01', '01', 'M1', 'HJ', '3', 40, sysdate, sysdate), "
-                + "('C0101221000001', '221000001', 'C01', '01', 'M3', 'HJ', '4', 10, sysdate, sysdate)");
+                + "('C0101221000001', '221000001', 'C01', '01', 'M1', 'HJ', '3', 5, sysdate, sysdate), ('C0101221000001', '221000001', 'C01', '01', 'M3', 'HJ', '4', 10, sysdate, sysdate)");
             Form form = Harness.Open("frmAdditStatHis");
             UltraGrid grid = Harness.Find<UltraGrid>(form, "ultraGrid1");
             Harness.Find<Button>(form, "button1").PerformClick();
             Harness.Pump();
             Assert.AreEqual(1, grid.Rows.Count);
-            Assert.AreEqual("221000001 100 40 10", grid.Rows[0].Cells["heatno"].Text + " " + grid.Rows[0].Cells["IRONPOTWGT"].Text + " "
+            Assert.AreEqual("221000001 100 45 10", grid.Rows[0].Cells["heatno"].Text + " " + grid.Rows[0].Cells["IRONPOTWGT"].Text + " "
                 + grid.Rows[0].Cells["M1_3"].Text + " " + grid.Rows[0].Cells["M3_4"].Text);
         }
     }

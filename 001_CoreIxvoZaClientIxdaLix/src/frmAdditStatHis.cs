@@ -1071,8 +1071,11 @@ namespace Core.IxvoZa.Client.IxdaLix
                                  if (_dc.ColumnName.ToString() == (dr["MATERIELCODE"].ToString() + "_" + dr["hoppernumid"].ToString()))
                                  {
                                      // A second detail row for the same heat and material
-                                     // overwrites the earlier weight; it is not added to it.
-                                     dw[_dc.ColumnName.ToString()] = dr["JMWGT"].ToString();
+                                     // adds its weight to the earlier one.
+                                     if (dw[_dc.ColumnName.ToString()].ToString().Length == 0)
+                                         dw[_dc.ColumnName.ToString()] = dr["JMWGT"].ToString();
+                                     else if (dr["JMWGT"].ToString().Length > 0)
+                                         dw[_dc.ColumnName.ToString()] = (Convert.ToDecimal(dw[_dc.ColumnName.ToString()]) + Convert.ToDecimal(dr["JMWGT"])).ToString();
                                  }
                              }
                              isExist = false;
