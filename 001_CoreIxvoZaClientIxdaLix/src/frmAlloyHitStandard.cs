@@ -504,7 +504,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                 arrParam.Add(strMCode);
                 CommonClientToServer clientToService = new CommonClientToServer() { ob = this.ob };
                 DataSet ds = clientToService.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arrParam, ref strInfo);
-                if (strInfo != "" && ds != null)
+                if (strInfo != "")
                 {
                     MessageBox.Show(strInfo);
                 }
