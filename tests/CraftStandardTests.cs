@@ -62,6 +62,18 @@ namespace Tests
         }
 
         [Test]
+        public void CraftCodeIsAddedAndEditedWithoutAStandard()
+        {
+            Harness.Find<UltraComboEditor>(form, "ulcmeSteel").Value = "S1";
+            Harness.Find<TextBox>(form, "txtCraftName").Text = "Q235B转炉工艺";
+            Harness.Click(form, "Add");
+            main.ActiveRow = main.Rows[0];
+            Harness.Find<TextBox>(form, "txtCraftName").Text = "Q235B精炼工艺";
+            Harness.Click(form, "Edit");
+            Assert.AreEqual("00000001 S1 Q235B精炼工艺", Crafts());
+        }
+
+        [Test]
         public void ParameterRangesAreSavedWithTheRouteFromThePicker()
         {
             Header("S1", "Q235B转炉工艺");

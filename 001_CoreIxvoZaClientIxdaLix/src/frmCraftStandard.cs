@@ -244,7 +244,7 @@ namespace Core.IxvoZa.Client.IxdaLix
             string fPro = "CraftStandard_Add";
             string[] fPara = new string[5];
             fPara[0] = this.txtCraftName.Text.Trim();
-            fPara[1] = this.ulcmeStd.Value.ToString();
+            fPara[1] = Convert.ToString(this.ulcmeStd.Value);
             fPara[2] = this.ulcmeSteel.Value.ToString();
             fPara[3] = this.chbxValid.Checked ? "1" : "0";
             fPara[4] = this.UserInfo.GetUserName();
@@ -341,7 +341,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 string[] fPara = new string[6];
                 fPara[0] = row.Cells["CRAFTCODE"].Text;
                 fPara[1] = this.txtCraftName.Text.Trim();
-                fPara[2] = this.ulcmeStd.Value.ToString();
+                fPara[2] = Convert.ToString(this.ulcmeStd.Value);
                 fPara[3] = this.ulcmeSteel.Value.ToString();
                 fPara[4] = this.chbxValid.Checked ? "1" : "0";
                 fPara[5] = this.UserInfo.GetUserName();
