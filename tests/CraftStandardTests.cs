@@ -98,6 +98,32 @@ namespace Tests
         }
 
         [Test]
+        public void RoutePickerRefusesARepeatedStep()
+        {
+            Header("S1", "Q235B转炉工艺");
+            Harness.Click(form, "Add");
+            main.ActiveRow = main.Rows[0];
+            UltraGrid process = Harness.Find<UltraGrid>(form, "ulgridProcess"), items = Harness.Find<UltraGrid>(form, "ulgridItem");
+            process.ActiveRow = process.Rows[0];
+            int handed = 0;
+            Harness.OnDialog = f =>
+            {
+                // Handed again if it stays open after the refusal; then closed.
+                if (handed++ > 0)
+                {
+                    f.Close();
+                    return;
+                }
+                foreach (string step in new[] { "ulcmeCY", "ulcmeJL" })
+                    Harness.Find<UltraComboEditor>(f, step).Text = "吹氩";
+                Harness.Find<Button>(f, "btnSave").PerformClick();
+            };
+            Ui.DoubleClick(items, items.Rows[0].Cells["ITEMMINVALUE1"]);
+            CollectionAssert.AreEqual(new[] { "不能有重复的工序" }, Harness.Messages);
+            Assert.AreEqual("", items.Rows[0].Cells["ITEMMINVALUE1"].Text);
+        }
+
+        [Test]
         public void AddRefusesAMissingGradeOrDescriptionAndUpdateAMinimumAboveTheMaximum()
         {
             Harness.Click(form, "Add");

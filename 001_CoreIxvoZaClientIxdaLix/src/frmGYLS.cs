@@ -111,11 +111,22 @@ namespace Core.IxvoZa.Client.IxdaLix
                  )
             {
                 MessageBox.Show("不能有重复的工序", "提示");
+                this.DialogResult = DialogResult.None;
+                return;
             }
 
             else 
             {
                 gyls = ulceZL.Text + "->" + ulcmeCY.Text + "->" + ulcemRH.Text + "->" + ulcmeJL.Text + "->" + ulcmeLJ.Text;
+            }
+            if ((ulcmeCY.Text != "" && (ulcmeCY.Text == ulceZL.Text || ulcmeCY.Text == ulcmeJL.Text || ulcmeCY.Text == ulcmeLJ.Text || ulcmeCY.Text == ulcemRH.Text)) ||
+                (ulcmeJL.Text != "" && (ulcmeJL.Text == ulceZL.Text || ulcmeJL.Text == ulcmeLJ.Text || ulcmeJL.Text == ulcemRH.Text)) ||
+                (ulcemRH.Text != "" && ulcmeLJ.Text == ulcemRH.Text))
+            {
+                gyls = "";
+                MessageBox.Show("不能有重复的工序", "提示");
+                this.DialogResult = DialogResult.None;
+                return;
             }
             this.Close();
         }
