@@ -260,6 +260,7 @@ namespace Core.IxvoZa.Client.ixdaLix
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                MessageBox.Show("保存失败:" + ex.Message + "!");
                 return;
             }
         }
