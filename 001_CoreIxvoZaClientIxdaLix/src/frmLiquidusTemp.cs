@@ -460,6 +460,7 @@ namespace Core.IxvoZa.Client.IxdaLix
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                MessageBox.Show("保存失败！" + ex.Message, "错误");
 
             }
         }
@@ -478,7 +479,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 Core.Mes.Client.Common.CommonClientToServer commonClient = new Core.Mes.Client.Common.CommonClientToServer();
                 commonClient.ob = this.ob;
                 System.Data.DataSet retDataSet = commonClient.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", TableFields, ref strMess);
-                if (strMess != "" && retDataSet != null)
+                if (strMess != "")
                 {
                     MessageBox.Show(strMess);
                 }
