@@ -91,9 +91,13 @@ namespace Tests
             Assert.AreEqual(3, grid.Rows.Count);
             Harness.Find<CheckBox>(form, "chkSmeltId").Checked = true;
             Ui.NumberPad(Harness.Find<UltraMaskedEdit>(form, "ultraMaskedEdit1"), "231000001");
+            Harness.Find<CheckBox>(form, "chkPosition").Checked = true;
             Harness.Find<UltraComboEditor>(form, "cmbPosition").SelectedIndex = 1;
             Assert.AreEqual(1, grid.Rows.Count);
             Assert.AreEqual("110", grid.Rows[0].Cells["MODIFYAFTER"].Text);
+            Harness.Find<CheckBox>(form, "chkPosition").Checked = false;
+            Harness.Click(form, "Query");
+            Assert.AreEqual(2, grid.Rows.Count);
         }
 
         [Test]

@@ -40,8 +40,8 @@ namespace Core.IxvoZa.Client.IxdaLix
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
         private IContainer components = null;
         /// <summary>
-        /// This is the station code sent with every query, and only cmbPosition_ValueChanged
-        /// assigns it.
+        /// This is the station code sent with queries while chkPosition is checked, and only
+        /// cmbPosition_ValueChanged assigns it.
         /// </summary>
         public String _devNum = "";
 
@@ -674,9 +674,9 @@ namespace Core.IxvoZa.Client.IxdaLix
             ArrayList messageList = new ArrayList();
             messageList.Add("frmPerformanceLog.select");
             messageList.Add(SmeltId);
-            // This is the code last set by cmbPosition_ValueChanged. chkPosition only enables the
-            // combo.
-            messageList.Add(this._devNum);
+            // This is the code last set by cmbPosition_ValueChanged, sent only while chkPosition
+            // is checked; otherwise X00, which the statement reads as every station.
+            messageList.Add(chkPosition.Checked ? this._devNum : "X00");
             // With the time filter off, both bounds become today's date.
             messageList.Add(dtBegin == "" ? nowDate : dtBegin);
             messageList.Add(dtEnd == "" ? nowDate : dtEnd);
@@ -688,7 +688,7 @@ namespace Core.IxvoZa.Client.IxdaLix
             DataSet dataSetReturn = cltBllConnect.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", messageList, ref strException);
 
             // The grid is emptied before the result is checked, so a failed query leaves it empty
-            // and strException is not shown.
+            // and strException is shown.
             dataSet.Clear();
             if (strException == "" && dataSetReturn != null)
             {
@@ -708,6 +708,10 @@ namespace Core.IxvoZa.Client.IxdaLix
                     myRow["MODIFYCOLUMNNAME"] = row["MODIFYCOLUMNNAME"].ToString();
                     dataSet.Tables[0].Rows.Add(myRow);
                 }
+            }
+            else if (strException != "")
+            {
+                MessageBox.Show(strException, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
