@@ -1,4 +1,4 @@
-// frmSetSampling (设置样点) opened by the shell's caller over the sampling points of the database: tick all, invert,
+// frmSetSampling (设置样点) opened by the shell's caller over the sampling points of the database: tick all, clear all,
 // OK and Cancel.
 using System;
 using System.Data;
@@ -61,12 +61,12 @@ namespace Tests
         }
 
         [Test]
-        public void AllCancelInvertsTheTicks()
+        public void AllCancelClearsTheTicks()
         {
             SetSampling("All", "OK");
             Harness.Find<DataSet>(form, "points").Tables[0].Rows[1]["选择"] = false;
             SetSampling("AllCancel", "OK");
-            Assert.AreEqual("已选样点：L1", Chosen());
+            Assert.AreEqual("已选样点：", Chosen());
         }
 
         [Test]

@@ -303,15 +303,15 @@ namespace Core.IxvoZa.Client.IxdaLix
 					}
 					break;
 
-				//反选
+				//全部取消
 				case "AllCancel":
 					foreach (DataRow dr in _dsSet.Tables[0].Rows)
 					{
-						// DBNull or empty text would fail Convert.ToBoolean, so it becomes false.
+						// Every row, DBNull or empty text included, becomes false.
 						if (string.IsNullOrEmpty(dr["选择"].ToString()))
 							dr["选择"] = false;
 						else
-							dr["选择"] = !Convert.ToBoolean(dr["选择"]);
+							dr["选择"] = false;
 					}
 					break;
 
@@ -322,8 +322,8 @@ namespace Core.IxvoZa.Client.IxdaLix
 					_dsSet.Tables[0].AcceptChanges();
 					foreach (Infragistics.Win.UltraWinGrid.UltraGridRow s in ultraGrid1.Rows)
 					{
-						// Any text but "False", blank included, is stored as "true".
-						if (s.Cells["选择"].Text.ToString()=="False")
+						// Only "True" text, in any case, is stored as "true"; anything else, blank included, is "false".
+						if (!string.Equals(s.Cells["选择"].Text.ToString(), "True", StringComparison.OrdinalIgnoreCase))
 						{
 						    s.Cells["选择"].Value="false";
 						}
