@@ -167,6 +167,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                     DataSet ds = null;
                     string strType = "";
                     bool bol=false;
+                    bool bolFail = false;
                     if (ultraGrid1.Rows.Count > 0) 
                     {
                         // These literals must stay equal to the Tag values of the rdb buttons,
@@ -214,8 +215,8 @@ namespace Core.IxvoZa.Client.IxdaLix
                         }
                         // Each selected row is sent as its own doSimpleSave call, with parameters
                         // in this order: operation key, station, code, type, name, and the name
-                        // again in the short-name slot. The outcome is checked once after the
-                        // loop, from strExcute and ds as the last call left them.
+                        // again in the short-name slot. The outcome of every call is checked,
+                        // and success is reported only when all of them succeeded.
                         for (int i = 0; i < dtinster.Rows.Count; i++)
                         {
                             strCPID = dtinster.Rows[i]["CRAFTPOSID"].ToString();
@@ -233,8 +234,10 @@ namespace Core.IxvoZa.Client.IxdaLix
                             CommonClientToServer lcs = new CommonClientToServer();
                             lcs.ob = this.ob;
                             ds = lcs.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", newalParam, ref strExcute);
+                            if (strExcute != "" || ds == null)
+                                bolFail = true;
                         }
-                        if (strExcute == "" && ds != null)
+                        if (!bolFail)
                         {
                             GetStationconMateriel();
                             MessageBox.Show("岗位物料配置成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);                            
@@ -247,8 +250,9 @@ namespace Core.IxvoZa.Client.IxdaLix
             }
             catch (System.Exception Exp)
             {
-                // Exceptions are only written to the console; the user sees no message.
+                // Exceptions are written to the console and reported to the user.
                 System.Console.WriteLine(Exp.ToString());
+                MessageBox.Show("保存失败！" + Exp.Message, "错误");
             }
         }
         #endregion
