@@ -1080,11 +1080,18 @@ namespace Core.IxvoZa.Client.IxdaLix
                     // Every export writes the same file name under the Report folder next to the
                     // executable.
                     string strName = Application.StartupPath + "\\Report\\钢种代码.xls";
-                    ultraGridExcelExporter1.Export(ultraGrid1, strName);
-                    //打开excel
-                    ProcessStartInfo info = new ProcessStartInfo(strName);
-                    info.WorkingDirectory = Path.GetDirectoryName(strName);
-                    Process.Start(info);
+                    try
+                    {
+                        ultraGridExcelExporter1.Export(ultraGrid1, strName);
+                        //打开excel
+                        ProcessStartInfo info = new ProcessStartInfo(strName);
+                        info.WorkingDirectory = Path.GetDirectoryName(strName);
+                        Process.Start(info);
+                    }
+                    catch (System.Exception err)
+                    {
+                        MessageBox.Show(err.Message);
+                    }
                     break;
                 case "CLOSE":
                     this.Close();
