@@ -24,7 +24,7 @@ namespace Tests
             Harness.Sql(heat, "242100002", 2, "03", "V2", DateTime.Now);
             Harness.Sql(heat, "241100003", 1, "08", "V3", DateTime.Now.AddDays(-3));
             string cut = "insert into PPC_CUT_PLAN (FURNACENO, HEATNO, BILLET_XN, SLABLENGTH, SLABWIDTH, SLABHEIGHT, THEROYWEIGHT, BILLETQTY, "
-                + "DIRECTIONTYPE, SURPLUSFLAG, CAST_NO, SEQUENCENO, ORDERNO, STANDARDSCODE) values ('V1', '241100001', ?, ?, 150, 150, 2.1, 2, '1', '0', '1', ?, 'D1', 'GB700')";
+                + "DIRECTIONTYPE, SURPLUSFLAG, CUTTASKCODE, CAST_NO, SEQUENCENO, ORDERNO, STANDARDSCODE) values ('V1', '241100001', ?, ?, 150, 150, 2.1, 2, '1', '0', '1', 'C01', ?, 'D1', 'GB700')";
             Harness.Sql(cut, "X1", 6000, 1);
             Harness.Sql(cut, "X2", 8000, 2);
             form = Harness.Open("FrmCutBilletDetail");
@@ -102,6 +102,16 @@ namespace Tests
             Assert.AreEqual("V1", Harness.Find<string>(form, "strV_Heat_ID"));
             Assert.AreEqual("1", Harness.Find<string>(form, "strProductline"));
             Assert.AreEqual("GB700", Harness.Find<string>(form, "strStandardsCode"));
+        }
+
+        [Test]
+        public void CutPlanRowSetsItsCaster()
+        {
+            Harness.Sql("update PPC_CUT_PLAN set CUTTASKCODE = '2' where BILLET_XN = 'X2'");
+            Pick(0, 1);
+            Get<ComboBox>("cboFlowNo").SelectedIndex = 0;
+            Press("button3");
+            Assert.AreEqual("2", Harness.Sql("select distinct CCMNO from STL_CCM_CUTBILLET").Rows[0][0]);
         }
 
         [Test]

@@ -1733,6 +1733,8 @@ namespace Core.IxvoZa.Client.ZallaZa
                 {
                     //由于给DataTable添加数据太快,设置重绘Grid属性
                     ultraGrid1.BeginUpdate();
+                    try
+                    {
                     // The cut plan shown belongs to the previously selected heat, so it is cleared
                     // whenever new heats are loaded.
                     cutSchTable.Clear();
@@ -1781,8 +1783,12 @@ namespace Core.IxvoZa.Client.ZallaZa
                                 cell.Appearance.BackColor = Color.LightGreen;
                         }
                     }
+                    }
+                    finally
+                    {
                     //重绘DataGrid
                     ultraGrid1.EndUpdate();
+                    }
                 }
             }
             catch
@@ -2038,9 +2044,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                 FrmMain.strStandardRemak = dr.Cells["STANDARDREMAK"].Value.ToString();
                 FrmMain.strCustomer_Key = dr.Cells["CUSTOMER_KEY"].Value.ToString();
                 textBox1.Text = dr.Cells["HeatNo"].Value.ToString();
-                // The caster combo is set from the CAST_No cell. Setting its text raises
+                // The caster combo is set from the CUTTASKCODE cell. Setting its text raises
                 // comboBox3_TextChanged, which copies it to FrmMain.CCMN0.
-                comboBox3.Text = dr.Cells["CAST_No"].Value.ToString();
+                comboBox3.Text = dr.Cells["CUTTASKCODE"].Value.ToString();
 
                 textBox3.Text = dr.Cells["BILLETQTY"].Value.ToString();
                 tbxLength.Text = dr.Cells["SLABLENGTH"].Value.ToString();
