@@ -207,8 +207,8 @@ namespace Core.IxvoZa.Client.ZallaZa
 
         private void btn_enter_Click(object sender, System.EventArgs e)
         {
-            // Fewer than 8 characters is refused, yet the weight and flag lookup only runs at
-            // exactly 9, so an 8-character heat passes with whatever the two boxes last showed.
+            // Fewer than 8 characters is refused; the weight and flag lookup runs at 8 or 9
+            // characters, so the two boxes reflect the heat entered.
             if (txt_setheatno.Text.Length < 8)
                 MessageBox.Show("炉号输入错误!");
             else if (cbo_ccmno.Text == "")
@@ -292,9 +292,9 @@ namespace Core.IxvoZa.Client.ZallaZa
 
         private void txt_setheatno_TextChanged(object sender, System.EventArgs e)//检测信息
         {
-            // Lookups run only once the full 9 characters are typed, keeping per-keystroke queries
+            // Lookups run only once 8 or 9 characters are typed, keeping per-keystroke queries
             // off the server.
-            if (txt_setheatno.TextLength == 9)
+            if (txt_setheatno.TextLength >= 8)
             {
                 Hashtable hat = new Hashtable();
                 string strHeatNo = "";
@@ -309,8 +309,8 @@ namespace Core.IxvoZa.Client.ZallaZa
                     else { hat.Clear(); }
 
                     // When readweightyn reports an error, hat is cleared, hat[0] returns null, and
-                    // ToString throws; the catch then leaves the previous heat's weight and flag
-                    // on screen.
+                    // ToString throws; the catch then blanks the weight and flag rather than
+                    // leaving the previous heat's on screen.
                     txt_weight.Text = hat[0].ToString();
                     txt_mostate.Text = hat[1].ToString();
                 }
@@ -319,13 +319,15 @@ namespace Core.IxvoZa.Client.ZallaZa
                     // The failure goes only to the console; the operator sees no message.
                     System.Console.WriteLine(ex.Message);
                     hat.Clear();
+                    txt_weight.Text = "";
+                    txt_mostate.Text = "";
                 }
             }
             
         }
         /// <summary>
         /// Always returns a table keyed 0 (weight, float) and 1 (last-billet flag, string). A heat
-        /// with no rows yields 0 and "", and any exception is swallowed with the same defaults.
+        /// with no rows yields 0 and "", and any exception is reported in strerr with the same defaults.
         /// </summary>
         public void readweightyn(string strHeatNo, out Hashtable hat, out string strerr)
         {
@@ -384,8 +386,9 @@ namespace Core.IxvoZa.Client.ZallaZa
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                strErr = ex.Message;
             }
 
             hats.Add(0, weight);
