@@ -498,7 +498,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 		{
 			try
 			{
-				// Clears only columns 0 to 12 and expects row 0 from Load; any failure is
+				// Clears every column and expects row 0 from Load; any failure is
 				// swallowed.
 				ultraDataSource1.Rows[0][0] = "";
 				ultraDataSource1.Rows[0][1] = "";
@@ -513,6 +513,8 @@ namespace Core.IxvoZa.Client.ZallaZa
 				ultraDataSource1.Rows[0][10] = m_imageDefault;
 				ultraDataSource1.Rows[0][11] = "";
 				ultraDataSource1.Rows[0][12] = "";
+				for(int col = 13; col < ultraDataSource1.Band.Columns.Count; col++)
+					ultraDataSource1.Rows[0][col] = "";
 			}//try
 			catch
 			{}//catch
