@@ -155,6 +155,7 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
             AllWeight = 0;
             Laiyuan = ""; 
             stoveNo = "";
+            alZDInIron.Clear();
             
             string reVal = "";
 
@@ -222,6 +223,8 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
             }
             catch
             {
+                MessageBox.Show("兑铁重量或成份数据有误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
             }
             // Setting DialogResult closes a modal dialog. The caller then reads the public result
             // fields.
