@@ -20,7 +20,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 			string strBackValue="";
 			if(strErrText =="")
 			{
-				DataSet Ds=null;
+				DataSet Ds=new DataSet();
 				if(Ds.Tables.Count>0)
 				{
 					if(Ds.Tables[0].Rows.Count>0)
