@@ -901,7 +901,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             ultraGridColumn96.RowLayoutColumnInfo.SpanX = 2;
             ultraGridColumn96.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn96.Width = 52;
-            ultraGridColumn97.Header.Caption = "As";
+            ultraGridColumn97.Header.Caption = "Sn";
             ultraGridColumn97.Header.VisiblePosition = 14;
             ultraGridColumn97.RowLayoutColumnInfo.OriginX = 26;
             ultraGridColumn97.RowLayoutColumnInfo.OriginY = 0;
@@ -909,7 +909,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             ultraGridColumn97.RowLayoutColumnInfo.SpanX = 2;
             ultraGridColumn97.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn97.Width = 63;
-            ultraGridColumn98.Header.Caption = "Cr";
+            ultraGridColumn98.Header.Caption = "As";
             ultraGridColumn98.Header.VisiblePosition = 15;
             ultraGridColumn98.RowLayoutColumnInfo.OriginX = 28;
             ultraGridColumn98.RowLayoutColumnInfo.OriginY = 0;
@@ -924,7 +924,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             ultraGridColumn99.RowLayoutColumnInfo.SpanX = 2;
             ultraGridColumn99.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn99.Width = 64;
-            ultraGridColumn100.Header.Caption = "Sn";
+            ultraGridColumn100.Header.Caption = "Cr";
             ultraGridColumn100.Header.VisiblePosition = 17;
             ultraGridColumn100.RowLayoutColumnInfo.OriginX = 32;
             ultraGridColumn100.RowLayoutColumnInfo.OriginY = 0;
