@@ -197,7 +197,8 @@ namespace Core.IxvoZa.Client.ZallaZa
         /// <summary>
         /// Validates the selection, takes the chosen converter's ids and entered temperature,
         /// checks the range, then closes the dialog. The range check and the failure check return
-        /// early and keep the dialog open. The catch path falls through to Close.
+        /// early and keep the dialog open. The catch path shows the range message and also keeps
+        /// the dialog open.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -265,6 +266,8 @@ namespace Core.IxvoZa.Client.ZallaZa
             catch (Exception ex)
             {
                 string s = ex.Message;
+                MessageBox.Show("输入的铸机要温无效，有效范围（1400~1800）℃", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
             }
             this.Close();
         }
