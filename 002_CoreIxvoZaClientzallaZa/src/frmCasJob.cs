@@ -622,6 +622,8 @@ namespace Core.IxvoZa.Client.ZallaZa
         }
         private void JudgeHeatProcess()
         {
+            lock (this)
+            {
             try
             {
                 string strHeatNo;
@@ -680,6 +682,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             }
             catch
             { }
+            }
         }
         private void JudgeSmeltID()
         {
@@ -703,6 +706,8 @@ namespace Core.IxvoZa.Client.ZallaZa
                     DataTable dt = dsPlan.Tables[0];
                     if (dt.Rows.Count > 0)
                     {
+                        lock (this)
+                        {
                         for (int nLoop = 0; nLoop < dt.Columns.Count; nLoop++)
                         {
                             // Existing keys are removed before Add, because Hashtable.Add throws
@@ -712,13 +717,17 @@ namespace Core.IxvoZa.Client.ZallaZa
                                 _htPlanInfo.Remove(dt.Columns[nLoop].ColumnName);
                             _htPlanInfo.Add(dt.Columns[nLoop].ColumnName, dt.Rows[0][nLoop].ToString());
                         }
+                        }
                     }
                 }
                 // SHIFTCODE is refreshed on every poll, even when the plan query returns nothing.
                 _shiftCode = CStaticMethod.GetCurrentClass(ob);
+                lock (this)
+                {
                 if (_htPlanInfo.Contains("SHIFTCODE"))
                     _htPlanInfo.Remove("SHIFTCODE");
                 _htPlanInfo.Add("SHIFTCODE", _shiftCode);
+                }
 
             }
             catch
@@ -741,6 +750,8 @@ namespace Core.IxvoZa.Client.ZallaZa
                 if (szErr == "" && dsOpt != null)
                 {
                     DataTable dt = dsOpt.Tables[0];
+                    lock (this)
+                    {
                     if (dt.Rows.Count > 0)
                     {
                         for (int nLoop = 0; nLoop < dt.Columns.Count; nLoop++)
@@ -752,6 +763,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                     }
                     else
                         _htOptInfo.Clear();
+                    }
                 }
             }
             catch
@@ -759,6 +771,8 @@ namespace Core.IxvoZa.Client.ZallaZa
         }
         private void GetDevPosInfo()
         {
+            lock (this)
+            {
             try
             {
                 string strState = "";
@@ -804,6 +818,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             }
             catch
             {
+            }
             }
         }
         private void GetAdditiveData()
