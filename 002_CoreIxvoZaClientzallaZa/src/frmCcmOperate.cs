@@ -825,6 +825,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             if (rdbtnCcm3.Checked && rdbtnCcm3.Text != rb.Text) rdbtnCcm3.Checked = false;
             if (rdbtnCcm4.Checked && rdbtnCcm4.Text != rb.Text) rdbtnCcm4.Checked = false;
             if (rdIsRs.Checked && rdIsRs.Text != rb.Text) rdIsRs.Checked = false;
+            if (rbRH1.Checked && rbRH1.Text != rb.Text) rbRH1.Checked = false;
         }
 
         private void btnOk_Click(object sender, System.EventArgs e)
