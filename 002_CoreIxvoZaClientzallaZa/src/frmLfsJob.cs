@@ -279,7 +279,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             this.JudgeSmeltID();
             this.GetAdditiveData();
             this.ucLfsPlanTime1.GetPlanAndFactTime(this._smeltingID);
-            if (this._htPlanInfo != null)
+            if ((this._htPlanInfo != null) && (this._htPlanInfo["STEEL"] != null))
             {
                 this._dtCraftStdVal = CStaticMethod.GetJobStandardTemp(this.ob, this._htPlanInfo["STEEL"].ToString());
             }
