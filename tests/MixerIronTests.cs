@@ -125,6 +125,7 @@ namespace Tests
         {
             Press(form, "ulbtnAdd");
             Assert.AreEqual("1#混铁炉", receipt.Rows[0].Cells["IronQuxiang"].Text);
+            Mouse.Enter(receipt, receipt.Rows[0].Cells["LdKongWeight"], "-");
             Set(receipt, "HighNo", "9", "GuanNo", "T21,T22", "Temptrue", "1400", "LdKongWeight", "40", "LdMaoWeight", "120", "IronWeight", "80", "C", "4.1");
             Press(form, "ulbtnSave");
             Assert.AreEqual(2, Count("RES_MIS_INIRON", "TFPOTID in ('T21', 'T22') and TFPOTGROSSWGT = 40 and TFPOTTAREWGT = 120 and C = 4.1 and MOLIRNSOURCE = '1#混铁炉' and SHIFTCODE = '21'"));

@@ -89,6 +89,8 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
             float LdKongWeight;
             float LdMaoWeight;
             float IronWeight;
+            try
+            {
             LdKongWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text != DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text : "0");
             LdMaoWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text != DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text : "0");
             IronWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text != DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text : "0");
@@ -187,6 +189,10 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
                     }
                     break;
             }
+            }
+            catch (FormatException)
+            {
+            }
         }
 
         #endregion
@@ -199,6 +205,8 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
             float LdKongWeight;
             float LdMaoWeight;
             float IronWeight;
+            try
+            {
             LdKongWeight = Convert.ToSingle(this.ucHtOutIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text != DBNull.Value.ToString() ? this.ucHtOutIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text : "0");
             LdMaoWeight = Convert.ToSingle(this.ucHtOutIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text != DBNull.Value.ToString() ? this.ucHtOutIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text : "0");
             IronWeight = Convert.ToSingle(this.ucHtOutIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text != DBNull.Value.ToString() ? this.ucHtOutIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text : "0");
@@ -317,6 +325,10 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
 
             
             }
+            }
+            catch (FormatException)
+            {
+            }
             #endregion
         }
         private void ucHtInIron1_CellChange(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
@@ -324,6 +336,8 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
             float LdKongWeight;
             float LdMaoWeight;
             float IronWeight;
+            try
+            {
             LdKongWeight = Convert.ToSingle(this.ucHtInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text != DBNull.Value.ToString() ? this.ucHtInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text : "0");
             LdMaoWeight = Convert.ToSingle(this.ucHtInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text != DBNull.Value.ToString() ? this.ucHtInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text : "0");
             IronWeight = Convert.ToSingle(this.ucHtInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text != DBNull.Value.ToString() ? this.ucHtInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text : "0");
@@ -417,6 +431,10 @@ using Core.IxvoZa.Client.ZallaZa; namespace Core.IxvoZa.Client.zallaZa
                     {
                     }
                     break;
+            }
+            }
+            catch (FormatException)
+            {
             }
         }
         #endregion
