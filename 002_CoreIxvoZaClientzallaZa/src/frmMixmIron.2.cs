@@ -197,8 +197,8 @@ namespace Core.IxvoZa.Client.zallaZa
                 }
                 try
                 {
-                    GetRealData();
-                    GetCVTHeatno();             
+                    if (this.IsHandleCreated)
+                        this.Invoke(new MethodInvoker(delegate { GetRealData(); GetCVTHeatno(); }));
                     // One refresh pass runs about every 10 seconds. An exception skips this sleep,
                     // so a failing pass retries at once.
                     Thread.Sleep(1000 * 10);
