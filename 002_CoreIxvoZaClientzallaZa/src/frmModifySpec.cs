@@ -116,11 +116,14 @@ namespace Core.IxvoZa.Client.ZallaZa
             else
             {
                 // The KeyPress filter lets only digits and backspace through, but pasted text can
-                // still get in. Char.IsNumber also accepts non-ASCII digits, so Convert.ToSingle
-                // can throw here, and this line is outside the try.
-                Single dblLength = Convert.ToSingle(txtLength_New.Text.Trim());
-                Single dblWidth = Convert.ToSingle(txtWidth_New.Text.Trim());
-                Single dblHeight = Convert.ToSingle(txtHeight_New.Text.Trim());
+                // still get in. Char.IsNumber also accepts non-ASCII digits, so each value is
+                // parsed with TryParse and the user is told when one is not a number.
+                Single dblLength, dblWidth, dblHeight;
+                if (!Single.TryParse(txtLength_New.Text.Trim(), out dblLength) || !Single.TryParse(txtWidth_New.Text.Trim(), out dblWidth) || !Single.TryParse(txtHeight_New.Text.Trim(), out dblHeight))
+                {
+                    MessageBox.Show("新规格必须为数字！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 // Weight is length × width × height × 7.82 / 10^9, rounded to 2 places. This local
                 // shadows the public field, so the field keeps its value. Example: 1000 × 200 ×
                 // 150 gives 0.23.
