@@ -485,6 +485,7 @@ namespace Core.IxvoZa.Client.zallaZa {
                 }
             } catch (System.Exception ex) {
                 System.Console.WriteLine(ex.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
