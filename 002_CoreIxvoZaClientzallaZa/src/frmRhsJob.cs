@@ -1672,6 +1672,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 
 		private void JudgeHeatProcess()
 		{//判断当前位置的炉号
+			lock(this)
 			try
 			{
 				// Fewer than four entries keeps the previous heat number unchanged. This happens
@@ -1752,6 +1753,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 					DataTable dt = ds.Tables[0];
 					if(dt.Rows.Count > 0)
 					{
+						lock(this)
 						for(int col = 0; col < dt.Columns.Count; col++) 
 						{
 							// Hashtable.Add throws on an existing key, so each key is removed
@@ -1765,8 +1767,11 @@ namespace Core.IxvoZa.Client.ZallaZa
                 this._shiftCode = CStaticMethod.GetCurrentClass(this.ob);
 				// The shift code is refreshed only when a heat id exists, because of the early
 				// return above.
-				if(this._htPlanInfo.Contains("SHIFTCODE") ) this._htPlanInfo.Remove("SHIFTCODE");
-				this._htPlanInfo.Add("SHIFTCODE", this._shiftCode);
+				lock(this)
+				{
+					if(this._htPlanInfo.Contains("SHIFTCODE") ) this._htPlanInfo.Remove("SHIFTCODE");
+					this._htPlanInfo.Add("SHIFTCODE", this._shiftCode);
+				}
 			}
 			catch{}
 		}
@@ -1794,6 +1799,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 				if (strErrText == "" && ds != null)
 				{
 					DataTable dt = ds.Tables[0];
+					lock(this)
 					if(dt.Rows.Count > 0)
 					{
 						for(int col = 0; col < dt.Columns.Count; col++) 
@@ -1812,6 +1818,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 		//作业工位
 		private void GetDevPosInfo()
 		{
+			lock(this)
 			try
 			{
                 string strTp;
@@ -1871,10 +1878,13 @@ namespace Core.IxvoZa.Client.ZallaZa
 					DataTable dt = ds.Tables[0];
 					if(dt.Rows.Count > 0)
 					{
-						if(this._htOptInfo.Contains("ALLOWOPERATE") ) this._htOptInfo.Remove("ALLOWOPERATE");
-						// The permission value is added only for station 1. For other stations the
-						// key is removed and not re-added.
-						if(_DEVICE_POS == 1)_htOptInfo.Add("ALLOWOPERATE", dt.Rows[0]["Rhs1allowOperate"].ToString());
+						lock(this)
+						{
+							if(this._htOptInfo.Contains("ALLOWOPERATE") ) this._htOptInfo.Remove("ALLOWOPERATE");
+							// The permission value is added only for station 1. For other stations the
+							// key is removed and not re-added.
+							if(_DEVICE_POS == 1)_htOptInfo.Add("ALLOWOPERATE", dt.Rows[0]["Rhs1allowOperate"].ToString());
+						}
 					}
 				}
 			}
@@ -1986,8 +1996,11 @@ namespace Core.IxvoZa.Client.ZallaZa
 									if(_dtSamplingOfRhs != null && _dtSamplingOfRhs.Rows.Count > 0) 
 										rows = _dtSamplingOfRhs.Select("SAMPLINGNAME='VACVALUE'", " SAMPLINGDATE DESC");//负压
 									if(rows != null && rows.Length > 0) o = rows[0]["SAMPLINGVALUE"].ToString();
-									if(this._htOptInfo.Contains("VAC") ) this._htOptInfo.Remove("VAC");
-									this._htOptInfo.Add("VAC", o);
+									lock(this)
+									{
+										if(this._htOptInfo.Contains("VAC") ) this._htOptInfo.Remove("VAC");
+										this._htOptInfo.Add("VAC", o);
+									}
 									break;
 							}
 						}	
