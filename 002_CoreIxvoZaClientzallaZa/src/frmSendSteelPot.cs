@@ -308,7 +308,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 
                 this.dsGBInfo = new Core.Mes.Client.Common.CommonClientToServer { ob = ob }.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", new ArrayList { "frmSendSteelPot.Ladles" }, ref strErrMsg);
 
-                if (strErrMsg == "")
+                if (strErrMsg == "" && dsGBInfo != null)
                 {
                     this.txtGH.DataSource = dsGBInfo.Tables[0];
                     this.txtGH.DisplayMember = "LadleID";
