@@ -104,8 +104,8 @@ namespace Core.IxvoZa.Client.zallaZa
                 if (rdoFNo5.Checked) intGaolu = 5;
                 if (rdoFNo6.Checked) intGaolu = 6;
                 if (rdoFNo7.Checked) intGaolu = 7;
-                if (rdoFNo8.Checked) intGaolu = 6;
-                if (rdoFNo9.Checked) intGaolu = 7;
+                if (rdoFNo8.Checked) intGaolu = 8;
+                if (rdoFNo9.Checked) intGaolu = 9;
                 if (radioButton1.Checked) intGaolu = 0;
                 if (intGaolu > 0)
                 {
