@@ -514,6 +514,7 @@ namespace Core.IxvoZa.Client.zallaZa
             }
             catch
             {
+                MessageBox.Show("读取进铁数据失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
