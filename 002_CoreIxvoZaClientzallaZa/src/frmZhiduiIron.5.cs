@@ -234,9 +234,17 @@ namespace Core.IxvoZa.Client.zallaZa
         {
             //KeyedSubObjectBase: 	The base class for most of the objects that the user can work with. 
             //From this class you have access to the keyed collection that contains the object, as well as the key of the object.
-            float LdKongWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text != System.DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text : "0");
-            float LdMaoWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text != System.DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text : "0");
-            float IronWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text != System.DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text : "0");
+            float LdKongWeight, LdMaoWeight, IronWeight;
+            try
+            {
+                LdKongWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text != System.DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["LdKongWeight"].Text : "0");
+                LdMaoWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text != System.DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["LdMaoWeight"].Text : "0");
+                IronWeight = Convert.ToSingle(this.ucInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text != System.DBNull.Value.ToString() ? this.ucInIron1.ultraGrid1.Rows[0].Cells["IronWeight"].Text : "0");
+            }
+            catch
+            {
+                return;
+            }
             string Key = e.Cell.Column.Key;
             switch (Key)
             {
