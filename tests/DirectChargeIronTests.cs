@@ -127,11 +127,13 @@ namespace Tests
             Press(form, "ulbtnSave");
             Set(intake, "IronWeight", "80", "IronQuxiang", "直兑");
             Press(form, "ulbtnSave");
+            Set(intake, "IronQuxiang", "2");
+            Press(form, "ulbtnSave");
             Tab(form, "ultraTabControl1", 1);
             Press(form, "ulbtnAdd3");
             Set(tapping, "ReturnWeight", "x");
             Press(form, "ulbtnSave3");
-            CollectionAssert.AreEqual(new[] { "输入的数据不完整或错误，请检查！", "请选择铁水去向！", "输入的数据不完整或错误，请检查！" }, Harness.Messages);
+            CollectionAssert.AreEqual(new[] { "输入的数据不完整或错误，请检查！", "请选择铁水去向！", "请选择铁水去向！", "输入的数据不完整或错误，请检查！" }, Harness.Messages);
             Assert.AreEqual(2, Count("RES_ZD_INIRON", "1 = 1"));
             Assert.AreEqual(0, Count("RES_ZD_TAPHOLE", "1 = 1"));
         }

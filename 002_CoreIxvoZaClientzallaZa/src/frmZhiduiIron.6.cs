@@ -178,10 +178,10 @@ namespace Core.IxvoZa.Client.zallaZa
 				return;
 			}
 			// The destination is checked only when one has been entered; its second character must
-			// be "#", as in "1#". A value of one character makes Substring(1, 1) throw.
+			// be "#", as in "1#". A value of one character is rejected the same way.
 			if ((ucInIron1.ultraGrid1.Rows[0].Cells["IronQuxiang"].Value).ToString().Length > 0)
 			{
-				if (ucInIron1.ultraGrid1.Rows[0].Cells["IronQuxiang"].Text.Substring(1, 1) != "#")
+				if (ucInIron1.ultraGrid1.Rows[0].Cells["IronQuxiang"].Text.Length < 2 || ucInIron1.ultraGrid1.Rows[0].Cells["IronQuxiang"].Text.Substring(1, 1) != "#")
 				{
 					MessageBox.Show(this, "请选择铁水去向！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
