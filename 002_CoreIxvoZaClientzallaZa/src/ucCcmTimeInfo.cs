@@ -77,26 +77,26 @@ namespace Core.IxvoZa.Client.ZallaZa
                 // BALEPFTIME1 mirrors the arrival time into the read-only "actual" cell used by
                 // the accuracy step below. It was already blanked in the loop unless the table
                 // supplied it.
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALEPFTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALEPFTIME"])))
                     this.ultraDataSource1.Rows[0]["BALEPFTIME1"] = this.ultraDataSource1.Rows[0]["BALEPFTIME"].ToString();
                 #region 等浇时间(分)
                 // If casting has not started, waiting is measured to DateTime.Now. The value only
                 // advances when SetData is called again.
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALEPFTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALESTARTTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALEPFTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALESTARTTIME"])))
                     this.ultraDataSource1.Rows[0]["WAITMOULDTIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALEPFTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALESTARTTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALEPFTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALESTARTTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALEPFTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALESTARTTIME"])))
                     this.ultraDataSource1.Rows[0]["WAITMOULDTIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALEPFTIME"]), DateTime.Now);
                 #endregion
                 #region 浇钢时间(分)
                 // If casting has not ended, it is measured to DateTime.Now, so it grows between
                 // calls.
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALESTARTTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALEENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALESTARTTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALEENDTIME"])))
                     this.ultraDataSource1.Rows[0]["MOULDTIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALESTARTTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALEENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALESTARTTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALEENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALESTARTTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALEENDTIME"])))
                     this.ultraDataSource1.Rows[0]["MOULDTIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALESTARTTIME"]), DateTime.Now);
                 #endregion
                 #region 距浇完时(分)
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["MOULDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["MOULDTIME"])))
                 {
                     // Casting is budgeted at 50 minutes. JJTIME is what remains, floored at 0, and
                     // is 50 when no casting time exists. For example, a MOULDTIME of 32 gives 18,
@@ -113,7 +113,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                 // YCJD is the rounded absolute gap in minutes between the forecast and the actual
                 // arrival. For example, a forecast of 10:05 against an actual 10:12 gives 7.
                 // Math.Round rounds .5 to even.
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["planpftime"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["BALEPFTIME1"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["planpftime"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["BALEPFTIME1"])))
                 {
                     TimeSpan ts = Convert.ToDateTime(this.ultraDataSource1.Rows[0]["planpftime"]) - Convert.ToDateTime(this.ultraDataSource1.Rows[0]["BALEPFTIME1"]);
                     this.ultraDataSource1.Rows[0]["YCJD"] = Convert.ToString(Math.Abs(Math.Round(ts.TotalMinutes)));
