@@ -105,28 +105,28 @@ namespace Core.IxvoZa.Client.ZallaZa
                     // pass sees every cell filled. With a start and no end, the step counts as
                     // still running and is measured up to the current clock. With no start, the
                     // duration cell keeps whatever the loop wrote, which is an empty string.
-                    if(!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARRIVETIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["LEAVETIME"].ToString()))
+                    if(!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARRIVETIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["LEAVETIME"])))
                         ultraDataSource1.Rows[0]["REFINETIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["ARRIVETIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["LEAVETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARRIVETIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["LEAVETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARRIVETIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["LEAVETIME"])))
                         ultraDataSource1.Rows[0]["REFINETIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["ARRIVETIME"]), System.DateTime.Now);
 
                     // Argon blowing works the same way, from BEGINBLOWAR to ENDBLOWAR.
-                    if(!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["BEGINBLOWAR"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ENDBLOWAR"].ToString()))
+                    if(!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["BEGINBLOWAR"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ENDBLOWAR"])))
                         ultraDataSource1.Rows[0]["BLOWARTIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["BEGINBLOWAR"]),Convert.ToDateTime(ultraDataSource1.Rows[0]["ENDBLOWAR"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["BEGINBLOWAR"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ENDBLOWAR"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["BEGINBLOWAR"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ENDBLOWAR"])))
                         ultraDataSource1.Rows[0]["BLOWARTIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["BEGINBLOWAR"]), System.DateTime.Now);
 
                     // Processing runs from REPOSEBEGINTIME to REPOSECLOSETIME.
-                    if(!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSECLOSETIME"].ToString()))
+                    if(!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSECLOSETIME"])))
                         ultraDataSource1.Rows[0]["REPOSETIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSECLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSECLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSECLOSETIME"])))
                         ultraDataSource1.Rows[0]["REPOSETIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"]), System.DateTime.Now);
 
 
                     // Wire feeding runs from FEEDSILKBEGINTIME to FEEDSILKCLOSETIME.
-                    if(!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDSILKBEGINTIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDSILKCLOSETIME"].ToString()))
+                    if(!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDSILKBEGINTIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDSILKCLOSETIME"])))
                         ultraDataSource1.Rows[0]["FEED_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDSILKBEGINTIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDSILKCLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDSILKBEGINTIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDSILKCLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDSILKBEGINTIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDSILKCLOSETIME"])))
                         ultraDataSource1.Rows[0]["FEED_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDSILKBEGINTIME"]), System.DateTime.Now);
                 }
                 catch
