@@ -111,6 +111,11 @@ namespace Core.IxvoZa.Client.ZallaZa
 
 
                 ultraDataSource1.Rows[0][21] = "";
+
+                for (int i = 22; i < ultraDataSource1.Band.Columns.Count; i++)
+                {
+                    ultraDataSource1.Rows[0][i] = "";
+                }
             }
             catch
             {
