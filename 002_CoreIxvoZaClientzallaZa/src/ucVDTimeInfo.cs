@@ -122,57 +122,57 @@ namespace Core.IxvoZa.Client.ZallaZa
                     // With no end time the duration runs to DateTime.Now, so it is fixed at the
                     // moment SetData is called and only moves when SetData is called again. With
                     // no begin time the cell keeps whatever the loop put there.
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARRIVETIME"].ToString())
-                        && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["LEAVETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARRIVETIME"]))
+                        && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["LEAVETIME"])))
                         ultraDataSource1.Rows[0]["REFINETIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["ARRIVETIME"])
                             , Convert.ToDateTime(ultraDataSource1.Rows[0]["LEAVETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARRIVETIME"].ToString())
-                      && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["LEAVETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARRIVETIME"]))
+                      && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["LEAVETIME"])))
                         ultraDataSource1.Rows[0]["REFINETIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["ARRIVETIME"])
                             , DateTime.Now);
 
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"].ToString())
-                       && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSECLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"]))
+                       && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSECLOSETIME"])))
                         ultraDataSource1.Rows[0]["SUM_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"])
                             , Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSECLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"].ToString())
-                       && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSECLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"]))
+                       && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSECLOSETIME"])))
                         ultraDataSource1.Rows[0]["SUM_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"])
                             , DateTime.Now);
 
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACBEGINTIME"].ToString())
-                       && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACBEGINTIME"]))
+                       && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACLOSETIME"])))
                         ultraDataSource1.Rows[0]["VAC_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["VACBEGINTIME"])
                             , Convert.ToDateTime(ultraDataSource1.Rows[0]["VACLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACBEGINTIME"].ToString())
-                      && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACBEGINTIME"]))
+                      && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACLOSETIME"])))
                         ultraDataSource1.Rows[0]["VAC_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["VACBEGINTIME"])
                             , DateTime.Now);
 
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDBEGINTIME"].ToString())
-                      && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDCLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDBEGINTIME"]))
+                      && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDCLOSETIME"])))
                         ultraDataSource1.Rows[0]["FEED_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDBEGINTIME"])
                             , Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDCLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDBEGINTIME"].ToString())
-                   && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDCLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDBEGINTIME"]))
+                   && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDCLOSETIME"])))
                         ultraDataSource1.Rows[0]["FEED_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDBEGINTIME"])
                             , DateTime.Now);
 
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARBEGINTIME"].ToString())
-                       && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARCLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARBEGINTIME"]))
+                       && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARCLOSETIME"])))
                         ultraDataSource1.Rows[0]["AR_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["ARBEGINTIME"])
                             , Convert.ToDateTime(ultraDataSource1.Rows[0]["ARCLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARBEGINTIME"].ToString())
-                      && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARCLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARBEGINTIME"]))
+                      && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARCLOSETIME"])))
                         ultraDataSource1.Rows[0]["AR_TIME"] = CStaticMethod.caculateTime(
                             Convert.ToDateTime(ultraDataSource1.Rows[0]["ARBEGINTIME"])
                             , DateTime.Now);
