@@ -88,13 +88,25 @@ namespace Core.IxvoZa.Client.ZallaZa
                         // because an empty string cannot be stored as a date.
                         if (this.ultraDataSource1.Band.Columns[j].DataType == typeof(DateTime))
                             this.ultraDataSource1.Rows[0][j] = null;
+                        else if (typeof(Image).IsAssignableFrom(this.ultraDataSource1.Band.Columns[j].DataType))
+                            this.ultraDataSource1.Rows[0][j] = m_imageDefault;
                         else
                             this.ultraDataSource1.Rows[0][j] = "";
                     }
                 }
                 catch
                 {
-
+                    // A value that cannot be stored leaves the cell blank rather than showing the previous card.
+                    try
+                    {
+                        if (typeof(Image).IsAssignableFrom(this.ultraDataSource1.Band.Columns[j].DataType))
+                            this.ultraDataSource1.Rows[0][j] = m_imageDefault;
+                        else
+                            this.ultraDataSource1.Rows[0][j] = null;
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
