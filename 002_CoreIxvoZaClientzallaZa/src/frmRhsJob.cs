@@ -1412,7 +1412,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 			ucRhsPlanTime1.GetPlanAndFactTime(this._smeltingID);
 
 			//温度偏差判断基础数据
-            if (_htPlanInfo != null)
+            if (_htPlanInfo != null && _htPlanInfo["STEEL"] != null)
                 _dtCraftStdVal = Core.IxvoZa.Client.Comm.CStaticMethod.GetJobStandardTemp(this.ob, _htPlanInfo["STEEL"].ToString());
 		}
 
