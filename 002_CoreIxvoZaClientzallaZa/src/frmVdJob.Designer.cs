@@ -1352,7 +1352,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             ucVdPlanTime1.GetPlanAndFactTime(_smeltingID);
 
             // 获取标准值数据
-            if (_htPlanInfo != null)
+            if (_htPlanInfo != null && _htPlanInfo["STEEL"] != null)
                 _dtCraftStdVal = CStaticMethod.GetJobStandardTemp(ob, _htPlanInfo["STEEL"].ToString());
         }
 
