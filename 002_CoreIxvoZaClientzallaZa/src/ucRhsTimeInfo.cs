@@ -32,7 +32,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                 for (int i = 0; i < ultraDataSource1.Band.Columns.Count; i++)
                 {
                     // DateTime columns get null and the others get an empty string. SetData relies
-                    // on both of these reading as empty through ToString().
+                    // on both of these reading as empty through Convert.ToString().
                     if (ultraDataSource1.Band.Columns[i].DataType == typeof(System.DateTime))
                         ultraDataSource1.Rows[0][i] = null;
                     else
@@ -95,29 +95,29 @@ namespace Core.IxvoZa.Client.ZallaZa
                 try
                 {
                     //在站时间
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARRIVETIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["LEAVETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARRIVETIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["LEAVETIME"])))
                         ultraDataSource1.Rows[0]["REFINETIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["ARRIVETIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["LEAVETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARRIVETIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["LEAVETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARRIVETIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["LEAVETIME"])))
                         ultraDataSource1.Rows[0]["REFINETIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["ARRIVETIME"]), DateTime.Now);
                     //处理时间
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSECLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSECLOSETIME"])))
                         ultraDataSource1.Rows[0]["SUM_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSECLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["REPOSECLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["REPOSECLOSETIME"])))
                         ultraDataSource1.Rows[0]["SUM_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["REPOSEBEGINTIME"]), DateTime.Now);
                     //真空时间
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACBEGINTIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACBEGINTIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACLOSETIME"])))
                         ultraDataSource1.Rows[0]["VAC_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["VACBEGINTIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["VACLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACBEGINTIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["VACLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACBEGINTIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["VACLOSETIME"])))
                         ultraDataSource1.Rows[0]["VAC_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["VACBEGINTIME"]), DateTime.Now);
                     //喂丝时间
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDBEGINTIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDCLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDBEGINTIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDCLOSETIME"])))
                         ultraDataSource1.Rows[0]["FEED_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDBEGINTIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDCLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDBEGINTIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["FEEDCLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDBEGINTIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["FEEDCLOSETIME"])))
                         ultraDataSource1.Rows[0]["FEED_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["FEEDBEGINTIME"]), DateTime.Now);
                     //底吹氩时间
-                    if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARBEGINTIME"].ToString()) && !string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARCLOSETIME"].ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARBEGINTIME"])) && !string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARCLOSETIME"])))
                         ultraDataSource1.Rows[0]["AR_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["ARBEGINTIME"]), Convert.ToDateTime(ultraDataSource1.Rows[0]["ARCLOSETIME"]));
-                    else if (!string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARBEGINTIME"].ToString()) && string.IsNullOrEmpty(ultraDataSource1.Rows[0]["ARCLOSETIME"].ToString()))
+                    else if (!string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARBEGINTIME"])) && string.IsNullOrEmpty(Convert.ToString(ultraDataSource1.Rows[0]["ARCLOSETIME"])))
                         ultraDataSource1.Rows[0]["AR_TIME"] = CStaticMethod.caculateTime(Convert.ToDateTime(ultraDataSource1.Rows[0]["ARBEGINTIME"]), DateTime.Now);
                 }
                 catch
