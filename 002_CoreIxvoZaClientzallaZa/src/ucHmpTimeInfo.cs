@@ -115,39 +115,39 @@ namespace Core.IxvoZa.Client.ZallaZa
             try
             {
                 // 시간 초수 계산
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_BEF_STARTTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_BEF_ENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_BEF_STARTTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_BEF_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["DR_BEF_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DR_BEF_STARTTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DR_BEF_ENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_BEF_STARTTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_BEF_ENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_BEF_STARTTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_BEF_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["DR_BEF_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DR_BEF_STARTTIME"]), DateTime.Now);
                 else this.ultraDataSource1.Rows[0]["DR_BEF_TIME"] = "";
 
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DFRSTARTTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DFRENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DFRSTARTTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DFRENDTIME"])))
                     this.ultraDataSource1.Rows[0]["DFRTIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DFRSTARTTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DFRENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DFRSTARTTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DFRENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DFRSTARTTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DFRENDTIME"])))
                     this.ultraDataSource1.Rows[0]["DFRTIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DFRSTARTTIME"]), DateTime.Now);
                 else this.ultraDataSource1.Rows[0]["DFRTIME"] = "";
 
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_FIRST_STARTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_FIRST_ENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_FIRST_STARTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_FIRST_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["SB_FIRST_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_FIRST_STARTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_FIRST_ENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_FIRST_STARTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_FIRST_ENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_FIRST_STARTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_FIRST_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["SB_FIRST_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_FIRST_STARTIME"]), DateTime.Now);
                 else this.ultraDataSource1.Rows[0]["SB_FIRST_TIME"] = "";
 
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_SECOND_STARTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_SECOND_ENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_SECOND_STARTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_SECOND_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["SB_SECOND_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_SECOND_STARTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_SECOND_ENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_SECOND_STARTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_SECOND_ENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_SECOND_STARTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_SECOND_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["SB_SECOND_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_SECOND_STARTIME"]), DateTime.Now);
                 else this.ultraDataSource1.Rows[0]["SB_SECOND_TIME"] = "";
 
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_THIRD_STARTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_THIRD_ENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_THIRD_STARTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_THIRD_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["SB_THIRD_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_THIRD_STARTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_THIRD_ENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_THIRD_STARTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["SB_THIRD_ENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_THIRD_STARTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["SB_THIRD_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["SB_THIRD_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["SB_THIRD_STARTIME"]), DateTime.Now);
                 else this.ultraDataSource1.Rows[0]["SB_THIRD_TIME"] = "";
 
-                if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_AFT_STARTTIME"].ToString()) && !string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_AFT_ENDTIME"].ToString()))
+                if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_AFT_STARTTIME"])) && !string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_AFT_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["DR_AFT_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DR_AFT_STARTTIME"]), Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DR_AFT_ENDTIME"]));
-                else if (!string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_AFT_STARTTIME"].ToString()) && string.IsNullOrEmpty(this.ultraDataSource1.Rows[0]["DR_AFT_ENDTIME"].ToString()))
+                else if (!string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_AFT_STARTTIME"])) && string.IsNullOrEmpty(Convert.ToString(this.ultraDataSource1.Rows[0]["DR_AFT_ENDTIME"])))
                     this.ultraDataSource1.Rows[0]["DR_AFT_TIME"] = Core.IxvoZa.Client.Comm.CStaticMethod.caculateTimeSeconds(Convert.ToDateTime(this.ultraDataSource1.Rows[0]["DR_AFT_STARTTIME"]), DateTime.Now);
                 else this.ultraDataSource1.Rows[0]["DR_AFT_TIME"] = "";
             }
