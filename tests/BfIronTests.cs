@@ -232,6 +232,7 @@ namespace Tests
         {
             Harness.Click(form, "Add");
             Set("LdKongWeight", "45");
+            IronUi.Type(edit, edit.Rows[0].Cells["LdMaoWeight"], "-");
             IronUi.Type(edit, edit.Rows[0].Cells["LdMaoWeight"], "131");
             Assert.AreEqual("86", Cell("IronWeight"));
             Assert.AreEqual("131", Cell("LdMaoWeight"));

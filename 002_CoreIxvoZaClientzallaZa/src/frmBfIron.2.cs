@@ -198,16 +198,22 @@ namespace Core.IxvoZa.Client.ZallaZa
             // All three weights are read from the cell text before the switch, so each branch
             // works from the values as they stood when this edit was raised. A cell showing
             // DBNull's text form is read as 0.
-            float Iron_kongweight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Text : "0");
-            float Iron_MaoWeight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Text : "0");
-            float Iron_Weight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["IronWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["IronWeight"].Text : "0");
+            float Iron_kongweight, Iron_MaoWeight, Iron_Weight;
+            try
+            {
+                Iron_kongweight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["LdKongWeight"].Text : "0");
+                Iron_MaoWeight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["LdMaoWeight"].Text : "0");
+                Iron_Weight = Convert.ToSingle(ultragridInIronEdit.Rows[0].Cells["IronWeight"].Text != System.DBNull.Value.ToString() ? ultragridInIronEdit.Rows[0].Cells["IronWeight"].Text : "0");
+            }
+            catch
+            {
+                return;
+            }
 
             switch (e.Cell.Column.Key)
             {
 
                 case "LdMaoWeight":
-                    // A non-numeric entry makes Convert.ToSingle throw. That throw happens above
-                    // this try, so the handler ends without touching the other cells.
                     try
                     {
                         // The tare is only trusted if it is positive, and then the net is derived.
