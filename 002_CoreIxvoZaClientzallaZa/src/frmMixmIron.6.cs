@@ -121,7 +121,7 @@ namespace Core.IxvoZa.Client.zallaZa
             // Destination text must have "#" as its second character, e.g. "1#转炉" passes and "转炉1"
             // is rejected. An empty destination skips this check, so a record with no destination
             // can still be saved.
-            if (((UltraGridBase)ucInIron1.ultraGrid1).Rows[0].Cells["IronQuxiang"].Value.ToString().Length > 0 && ((UltraGridBase)ucInIron1.ultraGrid1).Rows[0].Cells["IronQuxiang"].Text.Substring(1, 1) != "#")
+            if (((UltraGridBase)ucInIron1.ultraGrid1).Rows[0].Cells["IronQuxiang"].Value.ToString().Length > 0 && (((UltraGridBase)ucInIron1.ultraGrid1).Rows[0].Cells["IronQuxiang"].Text.Length < 2 || ((UltraGridBase)ucInIron1.ultraGrid1).Rows[0].Cells["IronQuxiang"].Text.Substring(1, 1) != "#"))
             {
                 MessageBox.Show(this, "请选择铁水去向！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
