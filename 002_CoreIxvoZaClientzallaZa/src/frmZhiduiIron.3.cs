@@ -127,8 +127,7 @@ namespace Core.IxvoZa.Client.zallaZa
         //启动代制线程
         private void StartUpThread()
         {
-            // The thread runs GetDataThread and is kept in _getDataThread. It touches form
-            // controls directly, not through Invoke.
+            // The thread runs GetDataThread and is kept in _getDataThread.
             ThreadStart ts = new ThreadStart(GetDataThread);
             _getDataThread = new Thread(ts);
             _getDataThread.Name = "GetDataThread ";
@@ -150,8 +149,8 @@ namespace Core.IxvoZa.Client.zallaZa
 
                 try
                 {
-                    GetRealData();
-                    GetCVTHeatno();
+                    if (this.IsHandleCreated)
+                        this.Invoke(new MethodInvoker(delegate { GetRealData(); GetCVTHeatno(); }));
                     Thread.Sleep(10000);
                 }
                 catch
