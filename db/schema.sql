@@ -70,7 +70,7 @@ CREATE TABLE "J#STL_CCM_OPTINFO" LIKE STL_CCM_OPTINFO;
 CREATE TABLE PPC_STEEL_HEAT (
     HEATNO VARCHAR2(20) PRIMARY KEY,
     PLAN_LINES VARCHAR2(50),
-    -- issue 8: the cast, order and standard of the heat (CAST_ID the caster), its state, and planned times per station
+    -- the cast, order and standard of the heat (CAST_ID the caster), its state, and planned times per station
     V_HEAT_ID VARCHAR2(20), CAST_ID NUMBER, CAST_NO VARCHAR2(20), CAST_SEQ NUMBER, HEAT_NUM NUMBER, ORD_GON_ID VARCHAR2(20),
     STD_NAME VARCHAR2(50), HEAT_STATE VARCHAR2(2), PLAN_CVT_STR_TIME DATE, PLAN_CVT_END_TIME DATE, PLAN_AR_STR_TIME DATE,
     PLAN_AR_END_TIME DATE, PLAN_LF_STR_TIME DATE, PLAN_LF_END_TIME DATE, PLAN_RH_STR_TIME DATE, PLAN_RH_END_TIME DATE,
@@ -150,7 +150,7 @@ CREATE TABLE DEV_IB_CHECK_INFO (
     OPTDATE DATE
 );
 
--- ---- Issue 4: the statement-id screens of 001 (standards, shift handover, logs, additions, RTD signals) ----
+-- ---- The statement-id screens of 001 (standards, shift handover, logs, additions, RTD signals) ----
 
 -- Target grade of the planned heat (FrmIronEleQry)
 ALTER TABLE PPC_STEEL_HEAT ADD COLUMN IF NOT EXISTS AIM_GRADE_CODE VARCHAR2(50);
@@ -287,7 +287,7 @@ CREATE TABLE STL_CAS_OPTINFO (
     OPTDATE DATE,
     SHIFTCODE VARCHAR2(2),
     PLANSTEEL VARCHAR2(50),
-    -- issue 8: the values the job screens' cards show; the station tables below share this layout. Times of the argon
+    -- the values the job screens' cards show; the station tables below share this layout. Times of the argon
     -- station (CAS), ladle furnace (LF: BEGINBLOWAR … REPOSE…), RH and VD (VAC…, FEED…, AR…), then device values.
     ARRIVETIME DATE, LEAVETIME DATE, BLOWARSTARTTIME DATE, BLOWARENDTIME DATE, CASSTARTTIME DATE, CASENDTIME DATE,
     FEEDSILKBEGINTIME DATE, FEEDSILKCLOSETIME DATE, BEGINBLOWAR DATE, ENDBLOWAR DATE, REPOSEBEGINTIME DATE,
@@ -308,7 +308,7 @@ CREATE TABLE STL_RHS_OPTINFO LIKE STL_CAS_OPTINFO;
 CREATE TABLE STL_VDS_OPTINFO LIKE STL_CAS_OPTINFO;
 CREATE TABLE STL_BOF_OPTINFO LIKE STL_CAS_OPTINFO;
 ALTER TABLE STL_BOF_OPTINFO ADD (IRONPOTWGT NUMBER, PIGIRONWGT NUMBER, WSTEELWGT NUMBER,
-    -- issue 8: the converter job screen's iron, device and time cards; MOLIRNSOURCE the iron source's key, CCMPLANTEMPT the
+    -- the converter job screen's iron, device and time cards; MOLIRNSOURCE the iron source's key, CCMPLANTEMPT the
     -- caster's target temperature
     IRONPOTID VARCHAR2(10), IRONTEMPERATURE NUMBER, MOLIRNSOURCE VARCHAR2(20), MOLIRNTYPE VARCHAR2(2), RSWGT NUMBER,
     RSSTOVENO VARCHAR2(20), CCMPLANTEMPT NUMBER, CCMPLANTEMPTTIME DATE, SAGE NUMBER, GAGE NUMBER, OGGNUMID VARCHAR2(10),
@@ -320,7 +320,7 @@ ALTER TABLE STL_BOF_OPTINFO ADD (IRONPOTWGT NUMBER, PIGIRONWGT NUMBER, WSTEELWGT
     TAPPINGENDTIME DATE);
 CREATE TABLE STL_HMP_OPTINFO LIKE STL_CAS_OPTINFO;
 ALTER TABLE STL_HMP_OPTINFO DROP DISPOSALTIME, ADD (HUDWID VARCHAR2(20), EQUIPMENTNO VARCHAR2(2),
-    -- issue 8: the desulphurised iron's ladle (IRONPWRAPNO), weight and temperature when it left (the converter's iron pick)
+    -- the desulphurised iron's ladle (IRONPWRAPNO), weight and temperature when it left (the converter's iron pick)
     IRONPWRAPNO VARCHAR2(10), LEAVEWGTTIME DATE, SWBTEMPERATURE NUMBER, RSSTOVENO VARCHAR2(20), RSWGT NUMBER);
 CREATE TABLE "J#STL_BOF_OPTINFO" LIKE STL_BOF_OPTINFO;
 CREATE TABLE "J#STL_CAS_OPTINFO" LIKE STL_CAS_OPTINFO;
@@ -435,7 +435,7 @@ CREATE TABLE RTD_POINTBOF11 (
     TMSTMP DATE
 );
 
--- ---- Issue 5: ladle tracking, constant-speed casting report, sampling points ----
+-- ---- Ladle tracking, constant-speed casting report, sampling points ----
 
 -- Hot-metal ladles and where each one is (FrmIronPotTrack): LOCATION one of the screen's 29 places (烘烤区域,
 -- 9#高炉13辊道 …), FGWEIGHT the scrap in it (t), CN its heats today, INNO/HMPNO/BOFNO the tapping, desulphurisation
@@ -478,7 +478,7 @@ CREATE TABLE BSA_ASSAYTYPE (
     PROCESSNAME VARCHAR2(50)
 );
 
--- ---- Issue 6: iron intake, sending iron and the iron history queries. Chemistry in %, weights in t. SHIFTCODE is the
+-- ---- Iron intake, sending iron and the iron history queries. Chemistry in %, weights in t. SHIFTCODE is the
 -- shift (1白 2中 3夜) then the crew (1甲 … 4丁). As the screens read them, TFPOTGROSSWGT holds the empty ladle's weight
 -- and TFPOTTAREWGT the gross weight.
 -- Blast-furnace tapping records (frmBfIron): STOVEID the furnace (9, 10), STOVETIME its tapping number; STATUS 0 not yet
@@ -537,7 +537,7 @@ CREATE TABLE RES_IRON_SEND (
 -- The station a planned heat is made on (frmSendIron: 1, 2)
 ALTER TABLE PPC_STEEL_HEAT ADD COLUMN IF NOT EXISTS STATIONCODE VARCHAR2(2);
 
--- ---- Issue 8: station job screens (tracking, samples, hoppers, hand additions, manual operations, standards) ----
+-- ---- Station job screens (tracking, samples, hoppers, hand additions, manual operations, standards) ----
 
 -- Tracking stand-in: every station position with the object on it (OBJECTID the heat process number, NULL when empty),
 -- the device state (WORK while occupied, IDLE otherwise; e.g. BLOWING when set) and the position the object came from
@@ -617,7 +617,7 @@ CREATE TABLE SCM_ELEMENT_STD (
     ELEMENTMAX NUMBER
 );
 
--- ---- Issue 7: the mixer (frmMixmIron) and direct-charge (frmZhiduiIron) screens ----
+-- ---- The mixer (frmMixmIron) and direct-charge (frmZhiduiIron) screens ----
 
 -- Live data of each mixer (WSID the mixer) and direct-charge station, with the day's totals in, out and direct (t)
 CREATE TABLE RES_MIX_REALDATA (
@@ -634,7 +634,7 @@ CREATE TABLE DEV_IRONWRAP (
     STATUS VARCHAR2(10)
 );
 
--- ---- Issue 8, the converter screen frmBofcJob's own part ----
+-- ---- The converter screen frmBofcJob's own part ----
 -- Scrap steel charged into a converter heat (frmScrapSteel), weight in t; the total goes to STL_BOF_OPTINFO.WSTEELWGT
 CREATE TABLE STL_BOF_SCRAP (
     HEATNO VARCHAR2(20),
@@ -655,7 +655,7 @@ CREATE TABLE STL_HOPPER_BATCH (
     C NUMBER, SI NUMBER, MN NUMBER, P NUMBER, S NUMBER, ASN NUMBER
 );
 
--- ---- Issue 9: the argon station's ladle send (frmSendSteelPot) and confirmation (FrmCasAffirm) ----
+-- ---- The argon station's ladle send (frmSendSteelPot) and confirmation (FrmCasAffirm) ----
 -- Steel ladles: LVL the grade 1..3 (A/B/C), INSTANCE the condition, AGE the partition-wall count
 CREATE TABLE STL_STEEL_LADLE (
     LADLEID VARCHAR2(10) PRIMARY KEY,
@@ -676,7 +676,7 @@ CREATE TABLE STL_LADLE_SEND (
     AFFIRMER VARCHAR2(20)
 );
 
--- ---- Issue 10: the desulphurisation screen frmHmpJob (cards, finished jobs, sending to a converter) ----
+-- ---- The desulphurisation screen frmHmpJob (cards, finished jobs, sending to a converter) ----
 -- The job record's cards: iron source (IRONSOURCE the receipt's MISID) and its weight/temperature, the step times of
 -- ucHmpTimeInfo, where the iron goes (MOLIRNLEAVE, BOF01..03) and the desulphurising agent (DFRWGT)
 ALTER TABLE STL_HMP_OPTINFO ADD (IRONSOURCE VARCHAR2(20), ARRIVEWGT NUMBER, ARRIVEWGTTIME DATE, IRONWGT NUMBER,
@@ -697,7 +697,7 @@ CREATE TABLE RES_HMP_DESLAG (
     STARTTIME DATE
 );
 
--- ---- Issue 11: the caster cards (ucCcmDevInfo, ucCcmTimeInfo) and frmCcmOperate's times on the caster record ----
+-- ---- The caster cards (ucCcmDevInfo, ucCcmTimeInfo) and frmCcmOperate's times on the caster record ----
 -- ladle arrival/start/end/leave times, return-to-furnace flag (ISRS), tundish and ladle device values
 ALTER TABLE STL_CCM_OPTINFO ADD COLUMN IF NOT EXISTS (
     BALEPFTIME DATE, BALEENDTIME DATE, BALELEAVETIME DATE, MWRAPSTARTTIME DATE, MWRAPENDTIME DATE, PLANPFTIME DATE,
@@ -708,7 +708,7 @@ ALTER TABLE STL_CCM_OPTINFO ADD COLUMN IF NOT EXISTS (
 DROP TABLE "J#STL_CCM_OPTINFO";
 CREATE TABLE "J#STL_CCM_OPTINFO" LIKE STL_CCM_OPTINFO;
 
--- ---- Issue 11: the cutting screen (FrmCutBilletDetail with FrmProductQuery, frmSendJXY, FrmSetHeatid) ----
+-- ---- The cutting screen (FrmCutBilletDetail with FrmProductQuery, frmSendJXY, FrmSetHeatid) ----
 -- the heat plan as the cutting screen lists it: when the plan was made, billets, iron and steel quantities, grade code
 ALTER TABLE PPC_STEEL_HEAT ADD COLUMN IF NOT EXISTS (
     PLAN_MAKING_TIME DATE, BILLETQTY NUMBER, PLAN_IRON_QTY NUMBER, PLAN_HMP_STR_TIME DATE, PLAN_HMP_END_TIME DATE,

@@ -35,7 +35,7 @@ SELECT T1.SLAB_NO BILLETNO, T1.THICK, T1.WIDTH, T1.LENGTH, 1 QUANTITY, T1.SLAB_W
   LEFT JOIN CXUSER.JOB_WEIGHTCHECK_INFO T2 ON T2.BILLETNO = T1.SLAB_NO
  WHERE {0}
 
--- ---- Issue 4: the statement-id screens of 001. Optional filters: an empty value (it arrives as NULL) means no filter.
+-- ---- The statement-id screens of 001. Optional filters: an empty value (it arrives as NULL) means no filter.
 
 -- name: FrmIronEleQry.select
 SELECT t.HEATNO, t.ASSAYTYPECODE, t.ASSAYDATE, t.C, t.SI, t.MN, t.P, t.S, t.CU, t.ASN, t.TI, t.CR, t.SN, t.NI, t.V, t.NB,
@@ -296,7 +296,7 @@ INSERT INTO BSA_STATION_MATERIEL (CRAFTPOSID, MATERIELCODE, MATERIELTYPE, MATERI
 -- name: frmSMateriel_DelPInfo.select
 DELETE FROM BSA_STATION_MATERIEL WHERE CRAFTPOSID = ? AND MATERIELCODE = ?
 
--- ---- Issue 5: ladle tracking (FrmIronPotTrack), constant-speed casting (FrmHlReport), sampling points (the shell's
+-- ---- Ladle tracking (FrmIronPotTrack), constant-speed casting (FrmHlReport), sampling points (the shell's
 -- caller of frmSetSampling). An empty value (NULL) in FrmIronPotTrack.Update leaves that field as it is.
 
 -- name: FrmIronPotTrack.Select
@@ -319,7 +319,7 @@ SELECT HEATNO, STATIONCODE, SHIFTCODE, PLANSTEEL, BILLETSECTION, BILLETSECTION2,
 -- name: SamplingPoints.Select
 SELECT ASSAYTYPECODE, PROCESSNAME "工序名" FROM BSA_ASSAYTYPE ORDER BY ASSAYTYPECODE
 
--- ---- Issue 6: iron intake (frmBfIron, frmBfIronTemp), sending iron (frmSendIron) and the iron history queries.
+-- ---- Iron intake (frmBfIron, frmBfIronTemp), sending iron (frmSendIron) and the iron history queries.
 -- SHIFTCODE is the shift (1白 2中 3夜) then the crew (1甲 … 4丁); '0' or an empty value means no filter.
 
 -- name: GetInIronData.Select
@@ -436,7 +436,7 @@ SELECT MISID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTW
 SELECT MISID, MOLIRNLEAVE, IRONWRAPID, IRONPOTTAREWGT, IRONPOTGROSSWGT, IRONPOTWGT, IRONTEMPERATURE, TAPHOLESTARTTIME, C, SI, MN,
        P, S, ASN, SHIFTCODE, OPTPERSONNEL, MOLIRNSOURCE, TFPOTID1, TFPOTID2, TFPOTID3, IRONWRAPAGE FROM RES_ZD_TAPHOLE {0}
 
--- ---- Issue 8: station job screens (BOF, CAS, LF, RH, VD) and the product library they share. Tracking: positions in
+-- ---- Station job screens (BOF, CAS, LF, RH, VD) and the product library they share. Tracking: positions in
 -- TRK_POSITION (stubs/Server/ZallaZa/ClassTrackObjectInfo.cs). Operation records STL_<UNIT>_OPTINFO are keyed by the
 -- smelting ID, the unit number and the treatment count; samples and additions by the unit letter and number (C01).
 
@@ -670,7 +670,7 @@ SELECT (SELECT MAX(OBJECTID) FROM TRK_POSITION WHERE SUBSTR(OBJECTID, 6, 8) = ?)
          WHERE SYSDATE BETWEEN STARTTIME AND ENDTIME),
        SYSDATE, ? FROM DUAL
 
--- ---- Issue 7: the mixer (frmMixmIron) and direct-charge (frmZhiduiIron) screens with their dialogs (frmMixInIronNo,
+-- ---- The mixer (frmMixmIron) and direct-charge (frmZhiduiIron) screens with their dialogs (frmMixInIronNo,
 -- frmZDInIron). {0} is the condition the screen builds. The saves (ClassHmpJob.SaveIronData) take the record the screen
 -- assembles: :In is its slot n-1 (ArrayIronRow: 1 number, 2 furnace, 3 shift, 4 time, 5 temperature, 6 ladle, 7 empty
 -- ladle, 8 gross, 9 net weight, 11-16 C Si Mn P S As, …). A new record's number ("自动") is the date (yymmdd) and the
@@ -843,7 +843,7 @@ SELECT HEATNO, C, SI, MN, P, S, ASN, NI, CU, SN, SB, CHECKNO FROM (SELECT j.*, j
 SELECT 0 FLAG, MISID, FOLDPOTWGT, FOLDPOTWGT ZDWEIGHT, STOVEID, TFPOTID, ARRIVETIME, C, SI, MN, P, S, ASN, CU, SN, NULL SB
   FROM RES_ZD_INIRON {0} ORDER BY MISID
 
--- ---- Issue 8, the converter screen frmBofcJob's own part: scrap, hoppers, batch chemistry and the child screens
+-- ---- The converter screen frmBofcJob's own part: scrap, hoppers, batch chemistry and the child screens
 -- (results, operation record, chemistry, schedule). The child screens send [station (BOF01; empty: all), from, to]
 -- (yyyy-mm-dd, both days included); the column aliases are the grid's headers.
 -- name: frmScrapSteel.Select
@@ -917,7 +917,7 @@ SELECT p.HEATNO "熔炼号", p.AIM_GRADE_CODE "钢种", p.CAST_ID "铸机号", p
    AND p.PLAN_CVT_STR_TIME >= TO_DATE(?, 'yyyy-mm-dd') AND p.PLAN_CVT_STR_TIME < TO_DATE(?, 'yyyy-mm-dd') + 1
  ORDER BY p.PLAN_CVT_STR_TIME
 
--- ---- Issue 11: the caster target temperature (frmCCMPlanTemperaTure) and the dialogs/cards opened from the
+-- ---- The caster target temperature (frmCCMPlanTemperaTure) and the dialogs/cards opened from the
 -- examples menu (Shell.JobExamples).
 -- name: GetCVTHeatNo_CcmPlanTempt.Select
 SELECT t.OBJECTPOS, t.OBJECTID, b.CCMPLANTEMPT
@@ -925,7 +925,7 @@ SELECT t.OBJECTPOS, t.OBJECTID, b.CCMPLANTEMPT
    AND b.STATIONCODE = SUBSTR(t.OBJECTID, 2, 2) AND b.DISPOSALTIME = SUBSTR(t.OBJECTID, 4, 2)
  WHERE t.OBJECTPOS IN ('BOF01_DEVICE', 'BOF02_DEVICE', 'BOF03_DEVICE')
 
--- ---- Issue 9: the argon station (CAS), LF, RH and VD job screens: results and operation records (sent
+-- ---- The argon station (CAS), LF, RH and VD job screens: results and operation records (sent
 -- [station such as CAS01, or the unit CAS for every station of it, from, to]), the ladle sent to a converter
 -- (frmSendSteelPot) and its confirmation (FrmCasAffirm)
 -- name: frmStationResults.Query
@@ -977,7 +977,7 @@ SELECT SENDTOOLID "钢包号", SENDGRADE "钢包等级", INSTANCE "钢包状况"
 -- name: FrmCasAffirm.Affirm
 UPDATE STL_LADLE_SEND SET AFFIRMTIME = SYSDATE, AFFIRMER = ? WHERE SENDTOOLID = ? AND SENDOVENID = ? AND AFFIRMTIME IS NULL
 
--- ---- Issue 10: the desulphurisation screen frmHmpJob (ClassHmpJob.Hmp.cs). A job's process number is B, the station,
+-- ---- The desulphurisation screen frmHmpJob (ClassHmpJob.Hmp.cs). A job's process number is B, the station,
 -- 01 and its number HUDWID (9); its record STL_HMP_OPTINFO is keyed by HUDWID; HEATNO is the converter heat it went to.
 -- The job record of the process number ? at station ? (01), with the process number
 -- name: GetHmpOptInfo.Select
@@ -1072,7 +1072,7 @@ SELECT OBJECTPOS, OBJECTID FROM TRK_POSITION WHERE OBJECTPOS LIKE ? || '%' AND O
 -- name: JobExamples.CcmOptInfo.Select
 SELECT * FROM STL_CCM_OPTINFO WHERE HEATNO = ? AND STATIONCODE = ? AND DISPOSALTIME = ?
 
--- ---- Issue 11: the cutting screen (FrmCutBilletDetail, FrmProductQuery, frmSendJXY, FrmSetHeatid) ----
+-- ---- The cutting screen (FrmCutBilletDetail, FrmProductQuery, frmSendJXY, FrmSetHeatid) ----
 
 -- {0} the screen's condition: plan time range, caster (CAST_ID), converter (3rd character of the heat)
 -- name: FrmProductQuery.HeatPlan
