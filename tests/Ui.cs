@@ -1,4 +1,4 @@
-// Test helper for the issue-4 screens: a user's click and double-click on a grid (the mouse on its view), the dates a user picks, the number pad, waiting.
+// Test helper for the statement-id screens of 001: a user's click and double-click on a grid (the mouse on its view), the dates a user picks, the number pad, waiting.
 using System;
 using System.Diagnostics;
 using System.Linq;
