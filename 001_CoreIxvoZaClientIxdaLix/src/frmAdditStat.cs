@@ -1222,7 +1222,7 @@ namespace Core.IxvoZa.Client.IxdaLix
             string sql = "";
             if (chk_Date.Checked)
             {
-                sql = " and a.optdate>=to_date('" + ((object)this.uldtBeginTime.Value).ToString() + "','yyyy-MM-dd HH24:mi:ss')  and a.optdate<=to_date('" + ((object)this.uldtEndTime.Value).ToString() + "','yyyy-MM-dd HH24:mi:ss') ";
+                sql = " and a.optdate>=to_date('" + this.uldtBeginTime.Value.ToString() + "','yyyy-MM-dd HH24:mi:ss')  and a.optdate<=to_date('" + this.uldtEndTime.Value.ToString() + "','yyyy-MM-dd HH24:mi:ss') ";
             }
             if (chk_HeaNo.Checked)   //熔炼号
             {

@@ -3071,9 +3071,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 
         private string GetMolirnSource(string strMolirnSource)
         {
-            string err = "";
-            string rs = "";
-            return rs;
+            return "";
 
         }
     }

@@ -1268,7 +1268,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                     var trackObj = new RealDataTrackObjectInfor();
                     if (allProperty == null)
                     {
-                        allProperty = ((object)trackObj).GetType().GetProperties();
+                        allProperty = trackObj.GetType().GetProperties();
                     }
                     foreach (PropertyInfo pro in allProperty)
                     {
@@ -1318,7 +1318,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                     var crafEle = new JOB_CHEMELEMENT();
                     if (allProperty == null)
                     {
-                        allProperty = ((object)crafEle).GetType().GetProperties();
+                        allProperty = crafEle.GetType().GetProperties();
                     }
                     foreach (PropertyInfo pro in allProperty)
                     {
@@ -1362,7 +1362,7 @@ namespace Core.IxvoZa.Client.ZallaZa
                     var proAdd = new JOB_CAS_ADDITIVES();
                     if (allProperty == null)
                     {
-                        allProperty = ((object)proAdd).GetType().GetProperties();
+                        allProperty = proAdd.GetType().GetProperties();
                     }
                     foreach (PropertyInfo pro in allProperty)
                     {
@@ -2035,8 +2035,7 @@ namespace Core.IxvoZa.Client.ZallaZa
         /// </summary>
         public static string returnScm_Base_InfoBySort_Code(string sortCode)
         {
-            string sqlStr = SqlCollection.returnScm_Base_InfoByAllCondition(" and sortcode = '" + (sortCode ?? "").Replace("'", "''") + "'");
-            return sqlStr;
+            return SqlCollection.returnScm_Base_InfoByAllCondition(" and sortcode = '" + (sortCode ?? "").Replace("'", "''") + "'");
         }
         
         /// <summary>
