@@ -56,7 +56,7 @@ namespace Tests
             DataTable day = Select("select STL_GRD from SCM_INCLUSION_INFO a where 1=1 and a.CREATETIME >= trunc(to_date('2023-05-01','yyyy-mm-dd')) and a.CREATETIME <= trunc(to_date('2023-05-01','yyyy-mm-dd') + 1) order by CREATETIME");
             Assert.AreEqual(2, day.Rows.Count);
             Assert.AreEqual("2023-05-02 00:00:00", day.Rows[1][0]);
-            // frmMixmIron.2.cs:261 (the last 8 hours)
+            // frmMixmIron.Data.cs:262 (the last 8 hours)
             DataTable recent = Select("select STL_GRD from SCM_INCLUSION_INFO where to_char(CREATETIME,'YYYYMMDDHH24MISS')  BETWEEN  to_char((sysdate-1/3),'YYYYMMDDHH24MISS') and to_char(sysdate,'YYYYMMDDHH24MISS')");
             Assert.AreEqual(1, recent.Rows.Count);
             Assert.AreEqual("6h", recent.Rows[0][0]);
