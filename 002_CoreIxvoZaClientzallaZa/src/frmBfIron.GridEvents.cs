@@ -128,13 +128,13 @@ namespace Core.IxvoZa.Client.ZallaZa
                 ultragridInIronEdit.Rows[0].Cells["HighNo"].Value = row.Cells["STOVEID"].Text;
                 ultragridInIronEdit.Rows[0].Cells["STOVETIME"].Value = row.Cells["STOVETIME"].Text;
                 ultragridInIronEdit.Rows[0].Cells["TAPHOLENO"].Value = row.Cells["TAPHOLENO"].Text;
-                ultragridInIronEdit.Rows[0].Cells["BFIRONTEMTURE"].Value = ((Object)row.Cells["BFIRONTEMTURE"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["BFIRONTEMTURE"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["Temptrue"].Value = ((Object)row.Cells["IRONTEMPERATURE"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["IRONTEMPERATURE"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["BFIRONTEMTURE"].Value = row.Cells["BFIRONTEMTURE"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["BFIRONTEMTURE"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["Temptrue"].Value = row.Cells["IRONTEMPERATURE"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["IRONTEMPERATURE"].Text : "0";
 
-                ultragridInIronEdit.Rows[0].Cells["LDKongWeight"].Value = ((Object)row.Cells["TFPOTTAREWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTTAREWGT"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["LDMaoWeight"].Value = ((Object)row.Cells["TFPOTGROSSWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTGROSSWGT"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["IronWeight"].Value = ((Object)row.Cells["TFPOTWGT"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTWGT"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["GuanNo"].Value = ((Object)row.Cells["TFPOTID"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTID"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["LDKongWeight"].Value = row.Cells["TFPOTTAREWGT"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTTAREWGT"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["LDMaoWeight"].Value = row.Cells["TFPOTGROSSWGT"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTGROSSWGT"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["IronWeight"].Value = row.Cells["TFPOTWGT"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTWGT"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["GuanNo"].Value = row.Cells["TFPOTID"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["TFPOTID"].Text : "0";
                 ultragridInIronEdit.Rows[0].Cells["InIronTime"].Value = row.Cells["ARRIVETIME"].Text;
                 ultragridInIronEdit.Rows[0].Cells["Group"].Value = row.Cells["group"].Text;
                 ultragridInIronEdit.Rows[0].Cells["Shift"].Value = row.Cells["Shift"].Text;
@@ -143,15 +143,15 @@ namespace Core.IxvoZa.Client.ZallaZa
                 ultragridInIronEdit.Rows[0].Cells["hstapholetime"].Value = row.Cells["hstapholetime"].Text.ToString();
                 ultragridInIronEdit.Rows[0].Cells["RSWGT"].Value = row.Cells["RSWGT"].Text.ToString();
                 ultragridInIronEdit.Rows[0].Cells["IRONTEMPERATURE2"].Value = row.Cells["IRONTEMPERATURE2"].Text.ToString();
-                ultragridInIronEdit.Rows[0].Cells["C"].Value = ((Object)row.Cells["C"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["C"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["Si"].Value = ((Object)row.Cells["SI"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["SI"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["Mn"].Value = ((Object)row.Cells["MN"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["MN"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["P"].Value = ((Object)row.Cells["P"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["P"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["S"].Value = ((Object)row.Cells["S"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["S"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["Sn"].Value = ((Object)row.Cells["Sn"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["Sn"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["As"].Value = ((Object)row.Cells["As"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["As"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["Cu"].Value = ((Object)row.Cells["Cu"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["Cu"].Text : "0";
-                ultragridInIronEdit.Rows[0].Cells["Cr"].Value = ((Object)row.Cells["Cr"].Value).ToString() != System.DBNull.Value.ToString() ? row.Cells["Cr"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["C"].Value = row.Cells["C"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["C"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["Si"].Value = row.Cells["SI"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["SI"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["Mn"].Value = row.Cells["MN"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["MN"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["P"].Value = row.Cells["P"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["P"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["S"].Value = row.Cells["S"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["S"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["Sn"].Value = row.Cells["Sn"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["Sn"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["As"].Value = row.Cells["As"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["As"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["Cu"].Value = row.Cells["Cu"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["Cu"].Text : "0";
+                ultragridInIronEdit.Rows[0].Cells["Cr"].Value = row.Cells["Cr"].Value.ToString() != System.DBNull.Value.ToString() ? row.Cells["Cr"].Text : "0";
             }
             catch
             { }
