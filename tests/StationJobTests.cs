@@ -188,6 +188,19 @@ namespace Tests
         public VdJobTests() : base("frmVdJob", "VDS01", 'I', "ucVdTimeInfo1", "VACBEGINTIME", "ucVdsTimeInfo1_KeyDown")
         {
         }
+
+        [Test]
+        public void RefiningAndVdTemperaturesAreComparedWithTheirOwnStandards()
+        {
+            Harness.Sql("insert into SCM_CRAFT_STD (CRAFTCODE, STEELCODE, VALIDFLAG) values ('00000001', 'Q235B', '1')");
+            Harness.Sql("insert into SCM_CRAFT_ITEMVALUE (CRAFTCODE, CRAFTITEMCODE1, ITEMMINVALUE1, ITEMMAXVALUE1) values "
+                + "('00000001', 'LG0401002', '1580', '1600'), ('00000001', 'LG0801002', '1560', '1580')");
+            Harness.Sql("insert into STL_SAMPLING (HEATNO, STATIONCODE, DISPOSALTIME, SAMPLINGNAME, SAMPLINGVALUE, SAMPLINGDATE) values "
+                + "('24100001', 'E01', '01', 'TEMPERATURE', 1590, sysdate - 1/24), ('24100001', 'I01', '01', 'TEMPERATURE', 1570, sysdate)");
+            UltraGrid temps = Harness.Find<UltraGrid>(form, "ulgridTempInfo");
+            WaitFor(() => temps.Rows.Count == 4 && temps.Rows[2].Cells["设定范围"].Text != "");
+            CollectionAssert.AreEqual(new[] { "", "", "1580~1600", "1560~1580" }, temps.Rows.Cast<UltraGridRow>().Select(r => r.Cells["设定范围"].Text));
+        }
     }
 
     [TestFixture]

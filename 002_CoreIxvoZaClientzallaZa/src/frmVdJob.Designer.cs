@@ -2020,11 +2020,11 @@ namespace Core.IxvoZa.Client.ZallaZa
                         CStaticMethod.CompareStandard(_dtCraftStdVal, ref _dtTemperature, "LG0301002", ref ulgridTempInfo, 1, "D");
 
                     if (drsLfs != null && drsLfs.Length > 0)// 精炼炉出站温度
-                        CStaticMethod.CompareStandard(_dtCraftStdVal, ref _dtTemperature, "LG0401002", ref ulgridTempInfo, 1, "E");
+                        CStaticMethod.CompareStandard(_dtCraftStdVal, ref _dtTemperature, "LG0401002", ref ulgridTempInfo, 2, "E");
 
                     if (drsRhs != null && drsRhs.Length > 0)
                     {
-                        CStaticMethod.CompareStandard(_dtCraftStdVal, ref _dtTemperature, "LG0801002", ref ulgridTempInfo, 2, "F");// VD炉进站温度
+                        CStaticMethod.CompareStandard(_dtCraftStdVal, ref _dtTemperature, "LG0801002", ref ulgridTempInfo, 3, "F");// VD炉进站温度
 
                         // VD出站温度
                         CStaticMethod.CompareStandard(_dtCraftStdVal, ref _dtTemperature, "LG0801002", ref ulgridTempInfo, nCnt - 1, "F");
