@@ -262,6 +262,21 @@ namespace Tests
         }
 
         [Test]
+        public void OkWithNoLadleListedLeavesTheIntakeCardAsItWas()
+        {
+            IntakeTab();
+            Harness.OnDialog = f =>
+            {
+                Press(f, "ulbtnOK");
+                Press(f, "ulbtnCancel");
+            };
+            Press(form, "ulbtnAdd2");
+            Set(intake, "C", "4.7");
+            Mouse.ClickButton(intake, intake.Rows[0].Cells["IronLaiyuan"]);
+            Assert.AreEqual("4.7", intake.Rows[0].Cells["C"].Text);
+        }
+
+        [Test]
         public void TappingAndAssaysOfTheMixerAreListed()
         {
             Tab(form, "Tabcontrol", 2);

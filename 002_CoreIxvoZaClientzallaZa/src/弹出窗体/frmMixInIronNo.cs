@@ -99,8 +99,8 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
         }
 
         /// <summary>
-        /// Closes the dialog as OK even with no active row. The public fields then keep their
-        /// earlier values, so the caller cannot tell from them whether a row was chosen.
+        /// Closes the dialog as OK only with an active row, whose values the public fields then
+        /// hold. With no row, the dialog stays open.
         /// </summary>
         private void ulbtnOK_Click(object sender, EventArgs e)
         {
@@ -137,9 +137,9 @@ namespace Core.IxvoZa.Client.zallaZa.弹出窗体
                     GrossWeight = sr.Cells["TFPOTTAREWGT"].Value.ToString();
                 }
 
+                // Setting DialogResult on a modal form also closes it.
+                this.DialogResult = DialogResult.OK;
             }
-            // Setting DialogResult on a modal form also closes it.
-            this.DialogResult = DialogResult.OK;
            
         }
 
