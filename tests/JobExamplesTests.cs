@@ -1,6 +1,7 @@
 // The library dialogs and caster cards of ZallaZa through the shell's examples screen (Shell.JobExamples, CCM01): the
 // caster operations move the heat and record their times, the other dialogs hand their choice back, the cards compute.
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Core.IxvoZa.Client.Comm;
@@ -83,6 +84,19 @@ namespace Tests
             Assert.AreNotEqual(DBNull.Value, r[0]);
             Assert.AreNotEqual(DBNull.Value, r[1]);
             CollectionAssert.AreEqual(new[] { "熔炼号： 24100001 上台 \n 是否确认？", "熔炼号： 24100001 开浇 \n 是否确认？" }, Harness.Messages);
+        }
+
+        [Test]
+        public void VdChosenAfterAnotherDestinationDispatchesNothing()
+        {
+            Answer("btnOk", f =>
+            {
+                Mouse.Click(Harness.Find<RadioButton>(f, "rdbtnCvt1"), new Point(6, 8));
+                Mouse.Click(Harness.Find<RadioButton>(f, "radioButton1"), new Point(6, 8));
+            });
+            Harness.Click(form, "CcmOperate");
+            Assert.IsEmpty(Harness.Messages);
+            Assert.AreEqual("炉次 G01012410000100 在 CCM01_IDLE", Result());
         }
 
         [Test]

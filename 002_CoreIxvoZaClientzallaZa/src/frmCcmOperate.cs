@@ -32,8 +32,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 		private System.Windows.Forms.RadioButton rdbtnCcm3;
 		private System.Windows.Forms.RadioButton rdIsRs;
 		/// <summary>
-		/// This button has no handler, so checking it never changes checkedNo and OK runs whatever
-		/// was chosen before.
+		/// No action serves this button: checking it clears checkedNo, so OK dispatches nothing.
 		/// </summary>
 		private System.Windows.Forms.RadioButton radioButton1;
 		
@@ -214,6 +213,7 @@ namespace Core.IxvoZa.Client.ZallaZa
 			this.radioButton1.Tag = "";
 			this.radioButton1.Text = "去1#VD炉";
 			this.radioButton1.UseVisualStyleBackColor = true;
+			this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
 			// 
 			// rdIsRs
 			// 
@@ -826,6 +826,7 @@ namespace Core.IxvoZa.Client.ZallaZa
             if (rdbtnCcm4.Checked && rdbtnCcm4.Text != rb.Text) rdbtnCcm4.Checked = false;
             if (rdIsRs.Checked && rdIsRs.Text != rb.Text) rdIsRs.Checked = false;
             if (rbRH1.Checked && rbRH1.Text != rb.Text) rbRH1.Checked = false;
+            if (radioButton1.Checked && radioButton1.Text != rb.Text) radioButton1.Checked = false;
         }
 
         private void btnOk_Click(object sender, System.EventArgs e)
@@ -1332,6 +1333,14 @@ namespace Core.IxvoZa.Client.ZallaZa
             {
                 ClearChecked(rdbtnCcm4);
                 checkedNo = 19;
+            }
+        }
+        private void radioButton1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (radioButton1.Checked)
+            {
+                ClearChecked(radioButton1);
+                checkedNo = 0;
             }
         }
         private void rdIsRs_Click(object sender, System.EventArgs e)
