@@ -65,6 +65,27 @@ namespace Tests
         }
 
         [Test]
+        public void AlloyHitSaveSendsEveryAddedAndOpenedRow()
+        {
+            Harness.Sql("insert into SCM_ALLOY_HIT (ELEMENT, ACTUAL_STEEL, LOWER_LIMIT_E, ISLOWLIMIT) values ('Mn', 'S1', 0.3, '是')");
+            Form form = Harness.Open("frmAlloyHitStandard");
+            UltraGrid grid = Harness.Find<UltraGrid>(form, "urGridLTemp");
+            Harness.Click(form, "Query");
+            foreach (string element in new[] { "Cr", "V" })
+            {
+                Harness.Click(form, "Add");
+                grid.ActiveRow.Cells["ELEMENT"].Value = element;
+                grid.ActiveRow.Cells["ACTUAL_STEEL"].Value = "S2";
+                grid.ActiveRow.Cells["LOWER_LIMIT_E"].Value = "0.1";
+            }
+            Mouse.Click(grid, grid.Rows[0].Cells["ELEMENT"]);
+            Harness.Click(form, "Update");
+            grid.ActiveRow.Cells["LOWER_LIMIT_E"].Value = "0.35";
+            Harness.Click(form, "Save");
+            Assert.AreEqual("Cr 0.1,Mn 0.35,V 0.1", Value("select group_concat(ELEMENT || ' ' || LOWER_LIMIT_E order by ELEMENT) from SCM_ALLOY_HIT"));
+        }
+
+        [Test]
         public void LiquidusTemperaturesAreAddedQueriedModifiedRolledBackAndDeleted()
         {
             Harness.Sql("insert into SCM_LIQUIDUS_TEMP (ID_, STEELNAME, LIQUIDUSTEMP, BEYONDTEMPT) values ('2001010001', 'Q235B', 1520, 15)");

@@ -539,45 +539,54 @@ namespace Core.IxvoZa.Client.ixdaLix
                 if (dataTable1.Rows.Count > 0)
                 {
                     string strInfo = "";
-                    ArrayList arrParam = new ArrayList();
-                    //保存的是修改后的值
-                    string element = this.urGridLTemp.ActiveRow.Cells["ELEMENT"].Text;
-                    string actualSteel = Convert.ToString(this.urGridLTemp.ActiveRow.Cells["ACTUAL_STEEL"].Value);
-                    string lowerLimitE = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_E"].Text;
-                    string lowerLimitF = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_F"].Text;
-                    string lowerLimitEF = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_EF"].Text;
-                    string lowerLimitEI = this.urGridLTemp.ActiveRow.Cells["LOWER_LIMIT_EI"].Text;
-                    string memo = this.urGridLTemp.ActiveRow.Cells["MEMO"].Text;
-                    string islowlimit = this.urGridLTemp.ActiveRow.Cells["ISLOWLIMIT"].Text;
-                    // strMess also works as the mode switch. Add sets the save text, so an insert
-                    // statement is sent. UpdateGrid sets the modify text, so an update statement
-                    // is sent. If neither has run, no statement name heads the list.
-                    if (strMess == "合金窄成分控制标准保存成功！")
+                    DataSet ds = null;
+                    // Every row opened by Add or Update since the last save is sent in turn.
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.urGridLTemp.Rows)
                     {
-                        arrParam.Add("frmSAHit_Save.select");
+                        if (row.Activation != Infragistics.Win.UltraWinGrid.Activation.AllowEdit)
+                            continue;
+                        bool added = ((DataRowView)row.ListObject).Row.RowState == DataRowState.Added;
+                        ArrayList arrParam = new ArrayList();
+                        //保存的是修改后的值
+                        string element = row.Cells["ELEMENT"].Text;
+                        string actualSteel = Convert.ToString(row.Cells["ACTUAL_STEEL"].Value);
+                        string lowerLimitE = row.Cells["LOWER_LIMIT_E"].Text;
+                        string lowerLimitF = row.Cells["LOWER_LIMIT_F"].Text;
+                        string lowerLimitEF = row.Cells["LOWER_LIMIT_EF"].Text;
+                        string lowerLimitEI = row.Cells["LOWER_LIMIT_EI"].Text;
+                        string memo = row.Cells["MEMO"].Text;
+                        string islowlimit = row.Cells["ISLOWLIMIT"].Text;
+                        // A row added by Add is sent as an insert, a row opened by Update as an update.
+                        if (added)
+                        {
+                            arrParam.Add("frmSAHit_Save.select");
+                        }
+                        else
+                        {
+                            arrParam.Add("frmSAHit_Update.select");
+                        }
+                        arrParam.Add(element);
+                        arrParam.Add(actualSteel);
+                        arrParam.Add(lowerLimitE);
+                        arrParam.Add(lowerLimitF);
+                        arrParam.Add(lowerLimitEF);
+                        arrParam.Add(lowerLimitEI);
+                        arrParam.Add(memo);
+                        arrParam.Add(islowlimit);
+                        string id;
+                        // Only an update appends num. An update sends the statement name plus nine
+                        // values, and an insert sends the name plus eight.
+                        if (!added)
+                        {
+                            id = row.Cells["NUM"].Text;
+                            arrParam.Add(id);
+                        }
+                        CommonClientToServer clientToService = new CommonClientToServer() { ob = this.ob };
+                        ds = clientToService.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arrParam, ref strInfo);
+                        // Each call clears strInfo, so sending stops at the first failure.
+                        if (strInfo != "" || ds == null)
+                            break;
                     }
-                    if (strMess == "合金窄成分控制标准修改成功！")
-                    {
-                        arrParam.Add("frmSAHit_Update.select");
-                    }
-                    arrParam.Add(element);
-                    arrParam.Add(actualSteel);
-                    arrParam.Add(lowerLimitE);
-                    arrParam.Add(lowerLimitF);
-                    arrParam.Add(lowerLimitEF);
-                    arrParam.Add(lowerLimitEI);
-                    arrParam.Add(memo);
-                    arrParam.Add(islowlimit);
-                    string id;
-                    // Only an update appends num. An update sends the statement name plus nine
-                    // values, and an insert sends the name plus eight.
-                    if (strMess == "合金窄成分控制标准修改成功！")
-                    {
-                        id = this.urGridLTemp.ActiveRow.Cells["NUM"].Text;
-                        arrParam.Add(id);
-                    }
-                    CommonClientToServer clientToService = new CommonClientToServer() { ob = this.ob };
-                    DataSet ds = clientToService.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", arrParam, ref strInfo);
                     if (strInfo == "" && ds != null)
                     {
                         // AcceptChanges runs only on success, so after a failure the edits remain
