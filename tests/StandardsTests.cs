@@ -115,6 +115,21 @@ namespace Tests
         }
 
         [Test]
+        public void LiquidusSaveSendsEveryAddedRow()
+        {
+            Form form = Harness.Open("frmLiquidusTemp", "stdadmin01");
+            UltraGrid grid = Harness.Find<UltraGrid>(form, "urGridLTemp");
+            foreach (string grade in new[] { "S1", "S2" })
+            {
+                Harness.Click(form, "Add");
+                grid.ActiveRow.Cells["STEELNAME"].Value = grade;
+                grid.ActiveRow.Cells["LIQUIDUSTEMP"].Value = "1510";
+            }
+            Harness.Click(form, "Save");
+            Assert.AreEqual("Q235B,Q345B", Value("select group_concat(STEELNAME order by ID_) from SCM_LIQUIDUS_TEMP"));
+        }
+
+        [Test]
         public void ExcelImportReplacesTheLiquidusTemperaturesWithTheRowsRead()
         {
             Harness.Sql("insert into SCM_LIQUIDUS_TEMP (ID_, STEELNAME, LIQUIDUSTEMP, BEYONDTEMPT) values ('2001010001', 'Q235B', 1520, 15)");

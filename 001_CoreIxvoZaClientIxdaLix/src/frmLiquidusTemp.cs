@@ -412,35 +412,45 @@ namespace Core.IxvoZa.Client.IxdaLix
                 if (dataTable1.Rows.Count > 0)
                 {
                     string strErr = "";
-                    System.Collections.ArrayList TableFields = new System.Collections.ArrayList();
-                    if (strMess == "液相线温度标准保存成功！")
+                    System.Data.DataSet retDataSet = null;
+                    // 逐行保存新增或修改中的行：新增行插入，修改行更新
+                    foreach (UltraGridRow row in this.urGridLTemp.Rows)
                     {
-                        GetMaxID();
-                        TableFields.Add("frmLTemp_Save.select");
-                        strID = this.urGridLTemp.ActiveRow.Cells["ID"].Text;
-                        strSteelName = this.urGridLTemp.ActiveRow.Cells["STEELNAME"].Text;
-                        strLTemp = this.urGridLTemp.ActiveRow.Cells["LIQUIDUSTEMP"].Text;
-                        strBTemp = this.urGridLTemp.ActiveRow.Cells["BEYONDTEMPT"].Text;
+                        if (row.Activation != Activation.AllowEdit)
+                            continue;
+                        bool added = ((DataRowView)row.ListObject).Row.RowState == DataRowState.Added;
+                        System.Collections.ArrayList TableFields = new System.Collections.ArrayList();
+                        if (added)
+                        {
+                            GetMaxID();
+                            TableFields.Add("frmLTemp_Save.select");
+                            strID = row.Cells["ID"].Text;
+                            strSteelName = row.Cells["STEELNAME"].Text;
+                            strLTemp = row.Cells["LIQUIDUSTEMP"].Text;
+                            strBTemp = row.Cells["BEYONDTEMPT"].Text;
 
-                        TableFields.Add(strTempId);
-                        TableFields.Add(strSteelName);
-                        TableFields.Add(strLTemp);
-                        TableFields.Add(strBTemp);
+                            TableFields.Add(strTempId);
+                            TableFields.Add(strSteelName);
+                            TableFields.Add(strLTemp);
+                            TableFields.Add(strBTemp);
+                        }
+                        if (!added)
+                        {
+                            TableFields.Add("frmLTemp_Update.select");
+                            string str1 = row.Cells["ID"].Text.Trim();
+                            string  str2 = row.Cells["STEELNAME"].Text.Trim();//钢种
+                            string str3 = row.Cells["LIQUIDUSTEMP"].Value.ToString();//液相线温度
+                            strBTemp = row.Cells["BEYONDTEMPT"].Value.ToString();//允许中包过热度
+                            TableFields.Add(str3);
+                            TableFields.Add(strBTemp);
+                            TableFields.Add(str1);
+                        }
+                        Core.Mes.Client.Common.CommonClientToServer commonClient = new Core.Mes.Client.Common.CommonClientToServer();
+                        commonClient.ob = this.ob;
+                        retDataSet = commonClient.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", TableFields, ref strErr);
+                        if (strErr != "" || retDataSet == null)
+                            break;
                     }
-                    if (strMess == "液相线温度标准修改成功！")
-                    {
-                        TableFields.Add("frmLTemp_Update.select");
-                        string str1 = this.urGridLTemp.ActiveRow.Cells["ID"].Text.Trim();
-                        string  str2 = this.urGridLTemp.ActiveRow.Cells["STEELNAME"].Text.Trim();//钢种
-                        string str3 = this.urGridLTemp.ActiveRow.Cells["LIQUIDUSTEMP"].Value.ToString();//液相线温度
-                        strBTemp = this.urGridLTemp.ActiveRow.Cells["BEYONDTEMPT"].Value.ToString();//允许中包过热度
-                        TableFields.Add(str3);
-                        TableFields.Add(strBTemp);
-                        TableFields.Add(str1);
-                    }
-                    Core.Mes.Client.Common.CommonClientToServer commonClient = new Core.Mes.Client.Common.CommonClientToServer();
-                    commonClient.ob = this.ob;
-                    System.Data.DataSet retDataSet = commonClient.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBSave", "doSimpleSave", TableFields, ref strErr);
                     if (strErr == "" && retDataSet != null)
                     {
                         dataTable1.AcceptChanges(); //接受或同意每一个DataRow 自最后一次调用AcceptChanges之后的更改。 修改数据库后要用 
