@@ -761,6 +761,7 @@ namespace Core.IxvoZa.Client.IxdaLix
                 TableFields.Add(strID);
                 TableFields.Add(strSteelName);
                 TableFields.Add(strLTemp);
+                TableFields.Add("");//允许中包过热度：Excel 中没有，留空
 
                 try
                 {

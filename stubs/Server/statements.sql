@@ -205,7 +205,7 @@ SELECT t.ID_, t.STEELNAME, t.LIQUIDUSTEMP, t.BEYONDTEMPT FROM SCM_LIQUIDUS_TEMP 
 -- name: LTemp_MaxID.select
 SELECT NVL(MAX(ID_), TO_CHAR(SYSDATE, 'yyyymm') || '0000') MAXID FROM SCM_LIQUIDUS_TEMP
 
--- Save sends ID, grade, liquidus and superheat; the Excel import ID, grade and liquidus (its superheat stays NULL)
+-- Save sends ID, grade, liquidus and superheat; the Excel import an empty superheat (NULL)
 -- name: frmLTemp_Save.select
 INSERT INTO SCM_LIQUIDUS_TEMP (ID_, STEELNAME, LIQUIDUSTEMP, BEYONDTEMPT) VALUES (:I1, :I2, :I3, :I4)
 
