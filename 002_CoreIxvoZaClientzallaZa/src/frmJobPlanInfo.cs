@@ -170,7 +170,10 @@ namespace Core.IxvoZa.Client.ZallaZa
 		{
 
 			if(this._currSmeltingID!=string.Empty)
+			{
 				this.Close();
+				return;
+			}
 			
 
 			if(this.ultraGrid1.ActiveRow==null)
@@ -182,8 +185,8 @@ namespace Core.IxvoZa.Client.ZallaZa
 			string nowHeatNo="";
 			nowHeatNo=this.ultraGrid1.ActiveRow.Cells["HEATNO"].Value.ToString();
 
-			// Confirming the heat that is already held clears the selection. Picking a different
-			// heat asks Yes/No/Cancel.
+			// A held heat closes the form above, so here none is held and picking a heat asks
+			// Yes/No/Cancel.
 			if(_currSmeltingID==nowHeatNo)
 				_currSmeltingID="";
 			else
