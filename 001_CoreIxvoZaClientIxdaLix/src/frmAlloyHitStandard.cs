@@ -354,7 +354,7 @@ namespace Core.IxvoZa.Client.ixdaLix
                     break;
                 case "Add":
                     Add(this.urGridLTemp);
-                    // This marks the next Save as an insert.
+                    // This picks the message the next Save shows.
                     strMess = "合金窄成分控制标准保存成功！";
                     break;
                 case "Update":
